@@ -1,0 +1,14 @@
+using System.Runtime.CompilerServices;
+using UIKit;
+
+namespace SelsaTor.iOS
+{
+    /// <summary>
+    /// Entry type for the iOS app; Main takes the launch arguments.
+    /// </summary>
+    public class Application
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static void Main(string[] args) { }
+    }
+}

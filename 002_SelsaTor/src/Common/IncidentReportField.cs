@@ -1,0 +1,13 @@
+namespace SelsaTor.Common
+{
+    /// <summary>
+    /// PoliceDepartment is 0 and the default. IncidentDescription is 3.
+    /// </summary>
+    public enum IncidentReportField
+    {
+        PoliceDepartment,
+        PoliceReportNumber,
+        IncidentLocationDescription,
+        IncidentDescription
+    }
+}

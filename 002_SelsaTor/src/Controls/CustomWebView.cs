@@ -1,0 +1,19 @@
+using System;
+using Xamarin.Forms;
+
+namespace SelsaTor.Controls
+{
+    public class CustomWebview : WebView
+    {
+        /// <summary>
+        /// Bindable so XAML can bind Uri; the default is null until a value is set.
+        /// </summary>
+        public static readonly BindableProperty UriProperty = BindableProperty.Create(
+            propertyName: "Uri",
+            returnType: typeof(string),
+            declaringType: typeof(CustomWebview),
+            defaultValue: default(string));
+
+        public string Uri { set => SetValue(UriProperty, value); }
+    }
+}

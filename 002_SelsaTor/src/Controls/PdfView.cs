@@ -1,0 +1,36 @@
+using System;
+using Xamarin.Forms;
+
+namespace SelsaTor.Controls
+{
+    public class PdfView : WebView
+    {
+        /// <summary>
+        /// Bindable Uri for the document; the default is null until set.
+        /// </summary>
+        public static readonly BindableProperty UriProperty =
+            BindableProperty.Create(
+                propertyName: "Uri",
+                returnType: typeof(string),
+                declaringType: typeof(PdfView),
+                defaultValue: default(string));
+
+        /// <summary>
+        /// ZoomLevel defaults to 10 when no value is bound.
+        /// </summary>
+        public static readonly BindableProperty ZoomLevelProperty =
+            BindableProperty.Create(
+                propertyName: "ZoomLevel",
+                returnType: typeof(int),
+                declaringType: typeof(PdfView),
+                defaultValue: 10);
+
+        /// <summary>
+        /// Write-only, so setting stores the value in UriProperty and change notifications fire
+        /// through it.
+        /// </summary>
+        public string Uri { set => SetValue(UriProperty, value); }
+
+        public int ZoomLevel { set => SetValue(ZoomLevelProperty, value); }
+    }
+}

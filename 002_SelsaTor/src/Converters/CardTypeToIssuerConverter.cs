@@ -1,0 +1,13 @@
+using Xamarin.Forms;
+namespace SelsaTor.Converters
+{
+    public partial class CardTypeToIssuerConverter : IValueConverter
+    {
+        /// <summary>
+        /// Only the constructor is declared in this part of the partial class.
+        /// </summary>
+        public CardTypeToIssuerConverter()
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Resources;
+using Xamarin.Forms;
+
+namespace SelsaTor.Converters
+{
+    public partial class EnumToDescriptionConverter : IValueConverter
+    {
+        /// <summary>
+        /// Only the constructor is declared in this part of the partial class.
+        /// </summary>
+        public EnumToDescriptionConverter()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Xamarin.Forms;
+
+namespace SelsaTor.Converters
+{
+    public partial class ExpandCollapseImageConverter : IValueConverter
+    {
+        /// <summary>
+        /// Only the constructor is declared in this part of the partial class.
+        /// </summary>
+        public ExpandCollapseImageConverter()
+        {
+        }
+    }
+}

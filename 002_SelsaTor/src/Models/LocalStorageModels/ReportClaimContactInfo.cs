@@ -1,0 +1,36 @@
+using Newtonsoft.Json;
+
+namespace SelsaTor.Models.LocalStorageModels
+{
+    public class ReportClaimContactInfo
+    {
+        int _categoryID;
+        int _ID;
+        string _name;
+        string _phone;
+        string _email;
+        string _streetAddress;
+        string _city;
+        string _zip;
+
+        public int CategoryID { set => _categoryID = value; }
+        /// <summary>
+        /// JsonProperty names here differ from some member names, so Newtonsoft.Json maps "Address"
+        /// to StreetAddress and "Zipcode" to Zip; renaming a JSON name breaks matching stored data.
+        /// </summary>
+        [JsonProperty("ID")]
+        public int ID { set => _ID = value; }
+        [JsonProperty("Name")]
+        public string Name { set => _name = value; }
+        [JsonProperty("Phone")]
+        public string Phone { set => _phone = value; }
+        [JsonProperty("Email")]
+        public string Email { set => _email = value; }
+        [JsonProperty("Address")]
+        public string StreetAddress { set => _streetAddress = value; }
+        [JsonProperty("City")]
+        public string City { set => _city = value; }
+        [JsonProperty("Zipcode")]
+        public string Zip { set => _zip = value; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace SelsaTor.Models.LocalStorageModels
+{
+    /// <summary>
+    /// HasInjuredParties is an int flag, not a bool, alongside the injured count.
+    /// </summary>
+    public class ReportClaimInjuredPartyInformation
+    {
+        int _hasInjuredParties;
+        int _numberOfInjuredParties;
+
+        public int HasInjuredParties { set => _hasInjuredParties = value; }
+        public int NumberOfInjuredParties { set => _numberOfInjuredParties = value; }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+
+namespace SelsaTor.Models
+{
+    /// <summary>
+    /// Three identical wrappers for replies listed under "Table"; each is a separate type to
+    /// deserialise into.
+    /// </summary>
+    public class LocationsModel
+    {
+        public IList<LocationTable> Table { get; set; }
+    }
+
+    public class LocationModel
+    {
+        public IList<LocationTable> Table { get; set; }
+    }
+
+    public class NearestLocation
+    {
+        public IList<LocationTable> Table { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+using Newtonsoft.Json;
+
+namespace SelsaTor.Models
+{
+    /// <summary>
+    /// One security question. It has no JsonProperty attributes, so keys bind to "ID" and
+    /// "Question" by name.
+    /// </summary>
+    public class Questions
+    {
+        private int _id;
+        private string _question;
+
+        public int ID
+        {
+            set
+            {
+                _id = value;
+            }
+        }
+
+        public string Question
+        {
+            set
+            {
+                _question = value;
+            }
+        }
+
+        public Questions()
+        {
+        }
+    }
+}

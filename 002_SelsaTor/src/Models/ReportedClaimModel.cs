@@ -1,0 +1,141 @@
+using SelsaTor.Common;
+using Newtonsoft.Json;
+
+namespace SelsaTor.Models
+{
+    /// <summary>
+    /// A claim as shown in a list. It is filled from JSON, plus display-only members.
+    /// </summary>
+    public class ReportedClaimModel : BaseModel
+    {
+        public ReportedClaimModel()
+        {
+        }
+
+        private int _claimId;
+        private int _trackingId;
+        private string _claimNumber;
+        private string _status;
+        private string _dateTimeOfIncident;
+        private string _createdOn;
+        private string _policyNumber;
+        private string _claimNumberLabel;
+        private string _statusLabel;
+        private ClaimStatus _claimNumberStatus;
+        private ClaimStatus _claimStatus;
+
+        [JsonProperty("ClaimId")]
+        public int ClaimId
+        {
+            set
+            {
+                _claimId = value;
+            }
+        }
+
+        [JsonProperty("TrackingID")]
+        public int TrackingID
+        {
+            set
+            {
+                _trackingId = value;
+            }
+        }
+
+        [JsonProperty("ClaimNumber")]
+        public string ClaimNumber
+        {
+            set
+            {
+                _claimNumber = value;
+            }
+        }
+
+        /// <summary>
+        /// Here Status is a string, while OpenClaimTable's Status is an int read from
+        /// "ReservesClosed".
+        /// </summary>
+        [JsonProperty("Status")]
+        public string Status
+        {
+            set
+            {
+                _status = value;
+            }
+        }
+
+        /// <summary>
+        /// Dates stay as raw strings.
+        /// </summary>
+        [JsonProperty("DateTimeOfIncident")]
+        public string DateTimeOfIncident
+        {
+            set
+            {
+                _dateTimeOfIncident = value;
+            }
+        }
+
+        [JsonProperty("CreatedOn")]
+        public string CreatedOn
+        {
+            set
+            {
+                _createdOn = value;
+            }
+        }
+
+        [JsonProperty("PolicyNumber")]
+        public string PolicyNumber
+        {
+            set
+            {
+                _policyNumber = value;
+            }
+        }
+
+        /// <summary>
+        /// The members marked JsonIgnore are skipped both ways by the serializer. They hold values
+        /// set by the app for display, never from the server.
+        /// </summary>
+        [JsonIgnore]
+        public string ClaimNumberLabel
+        {
+            set
+            {
+                _claimNumberLabel = value;
+            }
+        }
+
+        [JsonIgnore]
+        public string StatusLabel
+        {
+            set
+            {
+                _statusLabel = value;
+            }
+        }
+
+        /// <summary>
+        /// ClaimStatus comes from SelsaTor.Common. This property and the next share the type but
+        /// hold separate values.
+        /// </summary>
+        [JsonIgnore]
+        public ClaimStatus ClaimNumberStatus
+        {
+            set
+            {
+                _claimNumberStatus = value;
+            }
+        }
+
+        [JsonIgnore]
+        public ClaimStatus ClaimStatus
+        {
+            set
+            {
+                _claimStatus = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace SelsaTor.Models
+{
+    /// <summary>
+    /// HasWitness is an int flag rather than a bool; Contacts may be null until assigned.
+    /// </summary>
+    public class WitnessInformation : BaseModel
+    {
+        int _hasWitness;
+        List<ContactInfo> _contacts;
+
+        public int HasWitness { set => _hasWitness = value; }
+        public List<ContactInfo> Contacts { set => _contacts = value; }
+
+    }
+}

@@ -1,0 +1,11 @@
+using System.Net.Http;
+
+namespace SelsaTor.Services.Helper
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public class FileHelper
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace SelsaTor.Services.Interfaces
+{
+    public interface IWebViewPage
+    {
+        /// <summary>
+        /// Returns void, so callers get no result or failure back.
+        /// </summary>
+        void BackToPreviousPage();
+    }
+}

@@ -1,0 +1,28 @@
+using System.Net.Http;
+using SelsaTor.Services.Interfaces;
+using SelsaTor.Services.Responses;
+using Newtonsoft.Json;
+using NullValueHandling = Newtonsoft.Json.NullValueHandling;
+using SelsaTor.Services.Helper.Json;
+
+namespace SelsaTor.Services.OnlineServices
+{
+    /// <summary>
+    /// Base implementation for all webservice. 
+    /// </summary>
+    public class WebserviceBase
+    {
+        private readonly JsonSerializerSettings _serializerSettings;
+        public WebserviceBase()
+        {
+            // Nulls are left out of the output, a custom resolver decides which properties are
+            // ignored, and null int arrays or lists are read as empty.
+            _serializerSettings = new JsonSerializerSettings
+            {
+                NullValueHandling = NullValueHandling.Ignore,
+                ContractResolver = new CustomIgnorePropertiesResolver(),
+                Converters = new[] { new NullArrayConverter<int> { } }
+            };
+        }
+    }
+}

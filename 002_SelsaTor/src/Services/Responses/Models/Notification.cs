@@ -1,0 +1,77 @@
+using Newtonsoft.Json;
+
+using SelsaTor.Models;
+
+using System;
+
+namespace SelsaTor.Services.Responses.Models
+{
+    /// <summary>
+    /// notification response.
+    /// </summary>
+    public class Notification : BaseModel
+    {
+        /// <summary>
+        /// The ReceivedOn property reads the reply key spelled "RecievedOn", so that spelling must
+        /// match the server and should stay as is.
+        /// </summary>
+        private DateTime _receivedOn;
+        /// <summary>
+        /// OpenedOn is a non-nullable DateTime, so a missing key leaves DateTime.MinValue, and a
+        /// JSON null makes Newtonsoft.Json throw.
+        /// </summary>
+        private DateTime _openedOn;
+        /// <summary>
+        /// DisplayFont is ignored by JSON, so it is only ever set by app code after parsing.
+        /// </summary>
+        private string _displayFont;
+
+        /// <summary>
+        /// ID.
+        /// </summary>
+        [JsonProperty("ID")]
+        public string ID { set; private get; }
+
+        /// <summary>
+        /// subject.
+        /// </summary>
+        [JsonProperty("NotificationSubject")]
+        public string Subject { set; private get; }
+
+        /// <summary>
+        /// body.
+        /// </summary>
+        [JsonProperty("NotificationBody")]
+        public string Body { set; private get; }
+        
+        /// <summary>
+        /// is alert flag
+        /// </summary>
+        [JsonProperty("isAlert")]
+        public bool IsAlert { set; private get; }
+
+        /// <summary>
+        /// CreatedOn.
+        /// </summary>
+        [JsonProperty("CreatedOn")]
+        public DateTime CreatedOn { set; private get; }
+
+        /// <summary>
+        /// receivedOn.
+        /// </summary>
+        [JsonProperty("RecievedOn")]
+        public DateTime ReceivedOn { set; private get; }
+
+        /// <summary>
+        /// OpenedOn.
+        /// </summary>
+        [JsonProperty("OpenedOn")]
+        public DateTime OpenedOn { set; private get; }
+
+        /// <summary>
+        /// Display Font of the notification.
+        /// </summary>
+        [JsonIgnore]
+        public string DisplayFont { set; private get; }
+    }
+}

@@ -1,0 +1,26 @@
+using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
+
+namespace SelsaTor.Services.Responses
+{
+    /// <summary>
+    /// Adds typed data read from the same JSON field, returnObject, that the base class reads as a
+    /// string.
+    /// </summary>
+    public class ServiceResponse<T> : ServiceResponseBase
+    {
+        private T responseData;
+
+        /// <summary>
+        /// this is the data of type T
+        /// </summary>
+        [JsonProperty(PropertyName = "returnObject")]
+        public T ResponseData
+        {
+            // Only a setter exists, so the value is filled during deserialization and never read
+            // here.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { responseData = value; }
+        }
+    }
+}

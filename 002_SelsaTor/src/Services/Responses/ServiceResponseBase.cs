@@ -1,0 +1,77 @@
+using Newtonsoft.Json;
+using System.Runtime.CompilerServices;
+
+namespace SelsaTor.Services.Responses
+{
+    /// <summary>
+    /// Error and result fields of every service reply; write-only, so they are only set when a
+    /// reply is deserialized.
+    /// </summary>
+    public class ServiceResponseBase
+    {
+        /// <summary>
+        /// ErrorCode and Message carry no JSON attribute, so they bind by property name.
+        /// </summary>
+        private int errorCode;
+        private string message;
+        private bool hasReturnError;
+        private string returnMessage;
+        private string returnInnerException;
+        /// <summary>
+        /// Holds the raw JSON string of the result; the generic subclass reads the same field as
+        /// typed data.
+        /// </summary>
+        private string returnObject;
+        /// <summary>
+        /// Null when the reply has no errorList field.
+        /// </summary>
+        private string[] errorList;
+
+        public int ErrorCode
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { errorCode = value; }
+        }
+
+        public string Message
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { message = value; }
+        }
+
+        [JsonProperty("hasReturnError")]
+        public bool HasReturnError
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { hasReturnError = value; }
+        }
+
+        [JsonProperty("returnMessage")]
+        public string ReturnMessage
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { returnMessage = value; }
+        }
+
+        [JsonProperty("returnInnerException")]
+        public string ReturnInnerException
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { returnInnerException = value; }
+        }
+
+        [JsonProperty("returnObject")]
+        public string ReturnObject
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { returnObject = value; }
+        }
+
+        [JsonProperty("errorList")]
+        public string[] ErrorList
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { errorList = value; }
+        }
+    }
+}

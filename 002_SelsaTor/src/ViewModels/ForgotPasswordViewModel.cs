@@ -1,0 +1,309 @@
+using SelsaTor.Common;
+using SelsaTor.Common.Constants;
+using SelsaTor.Common.Resources;
+using SelsaTor.Services.Interfaces;
+using SelsaTor.Services.Responses;
+using SelsaTor.ViewModels.ViewModelBase;
+using System;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+using Xamarin.Essentials;
+using SelsaTor.Models.ApiModel.Request;
+
+namespace SelsaTor.ViewModels
+{
+    /// <summary>
+    /// Drives a three-step reset: email, then emailed code, then new password. HasVerifiedEmail and
+    /// HasVerifiedCode hold the progress, and UpdateBindings derives every other flag from them.
+    /// </summary>
+    public class ForgotPasswordViewModel : PageViewModelBase
+    {
+        #region Properties
+
+        private bool _isEmailEnabled;
+
+        public bool IsEmailEnabled
+        {
+            get => _isEmailEnabled;
+            set => SetNameOf(ref _isEmailEnabled, value, "IsEmailEnabled");
+        }
+
+
+        private bool _isCodeEnabled;
+
+        public bool IsCodeEnabled
+        {
+            get => _isCodeEnabled;
+            set => SetNameOf(ref _isCodeEnabled, value, "IsCodeEnabled");
+        }
+
+
+        private bool _hasVerifiedEmail;
+
+        public bool HasVerifiedEmail
+        {
+            get => _hasVerifiedEmail;
+            set => SetNameOf(ref _hasVerifiedEmail, value, "HasVerifiedEmail");
+        }
+
+
+        private bool _hasVerifiedCode;
+
+        public bool HasVerifiedCode
+        {
+            get => _hasVerifiedCode;
+            set => SetNameOf(ref _hasVerifiedCode, value, "HasVerifiedCode");
+        }
+
+
+        private bool _showResendLink;
+
+        public bool ShowResendLink
+        {
+            get => _showResendLink;
+            set => SetNameOf(ref _showResendLink, value, "ShowResendLink");
+        }
+
+
+        private string _email;
+        /// <summary>
+        /// Current entered email from the user
+        /// </summary>
+        public string Email
+        {
+            get => _email;
+            set => SetNameOf(ref _email, value, "Email");
+        }
+
+        private string _activationCode;
+        /// <summary>
+        /// Current code from the user
+        /// </summary>
+        public string ActivationCode
+        {
+            get => _activationCode;
+            set => SetNameOf(ref _activationCode, value, "ActivationCode");
+        }
+
+        private string _newPassword;
+        /// <summary>
+        /// Current new password from the user
+        /// </summary>
+        public string NewPassword
+        {
+            get => _newPassword;
+            set => SetNameOf(ref _newPassword, value, "NewPassword");
+        }
+
+        private string _confirmPassword;
+        /// <summary>
+        /// Current new confirm password from the user
+        /// </summary>
+        public string ConfirmPassword
+        {
+            get => _confirmPassword;
+            set => SetNameOf(ref _confirmPassword, value, "ConfirmPassword");
+        }
+
+        private string _continueButtonText;
+
+        public string ContinueButtonText
+        {
+            get => _continueButtonText;
+            set => SetNameOf(ref _continueButtonText, value, "ContinueButtonText");
+        }
+
+        private ChangePasswordStep _currentStep;
+
+        public ChangePasswordStep CurrentStep
+        {
+            get => _currentStep;
+            set => SetNameOf(ref _currentStep, value, "CurrentStep");
+        }
+
+        #endregion Properties
+
+        #region Commands
+
+        private Xamarin.Forms.Command _resendCode;
+
+        public Command ResendCode
+        {
+            get
+            {
+                if(_resendCode == null)
+                    _resendCode = new Command(VerifyEmail);
+                return _resendCode;
+            }
+        }
+
+        private Xamarin.Forms.Command _continue;
+
+        public Command Continue
+        {
+            get
+            {
+                if (_continue == null)
+                    _continue = new Command(async () => await ExecuteContinueAsync());
+                return _continue;
+            }
+        }
+
+
+        /// <summary>
+        /// Starts on the email step with only the email entry enabled. IsBusy is set to true here
+        /// and is cleared only after a Continue press.
+        /// </summary>
+        public ForgotPasswordViewModel() : base()
+        {
+            IsBusy = true;
+            ShowResendLink = false;
+            CurrentStep = ChangePasswordStep.EmailView;
+            ContinueButtonText = TextMessages.FGT_PSWD;
+            IsBackButtonVisible = false;
+            IsEmailEnabled = true;
+        }
+
+        
+        #endregion Commands
+
+        /// <summary>
+        /// Update all binding flags regading step view
+        /// </summary>
+        public void UpdateBindings()
+        {
+            // Derived state: email unverified gives the email step, email verified but code not
+            // gives the code step with only the code entry enabled, and both verified gives the
+            // new-password step.
+            ContinueButtonText = HasVerifiedCode ? "Change password" : TextMessages.FGT_PSWD;
+            ShowResendLink = !HasVerifiedEmail;
+            IsCodeEnabled = HasVerifiedEmail && !HasVerifiedCode;
+            IsEmailEnabled = !HasVerifiedEmail;
+
+            CurrentStep = HasVerifiedCode ? ChangePasswordStep.NewPasswordView : 
+                          HasVerifiedEmail ? ChangePasswordStep.ActivationCodeView : ChangePasswordStep.EmailView;
+        }
+
+        #region private methods
+
+        private void VerifyEmail()
+        {
+            // Fire-and-forget: SendVerifyEmailAsync is async void, so this returns before the
+            // request finishes and its exceptions never reach the caller.
+            SendVerifyEmailAsync();
+        }
+
+        private void VerifyCode()
+        {
+            SendVerifyCodeAsync();
+        }
+
+        private void ChangePassword()
+        {
+            ChangePasswordAsync();
+        }
+
+        private void UpdateUI()
+        {
+            UpdateFormValidationControl();
+        }
+
+        /// <summary>
+        /// To update form vadilation control (color of bottom border)
+        /// Using an async delay since this will be called from OnPropertyChanged on PropertyChanged Fody on Model class that assigned into UI control
+        /// When property change is fired, Fody is called to create a new thread (Task) before UI thread had finished initialized the assigned properties. 
+        /// - This seem to take much time to happened
+        /// - Then when it said new thread, that means it will replaced the thread for new updated properties to OnPropertyChanged this method with new thread that has updated value from the properties
+        /// - When OnPropertyChanged already on play, Xamarin UI thread is throw an exception of collection changed, since it can't work as the thread will be modified. 
+        /// To avoid this, we need to delay it the fist setting the value assigned (UpdateBindings()) around 50 ms.
+        /// </summary>
+        private async Task UpdateFormValidationControl()
+        {
+            // This code will be executed before UI's thread is initialized the assigned values
+            await Task.Delay(50);
+            UpdateBindings();
+            // _forgotPasswordForm[1] is styled while the code entry is enabled and [0] otherwise,
+            // so the form must hold at least two entries in that order.
+            BottomBorderControll(IsCodeEnabled ? _forgotPasswordForm[1]: _forgotPasswordForm[0]);
+        }
+
+        private async Task ExecuteContinueAsync()
+        {
+            try
+            {
+                // Exactly one request runs per press, chosen by the furthest verified step.
+                // Because the branch methods do not wait for their requests, the finally block
+                // clears IsBusy while a request can still be running.
+                if (HasVerifiedEmail == false)
+                    VerifyEmail();
+                else if (HasVerifiedCode == false)
+                    VerifyCode();
+                else
+                    ChangePassword();
+            }
+            catch
+            {
+            }
+            finally
+            {
+                // We'll ungrey the controls
+                IsBusy = false;
+            }
+        }
+
+        #endregion private methods
+
+        #region Async methods
+
+        private async void SendVerifyEmailAsync()
+        {
+            try
+            {
+                IsBusy = true;
+                // Earlier codes for this email are cleared before moving on, so only a code issued
+                // after this point is meant to be entered. The response is not checked, and the
+                // page changes even if it reports failure.
+                var clearPreviousActivationCodesResponse = await _userServices.ClearPreviousActivationCodesAsync(Email);
+                await GoTo<ValidationSuccessPage>();
+            }
+            catch (Exception ex)
+            {
+
+            }
+        }
+
+        private async void SendVerifyCodeAsync()
+        {
+            try
+            {
+                IsBusy = true;
+                var verifyCodeResponse = await _userServices.VerifyActivationCodeAsync(ActivationCode);
+                // Moving to the password step depends only on IsSucceded. A failed check leaves
+                // HasVerifiedCode false, and the user stays on the code step.
+                HasVerifiedCode = verifyCodeResponse.IsSucceded;
+            }
+            catch(Exception ex)
+            {
+
+            }
+        }
+
+        private async void ChangePasswordAsync()
+        {
+            try
+            {
+                IsBusy = true;
+                // The activation code is sent again with the new password. This is why
+                // ActivationCode must keep its value after it has been verified.
+                var changePasswordResponse = await _userServices.ChangePasswordAsync(ActivationCode, NewPassword);
+            }
+            catch(Exception ex)
+            {
+
+            }
+        }
+
+        #endregion Async methods
+    }
+}

@@ -1,0 +1,43 @@
+using SelsaTor.Common;
+using SelsaTor.Managers;
+using Xamarin.Forms;
+
+namespace SelsaTor.Views
+{
+    public partial class GetQuoteWebView : AppPageBase
+    {
+        #region constructors
+
+        public GetQuoteWebView()
+        {
+            InitializeComponent();
+
+            // Loaded in the constructor, so the quote page starts fetching as soon as the page is
+            // created.
+            LoadWebView();
+        }
+
+        #endregion constructors
+
+        #region misc
+
+        private void LoadWebView()
+        {
+            getQuoteWebView.Source = CommonConstants.GET_QUOTE_URL;
+        }
+
+        #endregion
+
+        #region event handlers
+
+        /// <summary>
+        /// The spinner is only ever stopped here, after the first navigation completes.
+        /// </summary>
+        private void Handle_Navigated(object sender, WebNavigatedEventArgs e)
+        {
+            loadingIndicator.IsRunning = false;
+        }
+
+        #endregion
+    }
+}

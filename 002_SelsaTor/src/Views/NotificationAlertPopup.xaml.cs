@@ -1,0 +1,50 @@
+using System;
+using SelsaTor.Common;
+using SelsaTor.Contants;
+using SelsaTor.Services.Responses.Models;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Rg.Plugins.Popup.Pages;
+using Rg.Plugins.Popup.Services;
+using SelsaTor.Services;
+using SelsaTor.ViewModels;
+
+namespace SelsaTor.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class NotificationAlertPopup : PopupPage
+    {
+        public NotificationAlertPopup()
+        {
+            InitializeComponent();
+        }
+
+        Notification notification;
+        /// <summary>
+        /// Without a notification the button handlers pass null to the read and delete helpers.
+        /// </summary>
+        public NotificationAlertPopup(Notification notification)
+        {
+            InitializeComponent();
+            this.notification = notification;
+        }
+
+        // Close
+        protected async void ReadNotification_Clicked(object sender, EventArgs e)
+        {
+            // The notification is marked read before the popup closes, so the list reflects it
+            // when revealed.
+            await ViewModelUtils.ReadNotification(notification);
+            await PopupNavigation.PopAsync();
+        }
+
+        // Confirm
+        protected async void DismissNotification_Clicked(object sender, EventArgs e)
+        {
+            // Delete
+            await ViewModelUtils.DeleteNotification(notification);
+            // Popped only after the delete completes, so the underlying list is not shown stale.
+            await PopupNavigation.PopAsync();
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using Rg.Plugins.Popup.Pages;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using SelsaTor.Models;
+
+namespace SelsaTor.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class SetupSecretQuestionPopupPage : PopupPage
+    {
+        public SetupSecretQuestionPopupPage(IList<Questions> questionObj, Questions selectedQuestion1,
+                                      Questions selectedQuestion2, string Answer1, string Answer2)
+        {
+            InitializeComponent();
+
+
+        }
+
+        /// <summary>
+        /// Wired to the first question picker; it dismisses entry focus before re-checking the OK
+        /// state.
+        /// </summary>
+        private void Handle_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Answer1.Unfocus();
+            Answer2.Unfocus();
+
+            // Same rule as the question page: both answers non-blank and the two selected
+            // questions must be different items, compared by reference.
+            okayButton.IsEnabled = !string.IsNullOrWhiteSpace(Answer1.Text) &&
+                                   !string.IsNullOrWhiteSpace(Answer2.Text) && Question1.SelectedItem !=
+                                   Question2.SelectedItem;
+        }
+
+        /// <summary>
+        /// Wired to the second question picker; it applies the same check as the first handler, so
+        /// a change to either picker re-evaluates the OK button.
+        /// </summary>
+        private void Handle_SelectedIndexChanged_1(object sender, EventArgs e)
+        {
+            Answer1.Unfocus();
+            Answer2.Unfocus();
+
+            okayButton.IsEnabled = !string.IsNullOrWhiteSpace(Answer1.Text) &&
+                                   !string.IsNullOrWhiteSpace(Answer2.Text) && Question1.SelectedItem != Question2.SelectedItem;
+        }
+    }
+}
