@@ -8,20 +8,23 @@ using UIKit;
 using UserNotifications;
 using Foundation;
 using Xamarin.Essentials;
-using MessageStatus = SelsaTor.Constants.MessageStatus;
-using SelsaTor.Constants;
 using SelsaTor.Services;
 using SelsaTor.ViewModels;
-using SelsaTor.Helpers;
-using SelsaTor.Enums;
 using SelsaTor.Services.Responses;
+using SelsaTor.Services.ApplicationServices;
+using SelsaTor.Services.Interfaces;
+using SelsaTor.Services.LocalStorage;
+using SelsaTor.Services.LocalStorage.Helpers;
+using SelsaTor.Services.ServiceProviders;
+using SelsaTor.iOS.DataHelpers;
+using SelsaTor.iOS.Services;
 
 namespace SelsaTor.iOS
 {
     [Register("AppDelegate")]
     public partial class AppDelegate :
                     Xamarin.Forms.Platform.iOS.FormsApplicationDelegate,
-                    IUNUserNotificationCenterDelegate
+                    IUNUserNotificationCenterDelegate, IMessagingDelegate
     {
         #region Constant Fields
 
@@ -44,8 +47,8 @@ namespace SelsaTor.iOS
         {
             // Reads the locally stored user record; when it is missing or its status is not
             // Success, nothing is checked and the current page stays.
-            LocalUserDataResponse localUserData = DataBase.GetUserData();
-            if (localUserData != null && localUserData.Status == MessageStatus.Success)
+            LocalUserDataResponse localUserData = DataStorageService.Instance.GetUserData();
+            if (localUserData != null && !localUserData.HasReturnError)
             {
                 // All three flags are reset before re-deriving, so values left from an earlier
                 // activation never carry over.
@@ -106,8 +109,8 @@ namespace SelsaTor.iOS
 
                     // The callback may run after the finally block has already cleared the guard,
                     // so a later activation can start another request meanwhile.
-                    ServiceHelper.GetMinAppVersion((minAppVersionresponse) => {
-                        if (minAppVersionresponse.Status == MessageStatus.Success)
+                    App.AsmxManager.GetMinimumVersionAllowed((minAppVersionresponse) => {
+                        if (!minAppVersionresponse.HasReturnError)
                         {
                             // Only a purely numeric build string is compared. A build like "1.2"
                             // fails to parse, so no update is forced and the minimum is not
@@ -115,8 +118,8 @@ namespace SelsaTor.iOS
                             if (!string.IsNullOrWhiteSpace(version) &&
                                 int.TryParse(version, out int intVersion))
                             {
-                                Settings.MinAppVersion = minAppVersionresponse.Response;
-                                if (intVersion < minAppVersionresponse.Response)
+                                SettingsService.Instance.MinAppVersion = minAppVersionresponse.ResponseData;
+                                if (intVersion < minAppVersionresponse.ResponseData)
                                 {
                                     // Returning here keeps the update page; the code below would
                                     // otherwise replace it.
@@ -127,14 +130,14 @@ namespace SelsaTor.iOS
                         }
 
                         // Below the minimum nothing reaches this point. Otherwise an update page
-                        // left inside MainView is swapped for the login page.
-                        var isLoginPage = Xamarin.Forms.Application.Current.MainPage is Views.MainView;
+                        // left inside MainPage is swapped for the login page.
+                        var isLoginPage = Xamarin.Forms.Application.Current.MainPage is MainPage;
                         if (isLoginPage)
                         {
-                            var mainView = Xamarin.Forms.Application.Current.MainPage as Views.MainView;
+                            var mainView = Xamarin.Forms.Application.Current.MainPage as MainPage;
                             if (mainView.CurrentPage is Views.UpdateView)
                             {
-                                Xamarin.Forms.Application.Current.MainPage = new Views.LoginView();
+                                Xamarin.Forms.Application.Current.MainPage = new Views.Login();
                             }
                         }
                     });
@@ -156,9 +159,9 @@ namespace SelsaTor.iOS
         [Export("messaging:didReceiveRegistrationToken:")]
         public void DidReceiveRegistrationToken(Messaging messaging, string fcmToken)
         {
-            Settings.FCMRegistrationId = fcmToken;
+            SettingsService.Instance.FCMRegistrationId = fcmToken;
             string pushUserId = InstanceId.SharedInstance.Token;
-            System.Diagnostics.Debug.WriteLine($"FCM install token received: {!string.IsNullOrEmpty(Settings.FCMRegistrationId)}{Environment.NewLine}Instance id received: {!string.IsNullOrEmpty(pushUserId)}");
+            System.Diagnostics.Debug.WriteLine($"FCM install token received: {!string.IsNullOrEmpty(SettingsService.Instance.FCMRegistrationId)}{Environment.NewLine}Instance id received: {!string.IsNullOrEmpty(pushUserId)}");
         }
 
         #endregion
@@ -180,9 +183,9 @@ namespace SelsaTor.iOS
                 apnsToken += b.ToString("x2");
             }
 
-            Settings.APNSToken = apnsToken;
+            SettingsService.Instance.APNSPushToken = apnsToken;
 
-            System.Diagnostics.Debug.WriteLine($"APNs token received: {!string.IsNullOrEmpty(Settings.APNSToken)}");
+            System.Diagnostics.Debug.WriteLine($"APNs token received: {!string.IsNullOrEmpty(SettingsService.Instance.APNSPushToken)}");
         }
 
         #endregion
@@ -190,18 +193,42 @@ namespace SelsaTor.iOS
         #region Application Delegate Methods
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public override bool FinishedLaunching(UIApplication uiApplication, NSDictionary launchOptions)
+        {
+            Xamarin.Forms.Platform.iOS.Forms.Init();
+            VersionTracking.Track();
+
+            DependencyService.Register<IDeviceHelper, DeviceHelper>();
+            DependencyService.Register<IPushNotification, DeviceHelper>();
+            DependencyService.Register<IPrintService, PrintService>();
+            DependencyService.Register<ISaveService, SaveService>();
+            DependencyService.Register<ISqLite, SqLite>();
+
+            App.AsmxManager = new SelsaTorSoapServiceProvider(new SoapServiceDevelopment());
+            LoadApplication(new App(new MediaPickerService()));
+
+            UNUserNotificationCenter.Current.Delegate = this;
+            Messaging.SharedInstance.Delegate = this;
+            DependencyService.Get<IDeviceHelper>().RegisterRemoteNotification();
+
+            App.AsmxManager.GetMinimumVersionAllowed(OnMinAppVersionReceived);
+
+            return base.FinishedLaunching(uiApplication, launchOptions);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public override void WillEnterForeground(UIApplication uiApplication)
         {
-            if (Xamarin.Forms.Application.Current.MainPage is Views.MainView)
+            if (Xamarin.Forms.Application.Current.MainPage is MainPage)
             {
-                Views.MainView mainView = Xamarin.Forms.Application.Current.MainPage as Views.MainView;
+                MainPage mainView = Xamarin.Forms.Application.Current.MainPage as MainPage;
                 // Logs the screen shown when the app returns, and resets pages under a policy to
                 // the main content before OnActivated checks them.
                 if (mainView.CurrentPage.BindingContext is PageViewModelBase pageViewModelsetBase)
                 {
-                    ServiceHelper.PostLog(SelsaTor.Constants.Logger.APP_IOS_SCREEN, pageViewModelsetBase.DisplayName);
+                    Console.WriteLine($"LOG: APP_IOS_SCREEN {pageViewModelsetBase.DisplayName}");
                     if (pageViewModelsetBase.HasPolicy)
-                        mainView.CurrentPage = new Views.MainContentView();
+                        mainView.CurrentPage = new Views.Home();
                 }
             }
 
@@ -212,8 +239,8 @@ namespace SelsaTor.iOS
             // Same version rule as CheckForUpdates, but the minimum is stored even when the build
             // fails to parse.
             var isVersionParsed = int.TryParse(VersionTracking.CurrentBuild, out int intVersion);
-            Settings.MinAppVersion = minAppVersionresponse.Response;
-            if (isVersionParsed && intVersion < minAppVersionresponse.Response)
+            SettingsService.Instance.MinAppVersion = minAppVersionresponse.ResponseData;
+            if (isVersionParsed && intVersion < minAppVersionresponse.ResponseData)
             {
                 Xamarin.Forms.Application.Current.MainPage = new Views.UpdateView();
             }
@@ -222,9 +249,9 @@ namespace SelsaTor.iOS
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnActivated(UIApplication uiApplication)
         {
-            if (Xamarin.Forms.Application.Current.MainPage is Views.MainView)
+            if (Xamarin.Forms.Application.Current.MainPage is MainPage)
             {
-                Views.MainView mainView = Xamarin.Forms.Application.Current.MainPage as Views.MainView;
+                MainPage mainView = Xamarin.Forms.Application.Current.MainPage as MainPage;
 
                 // Pages under a policy check terms and privacy first; updates are then checked
                 // only once both versions match.
@@ -236,7 +263,7 @@ namespace SelsaTor.iOS
                         CheckForUpdates();
                 }
             }
-            else if (Xamarin.Forms.Application.Current.MainPage is Views.LoginView)
+            else if (Xamarin.Forms.Application.Current.MainPage is Views.Login)
             {
                 CheckForUpdates();
             }

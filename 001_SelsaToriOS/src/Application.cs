@@ -9,6 +9,10 @@ namespace SelsaTor.iOS
     public class Application
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static void Main(string[] args) { }
+        static void Main(string[] args)
+        {
+            // The application delegate registered as "AppDelegate" runs the app.
+            UIApplication.Main(args, null, "AppDelegate");
+        }
     }
 }

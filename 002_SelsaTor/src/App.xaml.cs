@@ -1,10 +1,11 @@
-using SelsaTor.Business;
+using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Interfaces;
 using SelsaTor.Services.ServiceProviders;
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using SelsaTor.Business.Common;
+using SelsaTor.Models;
+using SelsaTor.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -17,7 +18,7 @@ namespace SelsaTor
         private static Models.AppState _appState;
         private DateTime lastPauseTime = DateTime.UtcNow;
 
-        public static SelsaTorSoapServiceProvider AsmxManager { [MethodImpl(MethodImplOptions.NoInlining)] set => _asmxManager = value; }
+        public static SelsaTorSoapServiceProvider AsmxManager { [MethodImpl(MethodImplOptions.NoInlining)] get => _asmxManager; [MethodImpl(MethodImplOptions.NoInlining)] set => _asmxManager = value; }
         public static IMultiMediaPickerService ImageService { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
         public static Models.AppState State { [MethodImpl(MethodImplOptions.NoInlining)] get => _appState; }
 
@@ -55,7 +56,7 @@ namespace SelsaTor
             var pushNotificationStatus = DependencyService.Get<IPushNotification>().CancelAllNotifications();
 #endif
 
-            NotificationCenter.Instance.Send(NotificationCategory.AppLifecycle, NotificationMessage.OnSleep);
+            MessagingCenter.Send<Application>(this, nameof(OnSleep));
 
             // Handle when your app sleeps
             lastPauseTime = DateTime.UtcNow;

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using SelsaTor.Common;
-using SelsaTor.Helpers;
 using SelsaTor.Models.LocalStorageModels;
-using SelsaTor.NotificationModel;
 using SelsaTor.Services.LocalStorage.Helpers;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -10,11 +8,11 @@ using Xamarin.Forms;
 namespace SelsaTor
 {
     [DesignTimeVisible(false)]
-    public partial class MainPage : ContentPage
+    public partial class MainPage : TabbedPage
     {
         public MainPage()
         {
-            // Builds the page from MainPage.xaml, which declares no child content.
+            // Builds the main tabs from MainPage.xaml: Home, Notifications and Settings.
             InitializeComponent();
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using SelsaTor.Services.Interfaces;
 using SelsaTor.Services.Responses;
@@ -9,6 +10,7 @@ using Xamarin.Forms;
 using SelsaTor.Common;
 using SelsaTor.Models;
 using System.Runtime.CompilerServices;
+using Newtonsoft.Json;
 
 using SelsaTor.Models.LocalStorageModels;
 
@@ -142,7 +144,7 @@ namespace SelsaTor.iOS.DataHelpers
 		{
             // The handler must be attached before the async call starts, or a fast completion
             // would be missed.
-            this._selsaTorService.APIAuthentication1Completed += SelsaTorService_APIAuthentication1Completed;
+            this._selsaTorService.JSON_GetAPIAuthenticationKey1Completed += SelsaTorService_APIAuthentication1Completed;
             this.ApiAuthComplete = ApiAuthComplete;
             this._selsaTorService.JSON_GetAPIAuthenticationKey1Async(UserName, Password);
         }
@@ -160,20 +162,19 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
 				// The success message carries the key itself, so callers receive the same text
 				// that goes to the file.
-				_responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+				_responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
 			}
-			if (e.Error == null)
+			if (e.Error == null && !_responseObj.HasReturnError)
 			{
-				var x = e.Result;
+				var x = _responseObj.ReturnObject;
 				NSFileManager filemgr;
 				NSData contents;
 				NSString docsDir;
@@ -200,7 +201,7 @@ namespace SelsaTor.iOS.DataHelpers
 			// The callback runs before the handler detaches. A follow-up request of the same kind
 			// started inside the callback therefore briefly has two subscriptions.
 			ApiAuthComplete(_responseObj);
-            this._selsaTorService.APIAuthentication1Completed -= SelsaTorService_APIAuthentication1Completed;
+            this._selsaTorService.JSON_GetAPIAuthenticationKey1Completed -= SelsaTorService_APIAuthentication1Completed;
         }
 
         #endregion
@@ -226,14 +227,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<int>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<int>>(e.Result);
             }
 
             GetMinimumVersionAllowedComplete(_responseObj);
@@ -243,7 +243,7 @@ namespace SelsaTor.iOS.DataHelpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Login(string ZipCode, string Email, string Password, Action<ServiceResponseBase> LoginComplete)
         {
-            this._selsaTorService.Login1Completed += SelsaTorService_Login1Completed;
+            this._selsaTorService.JSON_GetLoginCredentialKey1Completed += SelsaTorService_Login1Completed;
             this.LoginComplete = LoginComplete;
             // The trailing null fills an extra argument of the generated method.
             this._selsaTorService.JSON_GetLoginCredentialKey1Async(ZipCode, Email, Password, null);
@@ -263,19 +263,18 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
                 // The success message carries the credential key.
-                _responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
-            if (e.Error == null)
+            if (e.Error == null && !_responseObj.HasReturnError)
             {
-                var x = e.Result;
+                var x = _responseObj.ReturnObject;
                 NSFileManager filemgr;
                 NSData contents;
                 NSString docsDir;
@@ -297,13 +296,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             
             LoginComplete(_responseObj);
-            this._selsaTorService.Login1Completed -= SelsaTorService_Login1Completed;
+            this._selsaTorService.JSON_GetLoginCredentialKey1Completed -= SelsaTorService_Login1Completed;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SignUp(string Policy, string ZipCode, string Email, string Password, string UserName, int Question1, string Answer1, int Question2, string Answer2, Action<ServiceResponseBase> SignUpComplete)
         {
-            this._selsaTorService.SignUp1Completed += SelsaTorService_SignUp1Completed;
+            this._selsaTorService.JSON_CreateNewAccount1Completed += SelsaTorService_SignUp1Completed;
             this.SignUpComplete = SignUpComplete;
             // The question arguments are ints paired with free-text answers, in the order the
             // service expects.
@@ -322,18 +321,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
-			if (e.Error == null)
+			if (e.Error == null && !_responseObj.HasReturnError)
 			{
-				var x = e.Result;
+				var x = _responseObj.ReturnObject;
 				NSFileManager filemgr;
 				NSData contents;
 				NSString docsDir;
@@ -356,7 +354,7 @@ namespace SelsaTor.iOS.DataHelpers
 				}
 			}
 			SignUpComplete(_responseObj);
-            this._selsaTorService.SignUp1Completed -= SelsaTorService_SignUp1Completed;
+            this._selsaTorService.JSON_CreateNewAccount1Completed -= SelsaTorService_SignUp1Completed;
         }
 
         /// <summary>
@@ -379,14 +377,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             ClearPreviousActivationCodesComplete(_responseObj);
@@ -396,14 +393,13 @@ namespace SelsaTor.iOS.DataHelpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void VerifyForgotPasswordEmail(string Email, Action<ServiceResponse<bool>> VerifyForgotPasswordEmailComplete)
         {
-            this._selsaTorService.SendEmailActivationCode1Completed += SelsaTorService_SendEmailActivationCode1Completed;
+            this._selsaTorService.JSON_SendEmailActivationCode1Completed += SelsaTorService_SendEmailActivationCode1Completed;
             this.VerifyForgotPasswordEmailComplete = VerifyForgotPasswordEmailComplete;
             // Sends an activation code to the given address for the forgot-password flow.
             this._selsaTorService.JSON_SendEmailActivationCode1Async(Email, null);
         }
         /// <summary>
-        /// The result is assigned to ResponseMessage directly, without ToString. Result is
-        /// null-safe here only if the service returns a non-null string.
+        /// Whether the code was sent comes back as the reply's bool result.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_SendEmailActivationCode1Completed(object sender, JSON_SendEmailActivationCode1CompletedEventArgs e)
@@ -414,29 +410,27 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<bool>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<bool>>(e.Result);
             }
 
             VerifyForgotPasswordEmailComplete(_responseObj);
-            this._selsaTorService.SendEmailActivationCode1Completed -= SelsaTorService_SendEmailActivationCode1Completed;
+            this._selsaTorService.JSON_SendEmailActivationCode1Completed -= SelsaTorService_SendEmailActivationCode1Completed;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void VerifyForgotPasswordCode(string Email, string Code, Action<ServiceResponse<bool>> VerifyForgotPasswordCodeComplete)
         {
-            this._selsaTorService.VerifyCodeForEmail1Completed += SelsaTorService_VerifyCodeForEmail1Completed;
+            this._selsaTorService.JSON_VerifyCodeForEmail1Completed += SelsaTorService_VerifyCodeForEmail1Completed;
             this.VerifyForgotPasswordCodeComplete = VerifyForgotPasswordCodeComplete;
 
-            // The generated method takes Code before Email, the reverse of this method's
-            // parameters.
-            this._selsaTorService.JSON_VerifyCodeForEmail1Async(Code, Email, null);
+            // Email first, as in every other forgot-password call.
+            this._selsaTorService.JSON_VerifyCodeForEmail1Async(Email, Code, null);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_VerifyCodeForEmail1Completed(object sender, JSON_VerifyCodeForEmail1CompletedEventArgs e)
@@ -447,18 +441,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<bool>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<bool>>(e.Result);
             }
 
             VerifyForgotPasswordCodeComplete(_responseObj);
-            this._selsaTorService.VerifyCodeForEmail1Completed -= SelsaTorService_VerifyCodeForEmail1Completed;
+            this._selsaTorService.JSON_VerifyCodeForEmail1Completed -= SelsaTorService_VerifyCodeForEmail1Completed;
         }
 
         /// <summary>
@@ -468,7 +461,7 @@ namespace SelsaTor.iOS.DataHelpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ChangeForgotPassword(string Email, string Code, string NewPassword, Action<ServiceResponse<bool>> ChangeForgotPasswordComplete)
         {
-            this._selsaTorService.VerifyCodeAndResetPassword1Completed += SelsaTorService_VerifyCodeAndResetPassword1Completed;
+            this._selsaTorService.JSON_VerifyCodeAndResetPassword1Completed += SelsaTorService_VerifyCodeAndResetPassword1Completed;
             this.ChangeForgotPasswordComplete = ChangeForgotPasswordComplete;
 
             this._selsaTorService.JSON_VerifyCodeAndResetPassword1Async(Email, Code, NewPassword, null);
@@ -482,24 +475,23 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<bool>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<bool>>(e.Result);
             }
 
             ChangeForgotPasswordComplete(_responseObj);
-            this._selsaTorService.VerifyCodeAndResetPassword1Completed -= SelsaTorService_VerifyCodeAndResetPassword1Completed;
+            this._selsaTorService.JSON_VerifyCodeAndResetPassword1Completed -= SelsaTorService_VerifyCodeAndResetPassword1Completed;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DeviceAuthentication(string DeviceIdentification, Action<ServiceResponseBase> DeviceAuthComplete)
         {
-            this._selsaTorService.DeviceAuthenticationCompleted += SelsaTorService_DeviceAuthenticationCompleted;
+            this._selsaTorService.JSON_GetDeviceAuthenticationKeyCompleted += SelsaTorService_DeviceAuthenticationCompleted;
             this.DeviceAuthComplete = DeviceAuthComplete;
             this._selsaTorService.JSON_GetDeviceAuthenticationKeyAsync(DeviceIdentification);
         }
@@ -516,19 +508,15 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 var _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
                 DeviceAuthComplete(_responseObj);
             }
             else
             {
-                var _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result.ToString(),
-                    isSuccessful = true
-                };
-				var x = e.Result;
+                var _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+				var x = _responseObj.ReturnObject;
 				NSFileManager filemgr;
 				NSData contents;
 				NSString docsDir;
@@ -550,7 +538,7 @@ namespace SelsaTor.iOS.DataHelpers
 				// The success callback fires whether or not the file write succeeded.
 				DeviceAuthComplete(_responseObj);
 			}
-            this._selsaTorService.DeviceAuthenticationCompleted -= SelsaTorService_DeviceAuthenticationCompleted;
+            this._selsaTorService.JSON_GetDeviceAuthenticationKeyCompleted -= SelsaTorService_DeviceAuthenticationCompleted;
         }
 
         /// <summary>
@@ -561,7 +549,7 @@ namespace SelsaTor.iOS.DataHelpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetPolicyGUID(string ApiKey, string DeviceKey, Action<ServiceResponseBase> PoliCyGUIDComplete)
         {
-            this._selsaTorService.PolicyGUIDCompleted += SelsaTorService_PolicyGUIDCompleted;
+            this._selsaTorService.JSON_GetPolicyGUIDCompleted += SelsaTorService_PolicyGUIDCompleted;
             this.PoliCyGUIDComplete = PoliCyGUIDComplete;
             this._selsaTorService.JSON_GetPolicyGUIDAsync(ApiKey, DeviceKey);
         }
@@ -574,24 +562,23 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             PoliCyGUIDComplete(_responseObj);
-            this._selsaTorService.PolicyGUIDCompleted -= SelsaTorService_PolicyGUIDCompleted;
+            this._selsaTorService.JSON_GetPolicyGUIDCompleted -= SelsaTorService_PolicyGUIDCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetSecurityQuestions(Action<ServiceResponse<SecurityQuestions>> SecurityQuestionsComplete)
         {
-            this._selsaTorService.SecurityQuestions1Completed += SelsaTorService_SecurityQuestions1Completed;
+            this._selsaTorService.JSON_GetAllSecretQuestionsForNewAccount1Completed += SelsaTorService_SecurityQuestions1Completed;
             this.SecurityQuestionsComplete = SecurityQuestionsComplete;
             this._selsaTorService.JSON_GetAllSecretQuestionsForNewAccount1Async();
         }
@@ -604,18 +591,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<SecurityQuestions>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<SecurityQuestions>>(e.Result);
             }
 
             SecurityQuestionsComplete(_responseObj);
-            this._selsaTorService.SecurityQuestions1Completed -= SelsaTorService_SecurityQuestions1Completed;
+            this._selsaTorService.JSON_GetAllSecretQuestionsForNewAccount1Completed -= SelsaTorService_SecurityQuestions1Completed;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -636,14 +622,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<NotificationsResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<NotificationsResponse>>(e.Result);
             }
 
             GetNotificationsComplete(_responseObj);
@@ -667,14 +652,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             UpdateNotificationsComplete(_responseObj);
@@ -687,7 +671,7 @@ namespace SelsaTor.iOS.DataHelpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetPolicyIdCard(string ApiKey, string DeviceKey, string PolicyGUID, Action<ServiceResponse<global::SelsaTor.Models.Documents>> PolicyIdCardComplete)
         {
-            this._selsaTorService.PolicyIDCardCompleted += SelsaTorService_PolicyIDCardCompleted;
+            this._selsaTorService.JSON_GetPolicyIDCardCompleted += SelsaTorService_PolicyIDCardCompleted;
             this.PolicyIdCardComplete = PolicyIdCardComplete;
             this._selsaTorService.JSON_GetPolicyIDCardAsync(ApiKey, DeviceKey, PolicyGUID);
         }
@@ -702,24 +686,23 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<global::SelsaTor.Models.Documents>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<global::SelsaTor.Models.Documents>>(e.Result);
             }
 
             PolicyIdCardComplete(_responseObj);
-            this._selsaTorService.PolicyIDCardCompleted -= SelsaTorService_PolicyIDCardCompleted;
+            this._selsaTorService.JSON_GetPolicyIDCardCompleted -= SelsaTorService_PolicyIDCardCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetPolicyDocuments(string ApiKey, string DeviceKey, string PolicyGUID, Action<ServiceResponse<global::SelsaTor.Models.Documents>> PolicyDocumentsComplete)
         {
-            this._selsaTorService.PolicyDocumentsCompleted += SelsaTorService_PolicyDocumentsCompleted;
+            this._selsaTorService.JSON_GetPolicyDocumentsCompleted += SelsaTorService_PolicyDocumentsCompleted;
             this.PolicyDocumentsComplete = PolicyDocumentsComplete;
             this._selsaTorService.JSON_GetPolicyDocumentsAsync(ApiKey, DeviceKey, PolicyGUID);
         }
@@ -732,18 +715,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<global::SelsaTor.Models.Documents>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<global::SelsaTor.Models.Documents>>(e.Result);
             }
 
             PolicyDocumentsComplete(_responseObj);
-            this._selsaTorService.PolicyDocumentsCompleted -= SelsaTorService_PolicyDocumentsCompleted;
+            this._selsaTorService.JSON_GetPolicyDocumentsCompleted -= SelsaTorService_PolicyDocumentsCompleted;
         }
 
         /// <summary>
@@ -752,7 +734,7 @@ namespace SelsaTor.iOS.DataHelpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetPolicyDocumentTest(Action<ServiceResponse<DocumentsTest>> PolicyDocCompleted)
         {
-            this._selsaTorService.PolicyDocumentTestCompleted += SelsaTorService_PolicyDocumentTestCompleted;
+            this._selsaTorService.JSON_TESTING_GetSamplePolicyDocumentCompleted += SelsaTorService_PolicyDocumentTestCompleted;
             this.PolicyDocTestCompleted = PolicyDocCompleted;
             this._selsaTorService.JSON_TESTING_GetSamplePolicyDocumentAsync();
         }
@@ -765,24 +747,23 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DocumentsTest>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<DocumentsTest>>(e.Result);
             }
 
             PolicyDocTestCompleted(_responseObj);
-            this._selsaTorService.PolicyDocumentTestCompleted -= SelsaTorService_PolicyDocumentTestCompleted;
+            this._selsaTorService.JSON_TESTING_GetSamplePolicyDocumentCompleted -= SelsaTorService_PolicyDocumentTestCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetPolicyDocumentsTest(Action<ServiceResponse<DocumentsTest>> PolicyDocsCompleted)
         {
-            this._selsaTorService.PolicyDocumentsTestCompleted += SelsaTorService_PolicyDocumentsTestCompleted;
+            this._selsaTorService.JSON_TESTING_GetSamplePolicyDocumentsCompleted += SelsaTorService_PolicyDocumentsTestCompleted;
             this.PolicyDocsTestCompleted = PolicyDocsCompleted;
             this._selsaTorService.JSON_TESTING_GetSamplePolicyDocumentsAsync();
         }
@@ -795,18 +776,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DocumentsTest>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<DocumentsTest>>(e.Result);
             }
 
             PolicyDocsTestCompleted(_responseObj);
-            this._selsaTorService.PolicyDocumentsTestCompleted -= SelsaTorService_PolicyDocumentsTestCompleted;
+            this._selsaTorService.JSON_TESTING_GetSamplePolicyDocumentsCompleted -= SelsaTorService_PolicyDocumentsTestCompleted;
         }
 
         /// <summary>
@@ -816,7 +796,7 @@ namespace SelsaTor.iOS.DataHelpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DeleteUserAccount(Action<ServiceResponseBase> DeleteUserComplete)
         {
-            this._selsaTorService.DeleteUserAccountCompleted += SelsaTorService_DeleteUserAccountCompleted;
+            this._selsaTorService.JSON_TESTING_DeleteCustomerAccountCompleted += SelsaTorService_DeleteUserAccountCompleted;
             this.DeleteUserComplete = DeleteUserComplete;
             this._selsaTorService.JSON_TESTING_DeleteCustomerAccountAsync(SoapServiceConfig.ApiKey, SoapServiceConfig.DeviceKey, SoapServiceConfig.PolicyGUID);
         }
@@ -829,23 +809,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             DeleteUserComplete(_responseObj);
-            this._selsaTorService.DeleteUserAccountCompleted -= SelsaTorService_DeleteUserAccountCompleted;
+            this._selsaTorService.JSON_TESTING_DeleteCustomerAccountCompleted -= SelsaTorService_DeleteUserAccountCompleted;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetPreviouslyReportedClaims(Action<ServiceResponse<PreviouslyReportedClaimModel>> PreviousClaimsCompleted)
         {
-            this._selsaTorService.PreviouslyReportedClaimsCompleted += SelsaTorService_PreviouslyReportedClaimsCompleted;
+            this._selsaTorService.JSON_GetReportedClaims2Completed += SelsaTorService_PreviouslyReportedClaimsCompleted;
             this.PreviousClaimsCompleted = PreviousClaimsCompleted;
             // Calls version 2 of the reported-claims endpoint, which returns a typed model in
             // Result.
@@ -860,27 +839,26 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PreviouslyReportedClaimModel>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<PreviouslyReportedClaimModel>>(e.Result);
             }
 
             PreviousClaimsCompleted(_responseObj);
-            this._selsaTorService.PreviouslyReportedClaimsCompleted -= SelsaTorService_PreviouslyReportedClaimsCompleted;
+            this._selsaTorService.JSON_GetReportedClaims2Completed -= SelsaTorService_PreviouslyReportedClaimsCompleted;
         }
 
         /// <summary>
-        /// Detail results are delivered as text in ResponseMessage rather than as a typed model.
+        /// Detail results are delivered as text in ReturnObject rather than as a typed model.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetPreviouslyReportedClaimDetails(string ClaimId, Action<ServiceResponseBase> PreviousClaimsDetailsCompleted)
         {
-            this._selsaTorService.PreviouslyReportedClaimDetailsCompleted += SelsaTorService_PreviouslyReportedClaimDetailsCompleted;
+            this._selsaTorService.JSON_GetReportedClaimCompleted += SelsaTorService_PreviouslyReportedClaimDetailsCompleted;
             this.PreviousClaimsDetailsCompleted = PreviousClaimsDetailsCompleted;
             this._selsaTorService.JSON_GetReportedClaimAsync(SoapServiceConfig.ApiKey, SoapServiceConfig.DeviceKey, SoapServiceConfig.PolicyGUID, ClaimId);
         }
@@ -893,34 +871,62 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             PreviousClaimsDetailsCompleted(_responseObj);
-            this._selsaTorService.PreviouslyReportedClaimDetailsCompleted -= SelsaTorService_PreviouslyReportedClaimDetailsCompleted;
+            this._selsaTorService.JSON_GetReportedClaimCompleted -= SelsaTorService_PreviouslyReportedClaimDetailsCompleted;
         }
 
         /// <summary>
-        /// Arguments are forwarded in the exact order of the generated method. Collections are
-        /// passed as IEnumerator, so each can be walked only once, from its current position. The
-        /// int "has"/"isOther" flags are sent as ints, not bools.
+        /// Arguments are forwarded in the order of the generated method. Collections are passed as
+        /// IEnumerator, so each can be walked only once, from its current position; each becomes a
+        /// count and five contact slots.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ReportClaim(string apiKey, string deviceKey, string policyGUID, ReportClaimContactInfo personReportingLoss, string personReportingLossType, bool didPoliceRespond, string policeDepartment, string policeReportNumber, string dateOfIncident, string timeOfIncident, string incidentDescription, string incidentLocationDescription, string policyNumber, string selsaTorVehicleDescription, string otherVehicleDescription, string claimantInsuranceCarrier, string claimantInsurancePolicyNumber, string claimantInsuranceClaimNumber, ReportClaimContactInfo selsaTorInsuredContact, ReportClaimContactInfo selsaTorDriverContact, bool isSelsaTorInsuredTheDriver, IEnumerator<ReportClaimContactInfo> selsaTorPassengerContacts, int isOtherVehicleDriverOwner, ReportClaimContactInfo otherVehicleDriverContact, ReportClaimContactInfo otherVehicleOwnerContact, IEnumerator<ReportClaimContactInfo> otherVehiclePassengerContacts, int hasAdditionalParties, IEnumerator<ReportClaimContactInfo> additionalPartyContacts, int hasInjuredParties, IEnumerator<ReportClaimContactInfo> injuredPartyContacts, int hasWitnesses, IEnumerator<ReportClaimContactInfo> witnesses, string locationLatitude, string locationLongitude, Action<ServiceResponseBase> reportClaimCompleted)
         {
             this.OnReportClaimSubmitted = reportClaimCompleted;
 
-            // A handler is attached explicitly with a new EventHandler. Removal by method group
-            // still matches it because delegate equality compares target and method.
-            this._selsaTorService.CreateReportedClaimCompleted += new EventHandler<JSON_CreateReportedClaimCompletedEventArgs>(this.Handle_CreateReportedClaimCompleted);
-            this._selsaTorService.JSON_CreateReportedClaimAsync(apiKey, deviceKey, policyGUID, personReportingLoss, personReportingLossType, didPoliceRespond, policeDepartment, policeReportNumber, dateOfIncident, timeOfIncident, incidentDescription, incidentLocationDescription, policyNumber, selsaTorVehicleDescription, otherVehicleDescription, claimantInsuranceCarrier, claimantInsurancePolicyNumber, claimantInsuranceClaimNumber, selsaTorInsuredContact, selsaTorDriverContact, isSelsaTorInsuredTheDriver, selsaTorPassengerContacts, isOtherVehicleDriverOwner, otherVehicleDriverContact, otherVehicleOwnerContact, otherVehiclePassengerContacts, hasAdditionalParties, additionalPartyContacts, hasInjuredParties, injuredPartyContacts, hasWitnesses, witnesses, locationLatitude, locationLongitude);
+            this._selsaTorService.JSON_CreateReportedClaimCompleted += this.Handle_CreateReportedClaimCompleted;
+            var selsaTorPassengers = ToPersonContactInfoSlots(selsaTorPassengerContacts);
+            var otherVehiclePassengers = ToPersonContactInfoSlots(otherVehiclePassengerContacts);
+            var additionalParties = ToPersonContactInfoSlots(additionalPartyContacts);
+            var injuredParties = ToPersonContactInfoSlots(injuredPartyContacts);
+            var witnessParties = ToPersonContactInfoSlots(witnesses);
+            this._selsaTorService.JSON_CreateReportedClaimAsync(apiKey, deviceKey, policyGUID, ToPersonContactInfo(personReportingLoss), personReportingLossType, didPoliceRespond, policeDepartment, policeReportNumber, dateOfIncident, timeOfIncident, incidentDescription, incidentLocationDescription, policyNumber, selsaTorVehicleDescription, otherVehicleDescription, claimantInsuranceCarrier, claimantInsurancePolicyNumber, claimantInsuranceClaimNumber, ToPersonContactInfo(selsaTorInsuredContact), ToPersonContactInfo(selsaTorDriverContact), isSelsaTorInsuredTheDriver,
+                                                                selsaTorPassengers.Count(c => c != null), selsaTorPassengers[0], selsaTorPassengers[1], selsaTorPassengers[2], selsaTorPassengers[3], selsaTorPassengers[4],
+                                                                isOtherVehicleDriverOwner, ToPersonContactInfo(otherVehicleDriverContact), ToPersonContactInfo(otherVehicleOwnerContact),
+                                                                otherVehiclePassengers.Count(c => c != null), otherVehiclePassengers[0], otherVehiclePassengers[1], otherVehiclePassengers[2], otherVehiclePassengers[3], otherVehiclePassengers[4],
+                                                                additionalParties.Count(c => c != null), additionalParties[0], additionalParties[1], additionalParties[2], additionalParties[3], additionalParties[4],
+                                                                injuredParties.Count(c => c != null), injuredParties[0], injuredParties[1], injuredParties[2], injuredParties[3], injuredParties[4],
+                                                                witnessParties.Count(c => c != null), witnessParties[0], witnessParties[1], witnessParties[2], witnessParties[3], witnessParties[4],
+                                                                locationLatitude, locationLongitude);
+        }
+
+        /// <summary>
+        /// The service's contact shape for a contact the claim wizard keeps.
+        /// </summary>
+        static PersonContactInfo ToPersonContactInfo(ReportClaimContactInfo contact)
+        {
+            return contact == null ? null : new PersonContactInfo { ID = contact.ID, Name = contact.Name, Email = contact.Email, Phone = contact.Phone, Address = contact.StreetAddress, Zipcode = contact.Zip, City = contact.City };
+        }
+
+        /// <summary>
+        /// The service takes up to five contacts of a kind, in five slots; unused slots stay empty.
+        /// </summary>
+        static PersonContactInfo[] ToPersonContactInfoSlots(IEnumerator<ReportClaimContactInfo> contacts)
+        {
+            var slots = new PersonContactInfo[5];
+            for (int index = 0; contacts != null && index < slots.Length && contacts.MoveNext(); index++)
+                slots[index] = ToPersonContactInfo(contacts.Current);
+            return slots;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -932,18 +938,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             this.OnReportClaimSubmitted(_responseObj);
-            this._selsaTorService.CreateReportedClaimCompleted -= Handle_CreateReportedClaimCompleted;
+            this._selsaTorService.JSON_CreateReportedClaimCompleted -= Handle_CreateReportedClaimCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -951,7 +956,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetSelsaTorInsuredDriversCompleted = GetSelsaTorInsuredDriversCompleted;
 
-            this._selsaTorService.GetSelsaTorDriversForClaimCompleted += new EventHandler<JSON_GetSelsaTorDriversForClaimCompletedEventArgs>(this.Handle_GetSelsaTorDriversForClaimCompleted);
+            this._selsaTorService.JSON_GetSelsaTorDriversForClaimCompleted += this.Handle_GetSelsaTorDriversForClaimCompleted;
             this._selsaTorService.JSON_GetSelsaTorDriversForClaimAsync(apiKey, deviceKey, policyGUID);
         }
 
@@ -964,18 +969,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<DriverInfoListResponse>>(e.Result);
             }
 
             this.OnGetSelsaTorInsuredDriversCompleted(_responseObj);
-            this._selsaTorService.GetSelsaTorDriversForClaimCompleted -= Handle_GetSelsaTorDriversForClaimCompleted;
+            this._selsaTorService.JSON_GetSelsaTorDriversForClaimCompleted -= Handle_GetSelsaTorDriversForClaimCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -983,7 +987,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetSelsaTorVehiclesCompleted = getSelsaTorVehiclesCompleted;
 
-            this._selsaTorService.GetSelsaTorVehiclesCompleted += new EventHandler<JSON_GetSelsaTorVehiclesCompletedEventArgs>(this.Handle_GetSelsaTorVehiclesCompleted);
+            this._selsaTorService.JSON_GetSelsaTorVehiclesCompleted += this.Handle_GetSelsaTorVehiclesCompleted;
             this._selsaTorService.JSON_GetSelsaTorVehiclesAsync(apiKey, deviceKey, policyGUID);
         }
 
@@ -996,18 +1000,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<InsuredVehicleInfoListResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<InsuredVehicleInfoListResponse>>(e.Result);
             }
 
             this.OnGetSelsaTorVehiclesCompleted(_responseObj);
-            this._selsaTorService.GetSelsaTorVehiclesCompleted -= Handle_GetSelsaTorVehiclesCompleted;
+            this._selsaTorService.JSON_GetSelsaTorVehiclesCompleted -= Handle_GetSelsaTorVehiclesCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1015,13 +1018,12 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnUploadPolicyVehicleImageOneCompleted = uploadPolicyVehicleImageOneCompleted;
 
-            this._selsaTorService.UploadPhotoOneForVehicleConditionCompleted += new EventHandler<JSON_UploadPhotoForVehicleConditionCompletedEventArgs>(this.SelsaTorService_JSON_UploadPhotoOneForVehicleConditionCompleted);
-            this._selsaTorService.JSON_UploadPhotoOneForVehicleConditionAsync(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription);
+            this._selsaTorService.JSON_UploadPhotoForVehicleConditionCompleted += this.SelsaTorService_JSON_UploadPhotoOneForVehicleConditionCompleted;
+            this._selsaTorService.JSON_UploadPhotoForVehicleConditionAsync(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription);
         }
 
         /// <summary>
-        /// Upload handlers set a response only on error. On success the callback receives a freshly
-        /// constructed response with its default values and no message.
+        /// Upload handlers report the service's reply, or the transport error.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_JSON_UploadPhotoOneForVehicleConditionCompleted(object sender, JSON_UploadPhotoForVehicleConditionCompletedEventArgs e)
@@ -1032,13 +1034,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
+            }
+            else
+            {
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             this.OnUploadPolicyVehicleImageOneCompleted(_responseObj);
-            this._selsaTorService.UploadPhotoOneForVehicleConditionCompleted -= SelsaTorService_JSON_UploadPhotoOneForVehicleConditionCompleted;
+            this._selsaTorService.JSON_UploadPhotoForVehicleConditionCompleted -= SelsaTorService_JSON_UploadPhotoOneForVehicleConditionCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1046,8 +1052,8 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnUploadPolicyVehicleImageTwoCompleted = uploadPolicyVehicleImageTwoCompleted;
 
-            this._selsaTorService.UploadPhotoTwoForVehicleConditionCompleted += new EventHandler<JSON_UploadPhotoForVehicleConditionCompletedEventArgs>(this.SelsaTorService_JSON_UploadPhotoTwoForVehicleConditionCompleted);
-            this._selsaTorService.JSON_UploadPhotoTwoForVehicleConditionAsync(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription);
+            this._selsaTorService.JSON_UploadPhotoForVehicleConditionCompleted += this.SelsaTorService_JSON_UploadPhotoTwoForVehicleConditionCompleted;
+            this._selsaTorService.JSON_UploadPhotoForVehicleConditionAsync(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_JSON_UploadPhotoTwoForVehicleConditionCompleted(object sender, JSON_UploadPhotoForVehicleConditionCompletedEventArgs e)
@@ -1058,13 +1064,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
+            }
+            else
+            {
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             this.OnUploadPolicyVehicleImageTwoCompleted(_responseObj);
-            this._selsaTorService.UploadPhotoTwoForVehicleConditionCompleted -= SelsaTorService_JSON_UploadPhotoTwoForVehicleConditionCompleted;
+            this._selsaTorService.JSON_UploadPhotoForVehicleConditionCompleted -= SelsaTorService_JSON_UploadPhotoTwoForVehicleConditionCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1072,8 +1082,8 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnUploadPolicyVehicleImageThreeCompleted = uploadPolicyVehicleImageThreeCompleted;
 
-            this._selsaTorService.UploadPhotoThreeForVehicleConditionCompleted += new EventHandler<JSON_UploadPhotoForVehicleConditionCompletedEventArgs>(this.SelsaTorService_JSON_UploadPhotoThreeForVehicleConditionCompleted);
-            this._selsaTorService.JSON_UploadPhotoThreeForVehicleConditionAsync(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription);
+            this._selsaTorService.JSON_UploadPhotoForVehicleConditionCompleted += this.SelsaTorService_JSON_UploadPhotoThreeForVehicleConditionCompleted;
+            this._selsaTorService.JSON_UploadPhotoForVehicleConditionAsync(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_JSON_UploadPhotoThreeForVehicleConditionCompleted(object sender, JSON_UploadPhotoForVehicleConditionCompletedEventArgs e)
@@ -1084,13 +1094,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
+            }
+            else
+            {
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             this.OnUploadPolicyVehicleImageThreeCompleted(_responseObj);
-            this._selsaTorService.UploadPhotoThreeForVehicleConditionCompleted -= SelsaTorService_JSON_UploadPhotoThreeForVehicleConditionCompleted;
+            this._selsaTorService.JSON_UploadPhotoForVehicleConditionCompleted -= SelsaTorService_JSON_UploadPhotoThreeForVehicleConditionCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1098,8 +1112,8 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnUploadPolicyDocumentImageOneCompleted = uploadPolicyDocumentImageOneCompleted;
 
-            this._selsaTorService.UploadPhotoOneForDocumentCompleted += new EventHandler<JSON_UploadPhotoForDocumentCompletedEventArgs>(this.SelsaTorService_JSON_UploadPhotoOneForDocumentCompleted);
-            this._selsaTorService.JSON_UploadPhotoOneForDocumentAsync(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription);
+            this._selsaTorService.JSON_UploadPhotoForDocumentCompleted += this.SelsaTorService_JSON_UploadPhotoOneForDocumentCompleted;
+            this._selsaTorService.JSON_UploadPhotoForDocumentAsync(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_JSON_UploadPhotoOneForDocumentCompleted(object sender, JSON_UploadPhotoForDocumentCompletedEventArgs e)
@@ -1110,13 +1124,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
+            }
+            else
+            {
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             this.OnUploadPolicyDocumentImageOneCompleted(_responseObj);
-            this._selsaTorService.UploadPhotoOneForDocumentCompleted -= SelsaTorService_JSON_UploadPhotoOneForDocumentCompleted;
+            this._selsaTorService.JSON_UploadPhotoForDocumentCompleted -= SelsaTorService_JSON_UploadPhotoOneForDocumentCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1124,8 +1142,8 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnUploadPolicyDocumentImageTwoCompleted = uploadPolicyDocumentImageTwoCompleted;
 
-            this._selsaTorService.UploadPhotoTwoForDocumentCompleted += new EventHandler<JSON_UploadPhotoForDocumentCompletedEventArgs>(this.SelsaTorService_JSON_UploadPhotoTwoForDocumentCompleted);
-            this._selsaTorService.JSON_UploadPhotoTwoForDocumentAsync(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription);
+            this._selsaTorService.JSON_UploadPhotoForDocumentCompleted += this.SelsaTorService_JSON_UploadPhotoTwoForDocumentCompleted;
+            this._selsaTorService.JSON_UploadPhotoForDocumentAsync(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_JSON_UploadPhotoTwoForDocumentCompleted(object sender, JSON_UploadPhotoForDocumentCompletedEventArgs e)
@@ -1136,13 +1154,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
+            }
+            else
+            {
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             this.OnUploadPolicyDocumentImageTwoCompleted(_responseObj);
-            this._selsaTorService.UploadPhotoTwoForDocumentCompleted -= SelsaTorService_JSON_UploadPhotoTwoForDocumentCompleted;
+            this._selsaTorService.JSON_UploadPhotoForDocumentCompleted -= SelsaTorService_JSON_UploadPhotoTwoForDocumentCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1150,8 +1172,8 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnUploadPolicyDocumentImageThreeCompleted = uploadPolicyDocumentImageThreeCompleted;
 
-            this._selsaTorService.UploadPhotoThreeForDocumentCompleted += new EventHandler<JSON_UploadPhotoForDocumentCompletedEventArgs>(this.SelsaTorService_JSON_UploadPhotoThreeForDocumentCompleted);
-            this._selsaTorService.JSON_UploadPhotoThreeForDocumentAsync(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription);
+            this._selsaTorService.JSON_UploadPhotoForDocumentCompleted += this.SelsaTorService_JSON_UploadPhotoThreeForDocumentCompleted;
+            this._selsaTorService.JSON_UploadPhotoForDocumentAsync(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_JSON_UploadPhotoThreeForDocumentCompleted(object sender, JSON_UploadPhotoForDocumentCompletedEventArgs e)
@@ -1162,13 +1184,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
+            }
+            else
+            {
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             this.OnUploadPolicyDocumentImageThreeCompleted(_responseObj);
-            this._selsaTorService.UploadPhotoThreeForDocumentCompleted -= SelsaTorService_JSON_UploadPhotoThreeForDocumentCompleted;
+            this._selsaTorService.JSON_UploadPhotoForDocumentCompleted -= SelsaTorService_JSON_UploadPhotoThreeForDocumentCompleted;
         }
 
         /// <summary>
@@ -1179,8 +1205,8 @@ namespace SelsaTor.iOS.DataHelpers
 		{
 			this.OnUploadReportClaimPhotoOneCompleted = uploadReportClaimPhotoCompleted;
 
-			this._selsaTorService.UploadPhotoOneForClaimCompleted += new EventHandler<JSON_UploadPhotoForClaimCompletedEventArgs>( this.Handle_UploadPhotoOneForClaimCompleted );
-			this._selsaTorService.JSON_UploadPhotoOneForClaimAsync( apiKey, deviceKey, policyGUID, claimID, imageName, imageAsBytes);
+			this._selsaTorService.JSON_UploadPhotoForClaimCompleted += this.Handle_UploadPhotoOneForClaimCompleted;
+			this._selsaTorService.JSON_UploadPhotoForClaimAsync( apiKey, deviceKey, policyGUID, claimID, imageName, imageAsBytes);
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1192,13 +1218,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
+            }
+            else
+            {
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             this.OnUploadReportClaimPhotoOneCompleted(_responseObj);
-            this._selsaTorService.UploadPhotoOneForClaimCompleted -= Handle_UploadPhotoOneForClaimCompleted;
+            this._selsaTorService.JSON_UploadPhotoForClaimCompleted -= Handle_UploadPhotoOneForClaimCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1206,8 +1236,8 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnUploadReportClaimPhotoTwoCompleted = uploadReportClaimPhotoCompleted;
 
-            this._selsaTorService.UploadPhotoTwoForClaimCompleted += new EventHandler<JSON_UploadPhotoForClaimCompletedEventArgs>(this.Handle_UploadPhotoTwoForClaimCompleted);
-            this._selsaTorService.JSON_UploadPhotoTwoForClaimAsync(apiKey, deviceKey, policyGUID, claimID, imageName, imageAsBytes);
+            this._selsaTorService.JSON_UploadPhotoForClaimCompleted += this.Handle_UploadPhotoTwoForClaimCompleted;
+            this._selsaTorService.JSON_UploadPhotoForClaimAsync(apiKey, deviceKey, policyGUID, claimID, imageName, imageAsBytes);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1219,13 +1249,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
+            }
+            else
+            {
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             this.OnUploadReportClaimPhotoTwoCompleted(_responseObj);
-            this._selsaTorService.UploadPhotoTwoForClaimCompleted -= Handle_UploadPhotoTwoForClaimCompleted;
+            this._selsaTorService.JSON_UploadPhotoForClaimCompleted -= Handle_UploadPhotoTwoForClaimCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1233,8 +1267,8 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnUploadReportClaimPhotoThreeCompleted = uploadReportClaimPhotoCompleted;
 
-            this._selsaTorService.UploadPhotoThreeForClaimCompleted += new EventHandler<JSON_UploadPhotoForClaimCompletedEventArgs>(this.Handle_UploadPhotoThreeForClaimCompleted);
-            this._selsaTorService.JSON_UploadPhotoThreeForClaimAsync(apiKey, deviceKey, policyGUID, claimID, imageName, imageAsBytes);
+            this._selsaTorService.JSON_UploadPhotoForClaimCompleted += this.Handle_UploadPhotoThreeForClaimCompleted;
+            this._selsaTorService.JSON_UploadPhotoForClaimAsync(apiKey, deviceKey, policyGUID, claimID, imageName, imageAsBytes);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1246,20 +1280,24 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
+            }
+            else
+            {
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             this.OnUploadReportClaimPhotoThreeCompleted(_responseObj);
 
-            this._selsaTorService.UploadPhotoThreeForClaimCompleted -= Handle_UploadPhotoThreeForClaimCompleted;
+            this._selsaTorService.JSON_UploadPhotoForClaimCompleted -= Handle_UploadPhotoThreeForClaimCompleted;
         }
          
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateNotesForClaim(string ClaimId, string Notes, Action<ServiceResponseBase> NotesComplete)
         {
-            this._selsaTorService.UpdateNotesForClaimCompleted += SelsaTorService_UpdateNotesForClaimCompleted;
+            this._selsaTorService.JSON_UploadNotesForClaimCompleted += SelsaTorService_UpdateNotesForClaimCompleted;
             this.NotesComplete = NotesComplete;
             // The client method is named Upload, but the notes replace the claim's notes as the
             // service defines.
@@ -1274,26 +1312,23 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                // Success carries an empty message, not null, so callers can read it without a
-                // null check.
-                _responseObj.ResponseMessage = string.Empty;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             NotesComplete(_responseObj);
-            this._selsaTorService.UpdateNotesForClaimCompleted -= SelsaTorService_UpdateNotesForClaimCompleted;
+            this._selsaTorService.JSON_UploadNotesForClaimCompleted -= SelsaTorService_UpdateNotesForClaimCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void IsOpenClaimFound(Action<ServiceResponseBase> IsOpenComplete)
         {
-            this._selsaTorService.IsOpenClaimCompleted += SelsaTorService_IsOpenClaimCompleted;
+            this._selsaTorService.JSON_IsOpenClaimFoundCompleted += SelsaTorService_IsOpenClaimCompleted;
             this._isOpenClaimComplete = IsOpenComplete;
             this._selsaTorService.JSON_IsOpenClaimFoundAsync(SoapServiceConfig.ApiKey, SoapServiceConfig.DeviceKey, SoapServiceConfig.PolicyGUID);
         }
@@ -1306,26 +1341,25 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
                 // The open-claim answer arrives as text from Result.ToString(), so callers must
                 // parse it.
-                _responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             _isOpenClaimComplete(_responseObj);
-            this._selsaTorService.IsOpenClaimCompleted -= SelsaTorService_IsOpenClaimCompleted;
+            this._selsaTorService.JSON_IsOpenClaimFoundCompleted -= SelsaTorService_IsOpenClaimCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetOpenClaims(Action<ServiceResponse<OpenClaimModel>> GetOpenClaimComplete)
         {
-            this._selsaTorService.GetOpenClaimsCompleted += SelsaTorService_GetOpenClaimsCompleted;
+            this._selsaTorService.JSON_GetOpenClaimsCompleted += SelsaTorService_GetOpenClaimsCompleted;
             this._getOpenClaimComplete = GetOpenClaimComplete;
             this._selsaTorService.JSON_GetOpenClaimsAsync(SoapServiceConfig.ApiKey, SoapServiceConfig.DeviceKey, SoapServiceConfig.PolicyGUID);
         }
@@ -1338,28 +1372,26 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<OpenClaimModel>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<OpenClaimModel>>(e.Result);
             }
 
             _getOpenClaimComplete(_responseObj);
-            this._selsaTorService.GetOpenClaimsCompleted -= SelsaTorService_GetOpenClaimsCompleted;
+            this._selsaTorService.JSON_GetOpenClaimsCompleted -= SelsaTorService_GetOpenClaimsCompleted;
         }
        
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetClosestLocation(string currentLat, string CurrentLong, Action<ServiceResponse<NearestLocation>> ClosestLocationComplete)
         {
-            this._selsaTorService.GetClosestLocation1Completed += SelsaTorService_GetClosestLocation1Completed;
+            this._selsaTorService.JSON_GetClosestSelsaTorLocation1Completed += SelsaTorService_GetClosestLocation1Completed;
             this._closestLocationComplete = ClosestLocationComplete;
-            // The empty string fills a parameter between the policy GUID and the coordinates.
             // Coordinates are passed as strings.
-            this._selsaTorService.JSON_GetClosestSelsaTorLocation1Async(SoapServiceConfig.ApiKey, SoapServiceConfig.DeviceKey, SoapServiceConfig.PolicyGUID, "", currentLat, CurrentLong);
+            this._selsaTorService.JSON_GetClosestSelsaTorLocation1Async(SoapServiceConfig.ApiKey, SoapServiceConfig.DeviceKey, currentLat, CurrentLong);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_GetClosestLocation1Completed(object sender, JSON_GetClosestSelsaTorLocation1CompletedEventArgs e)
@@ -1370,27 +1402,25 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<NearestLocation>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<NearestLocation>>(e.Result);
             }
 
             _closestLocationComplete(_responseObj);
-            this._selsaTorService.GetClosestLocation1Completed -= SelsaTorService_GetClosestLocation1Completed;
+            this._selsaTorService.JSON_GetClosestSelsaTorLocation1Completed -= SelsaTorService_GetClosestLocation1Completed;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetSelsaTorLocation(string LocationID, Action<ServiceResponse<LocationModel>> SelsaTorLocationComplete)
         {
-            this._selsaTorService.GetSelsaTorLocationWithSpanish2Completed += SelsaTorService_GetSelsaTorLocationWithSpanish2Completed;
+            this._selsaTorService.JSON_GetSelsaTorLocationWithSpanish2Completed += SelsaTorService_GetSelsaTorLocationWithSpanish2Completed;
             this._selsaTorLocationComplete = SelsaTorLocationComplete;
-            // The same empty string placeholder comes before the location ID.
-            this._selsaTorService.JSON_GetSelsaTorLocationWithSpanish2Async(SoapServiceConfig.ApiKey, SoapServiceConfig.DeviceKey, SoapServiceConfig.PolicyGUID, "", LocationID);
+            this._selsaTorService.JSON_GetSelsaTorLocationWithSpanish2Async(SoapServiceConfig.ApiKey, SoapServiceConfig.DeviceKey, LocationID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_GetSelsaTorLocationWithSpanish2Completed(object sender, JSON_GetSelsaTorLocationWithSpanish2CompletedEventArgs e)
@@ -1401,27 +1431,25 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<LocationModel>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<LocationModel>>(e.Result);
             }
 
             _selsaTorLocationComplete(_responseObj);
-            this._selsaTorService.GetSelsaTorLocationWithSpanish2Completed -= SelsaTorService_GetSelsaTorLocationWithSpanish2Completed;
+            this._selsaTorService.JSON_GetSelsaTorLocationWithSpanish2Completed -= SelsaTorService_GetSelsaTorLocationWithSpanish2Completed;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetSelsaTorLocations(Action<ServiceResponse<LocationsModel>> SelsaTorLocationsComplete)
         {
-            this._selsaTorService.GetSelsaTorLocations2Completed += SelsaTorService_GetSelsaTorLocations2Completed;
+            this._selsaTorService.JSON_GetSelsaTorLocations2Completed += SelsaTorService_GetSelsaTorLocations2Completed;
             this._selsaTorLocationsComplete = SelsaTorLocationsComplete;
-            // The same empty string placeholder is the last argument.
-            this._selsaTorService.JSON_GetSelsaTorLocations2Async(SoapServiceConfig.ApiKey, SoapServiceConfig.DeviceKey, SoapServiceConfig.PolicyGUID, "");
+            this._selsaTorService.JSON_GetSelsaTorLocations2Async(SoapServiceConfig.ApiKey, SoapServiceConfig.DeviceKey);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_GetSelsaTorLocations2Completed(object sender, JSON_GetSelsaTorLocations2CompletedEventArgs e)
@@ -1432,18 +1460,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<LocationsModel>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else
             {
-                _responseObj.Result = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<LocationsModel>>(e.Result);
             }
 
             _selsaTorLocationsComplete(_responseObj);
-            this._selsaTorService.GetSelsaTorLocations2Completed -= SelsaTorService_GetSelsaTorLocations2Completed;
+            this._selsaTorService.JSON_GetSelsaTorLocations2Completed -= SelsaTorService_GetSelsaTorLocations2Completed;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1451,13 +1478,13 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetMonthlyPaymentAmountCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetMonthlyPaymentAmountCompleted += new EventHandler<JSON_GetMonthlyPaymentAmountCompletedEventArgs>(this.SelsaTorService_JSON_GetMonthlyPaymentAmountCompleted);
+            this._selsaTorService.JSON_GetMonthlyPaymentAmountCompleted += this.SelsaTorService_JSON_GetMonthlyPaymentAmountCompleted;
             this._selsaTorService.JSON_GetMonthlyPaymentAmountAsync(apiKey, deviceKey, policyGUID);
         }
         /// <summary>
         /// Three outcomes are handled: an error, a non-null result passed as its string form, and a
         /// null result reported as a failure with a fixed message. Callers can therefore treat
-        /// isSuccessful true as meaning a message is present, provided the result is a string.
+        /// HasReturnError false as meaning the amount is present in ReturnObject.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_JSON_GetMonthlyPaymentAmountCompleted(object sender, JSON_GetMonthlyPaymentAmountCompletedEventArgs e)
@@ -1468,26 +1495,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetMonthlyPaymentAmountCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
                 OnGetMonthlyPaymentAmountCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = "Call returned an unexpected null response",
-                    isSuccessful = false
+                    ReturnMessage = "Call returned an unexpected null response",
+                    HasReturnError = true
                 };
                 OnGetMonthlyPaymentAmountCompleted(_responseObj);
             }
@@ -1499,7 +1522,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetPolicyRenewalProcessIDCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetRenewalProcessIDCompleted += new EventHandler<JSON_GetRenewalProcessIDCompletedEventArgs>(this.SelsaTorService_JSON_GetRenewalProcessIDCompleted);
+            this._selsaTorService.JSON_GetRenewalProcessIDCompleted += this.SelsaTorService_JSON_GetRenewalProcessIDCompleted;
             this._selsaTorService.JSON_GetRenewalProcessIDAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1511,26 +1534,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetPolicyRenewalProcessIDCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
                 OnGetPolicyRenewalProcessIDCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = "Call returned an unexpected null response",
-                    isSuccessful = false
+                    ReturnMessage = "Call returned an unexpected null response",
+                    HasReturnError = true
                 };
                 OnGetPolicyRenewalProcessIDCompleted(_responseObj);
             }
@@ -1543,11 +1562,11 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnStartPolicyRenewalCompleted = responseCallback;
 
-            this._selsaTorService.JSON_StartRenewalCompleted += new EventHandler<JSON_StartRenewalCompletedEventArgs>(this.SelsaTorService_JSON_StartRenewalCompleted);
+            this._selsaTorService.JSON_StartRenewalCompleted += this.SelsaTorService_JSON_StartRenewalCompleted;
             this._selsaTorService.JSON_StartRenewalAsync(apiKey, deviceKey, policyGUID);
         }
         /// <summary>
-        /// A successful start carries no message, only isSuccessful set to true.
+        /// A successful start carries no result, only HasReturnError set to false.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_JSON_StartRenewalCompleted(object sender, JSON_StartRenewalCompletedEventArgs e)
@@ -1558,14 +1577,14 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnStartPolicyRenewalCompleted(_responseObj);
             }
             else
             {
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
                 OnStartPolicyRenewalCompleted(_responseObj);
             }
 
@@ -1577,7 +1596,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetPolicyRenewalPaymentPlansCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetRenewalPaymentPlansCompleted += new EventHandler<JSON_GetRenewalPaymentPlansCompletedEventArgs>(this.SelsaTorService_JSON_GetRenewalPaymentPlansCompleted);
+            this._selsaTorService.JSON_GetRenewalPaymentPlansCompleted += this.SelsaTorService_JSON_GetRenewalPaymentPlansCompleted;
             this._selsaTorService.JSON_GetRenewalPaymentPlansAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1589,26 +1608,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetPolicyRenewalPaymentPlansCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponse<PaymentPlanListResponse>()
-                {
-                    Result = e.Result as PaymentPlanListResponse,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<PaymentPlanListResponse>>(e.Result);
                 OnGetPolicyRenewalPaymentPlansCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ResponseMessage = "Error: Call returned an unexpected response",
-                    isSuccessful = false
+                    ReturnMessage = "Error: Call returned an unexpected response",
+                    HasReturnError = true
                 };
                 OnGetPolicyRenewalPaymentPlansCompleted(_responseObj);
             }
@@ -1621,7 +1636,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetDefaultPolicyRenewalPaymentPlanCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetDefaultRenewalPaymentPlanCompleted += new EventHandler<JSON_GetDefaultRenewalPaymentPlanCompletedEventArgs>(this.SelsaTorService_JSON_GetDefaultRenewalPaymentPlanCompleted);
+            this._selsaTorService.JSON_GetDefaultRenewalPaymentPlanCompleted += this.SelsaTorService_JSON_GetDefaultRenewalPaymentPlanCompleted;
             this._selsaTorService.JSON_GetDefaultRenewalPaymentPlanAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1633,26 +1648,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetDefaultPolicyRenewalPaymentPlanCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
                 OnGetDefaultPolicyRenewalPaymentPlanCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = "Error: Call returned an unexpected response",
-                    isSuccessful = false
+                    ReturnMessage = "Error: Call returned an unexpected response",
+                    HasReturnError = true
                 };
                 OnGetDefaultPolicyRenewalPaymentPlanCompleted(_responseObj);
             }
@@ -1665,7 +1676,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetPolicyPaymentOnSpecificDateOptionCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetAlwaysPayOnSameDateValueCompleted += new EventHandler<JSON_GetAlwaysPayOnSameDateValueCompletedEventArgs>(this.SelsaTorService_JSON_GetAlwaysPayOnSameDateValueCompleted);
+            this._selsaTorService.JSON_GetAlwaysPayOnSameDateValueCompleted += this.SelsaTorService_JSON_GetAlwaysPayOnSameDateValueCompleted;
             this._selsaTorService.JSON_GetAlwaysPayOnSameDateValueAsync(apiKey, deviceKey, policyGUID);
         }
         /// <summary>
@@ -1681,17 +1692,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             OnGetPolicyPaymentOnSpecificDateOptionCompleted(_responseObj);
@@ -1704,7 +1711,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnSetPolicyPaymentOnSpecificDateOptionCompleted = responseCallback;
 
-            this._selsaTorService.JSON_SetAlwaysPayOnSameDateValueCompleted += new EventHandler<JSON_SetAlwaysPayOnSameDateValueCompletedEventArgs>(this.SelsaTorService_JSON_SetAlwaysPayOnSameDateValueCompleted);
+            this._selsaTorService.JSON_SetAlwaysPayOnSameDateValueCompleted += this.SelsaTorService_JSON_SetAlwaysPayOnSameDateValueCompleted;
             this._selsaTorService.JSON_SetAlwaysPayOnSameDateValueAsync(apiKey, deviceKey, policyGUID, paymentOption);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1716,17 +1723,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             OnSetPolicyPaymentOnSpecificDateOptionCompleted(_responseObj);
@@ -1743,7 +1746,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnEmailPolicyDocumentCompleted = responseCallback;
 
-            this._selsaTorService.JSON_EmailPolicyDocumentByTypeCompleted += new EventHandler<JSON_EmailPolicyDocumentByTypeCompletedEventArgs>(this.SelsaTorService_JSON_EmailPolicyDocumentByTypeCompleted);
+            this._selsaTorService.JSON_EmailPolicyDocumentByTypeCompleted += this.SelsaTorService_JSON_EmailPolicyDocumentByTypeCompleted;
             this._selsaTorService.JSON_EmailPolicyDocumentByTypeAsync(apiKey, deviceKey, policyGUID, documentType);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1755,17 +1758,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             OnEmailPolicyDocumentCompleted(_responseObj);
@@ -1782,7 +1781,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetPolicyRenewalPaymentPlanDetailsCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetRenewalPaymentPlanValuesCompleted += new EventHandler<JSON_GetRenewalPaymentPlanValuesCompletedEventArgs>(this.SelsaTorService_JSON_GetPolicyRenewalPaymentPlanDetailsCompleted);
+            this._selsaTorService.JSON_GetRenewalPaymentPlanValuesCompleted += this.SelsaTorService_JSON_GetPolicyRenewalPaymentPlanDetailsCompleted;
             this._selsaTorService.JSON_GetRenewalPaymentPlanValuesAsync(apiKey, deviceKey, policyGUID, paymentPlan);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1794,26 +1793,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetPolicyRenewalPaymentPlanDetailsCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponse<PaymentPlanListResponse>()
-                {
-                    Result = e.Result as PaymentPlanListResponse,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<PaymentPlanListResponse>>(e.Result);
                 OnGetPolicyRenewalPaymentPlanDetailsCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ResponseMessage = "Error: Call returned an unexpected response",
-                    isSuccessful = false
+                    ReturnMessage = "Error: Call returned an unexpected response",
+                    HasReturnError = true
                 };
                 OnGetPolicyRenewalPaymentPlanDetailsCompleted(_responseObj);
             }
@@ -1827,7 +1822,7 @@ namespace SelsaTor.iOS.DataHelpers
             this.OnConfirmPolicyRenewalPlanCompleted = responseCallback;
 
             // Confirming both sets and confirms the plan in one service call.
-            this._selsaTorService.JSON_ConfirmRenewalPlanCompleted += new EventHandler<JSON_SetAndConfirmRenewalPlanCompletedEventArgs>(this.SelsaTorService_JSON_ConfirmRenewalPlanCompleted);
+            this._selsaTorService.JSON_SetAndConfirmRenewalPlanCompleted += this.SelsaTorService_JSON_ConfirmRenewalPlanCompleted;
             this._selsaTorService.JSON_SetAndConfirmRenewalPlanAsync(apiKey, deviceKey, policyGUID, paymentPlan);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1839,22 +1834,18 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             OnConfirmPolicyRenewalPlanCompleted(_responseObj);
 
-            this._selsaTorService.JSON_ConfirmRenewalPlanCompleted -= SelsaTorService_JSON_ConfirmRenewalPlanCompleted;
+            this._selsaTorService.JSON_SetAndConfirmRenewalPlanCompleted -= SelsaTorService_JSON_ConfirmRenewalPlanCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1862,7 +1853,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetPolicyRenewalChecklistItemsCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetRenewalChecklistTextItemsCompleted += new EventHandler<JSON_GetRenewalChecklistTextItemsCompletedEventArgs>(this.SelsaTorService_JSON_GetRenewalChecklistTextItemsCompleted);
+            this._selsaTorService.JSON_GetRenewalChecklistTextItemsCompleted += this.SelsaTorService_JSON_GetRenewalChecklistTextItemsCompleted;
             this._selsaTorService.JSON_GetRenewalChecklistTextItemsAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1874,26 +1865,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<RenewPolicyChecklistResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetPolicyRenewalChecklistItemsCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponse<RenewPolicyChecklistResponse>()
-                {
-                    Result = e.Result as RenewPolicyChecklistResponse,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<RenewPolicyChecklistResponse>>(e.Result);
                 OnGetPolicyRenewalChecklistItemsCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponse<RenewPolicyChecklistResponse>()
                 {
-                    ResponseMessage = "Error: Call returned an unexpected response",
-                    isSuccessful = false
+                    ReturnMessage = "Error: Call returned an unexpected response",
+                    HasReturnError = true
                 };
                 OnGetPolicyRenewalChecklistItemsCompleted(_responseObj);
             }
@@ -1906,7 +1893,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetPolicyRenewalPhoneNumbersCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetRenewalPhoneNumbersChecklistCompleted += new EventHandler<JSON_GetRenewalPhoneNumbersChecklistCompletedEventArgs>(this.SelsaTorService_JSON_GetPolicyRenewalPhoneNumbersCompleted);
+            this._selsaTorService.JSON_GetRenewalPhoneNumbersChecklistCompleted += this.SelsaTorService_JSON_GetPolicyRenewalPhoneNumbersCompleted;
             this._selsaTorService.JSON_GetRenewalPhoneNumbersChecklistAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1918,26 +1905,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PhoneInfoListResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetPolicyRenewalPhoneNumbersCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponse<PhoneInfoListResponse>()
-                {
-                    Result = e.Result as PhoneInfoListResponse,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<PhoneInfoListResponse>>(e.Result);
                 OnGetPolicyRenewalPhoneNumbersCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponse<PhoneInfoListResponse>()
                 {
-                    ResponseMessage = "Error: Call returned an unexpected response",
-                    isSuccessful = false
+                    ReturnMessage = "Error: Call returned an unexpected response",
+                    HasReturnError = true
                 };
                 OnGetPolicyRenewalPhoneNumbersCompleted(_responseObj);
             }
@@ -1950,7 +1933,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetVehiclesInPolicyCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetRenewalVehiclesChecklistCompleted += new EventHandler<JSON_GetRenewalVehiclesChecklistCompletedEventArgs>(this.SelsaTorService_JSON_GetRenewalVehiclesChecklistCompleted);
+            this._selsaTorService.JSON_GetRenewalVehiclesChecklistCompleted += this.SelsaTorService_JSON_GetRenewalVehiclesChecklistCompleted;
             this._selsaTorService.JSON_GetRenewalVehiclesChecklistAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1962,26 +1945,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<VehicleInfoListResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetVehiclesInPolicyCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponse<VehicleInfoListResponse>()
-                {
-                    Result = e.Result as VehicleInfoListResponse,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<VehicleInfoListResponse>>(e.Result);
                 OnGetVehiclesInPolicyCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponse<VehicleInfoListResponse>()
                 {
-                    ResponseMessage = "Error: Call returned an unexpected response",
-                    isSuccessful = false
+                    ReturnMessage = "Error: Call returned an unexpected response",
+                    HasReturnError = true
                 };
                 OnGetVehiclesInPolicyCompleted(_responseObj);
             }
@@ -1994,7 +1973,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetIncludedDriversInPolicyCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetRenewalDriversChecklistCompleted += new EventHandler<JSON_GetRenewalDriversChecklistCompletedEventArgs>(this.SelsaTorService_JSON_GetRenewalDriversChecklistCompleted);
+            this._selsaTorService.JSON_GetRenewalDriversChecklistCompleted += this.SelsaTorService_JSON_GetRenewalDriversChecklistCompleted;
             this._selsaTorService.JSON_GetRenewalDriversChecklistAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2006,26 +1985,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetIncludedDriversInPolicyCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponse<DriverInfoListResponse>()
-                {
-                    Result = e.Result as DriverInfoListResponse,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<DriverInfoListResponse>>(e.Result);
                 OnGetIncludedDriversInPolicyCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ResponseMessage = "Error: Call returned an unexpected response",
-                    isSuccessful = false
+                    ReturnMessage = "Error: Call returned an unexpected response",
+                    HasReturnError = true
                 };
                 OnGetIncludedDriversInPolicyCompleted(_responseObj);
             }
@@ -2038,7 +2013,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetExcludedDriversInPolicyCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetRenewalExcludedDriversChecklistCompleted += new EventHandler<JSON_GetRenewalExcludedDriversChecklistCompletedEventArgs>(this.SelsaTorService_JSON_GetRenewalExcludedDriversChecklistCompleted);
+            this._selsaTorService.JSON_GetRenewalExcludedDriversChecklistCompleted += this.SelsaTorService_JSON_GetRenewalExcludedDriversChecklistCompleted;
             this._selsaTorService.JSON_GetRenewalExcludedDriversChecklistAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2050,26 +2025,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetExcludedDriversInPolicyCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponse<DriverInfoListResponse>()
-                {
-                    Result = e.Result as DriverInfoListResponse,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<DriverInfoListResponse>>(e.Result);
                 OnGetExcludedDriversInPolicyCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ResponseMessage = "Error: Call returned an unexpected response",
-                    isSuccessful = false
+                    ReturnMessage = "Error: Call returned an unexpected response",
+                    HasReturnError = true
                 };
                 OnGetExcludedDriversInPolicyCompleted(_responseObj);
             }
@@ -2082,7 +2053,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetExcludedDriversInPolicyForVehicleCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetRenewalExcludedDriversFromSpecificVehiclesChecklistCompleted += new EventHandler<JSON_GetRenewalExcludedDriversFromSpecificVehiclesChecklistCompletedEventArgs>(this.SelsaTorService_JSON_GetRenewalExcludedDriversFromSpecificVehiclesChecklistCompleted);
+            this._selsaTorService.JSON_GetRenewalExcludedDriversFromSpecificVehiclesChecklistCompleted += this.SelsaTorService_JSON_GetRenewalExcludedDriversFromSpecificVehiclesChecklistCompleted;
             this._selsaTorService.JSON_GetRenewalExcludedDriversFromSpecificVehiclesChecklistAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2094,26 +2065,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetExcludedDriversInPolicyForVehicleCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponse<DriverInfoListResponse>()
-                {
-                    Result = e.Result as DriverInfoListResponse,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<DriverInfoListResponse>>(e.Result);
                 OnGetExcludedDriversInPolicyForVehicleCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ResponseMessage = "Error: Call returned an unexpected response",
-                    isSuccessful = false
+                    ReturnMessage = "Error: Call returned an unexpected response",
+                    HasReturnError = true
                 };
                 OnGetExcludedDriversInPolicyForVehicleCompleted(_responseObj);
             }
@@ -2126,8 +2093,8 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetPolicyRenewalPaymentAmountCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetRenewalPaymentAmountCompleted += new EventHandler<JSON_GetRenewalPaymentAmountCompletedEventArgs>(this.SelsaTorService_JSON_GetRenewalPaymentAmountCompleted);
-            this._selsaTorService.JSON_GetRenewalPaymentAmountAsync(apiKey, deviceKey, policyGUID, paymentPlan);
+            this._selsaTorService.JSON_GetRenewalPaymentAmountCompleted += this.SelsaTorService_JSON_GetRenewalPaymentAmountCompleted;
+            this._selsaTorService.JSON_GetRenewalPaymentAmountAsync(apiKey, deviceKey, policyGUID);
         }
         /// <summary>
         /// On success the previous amount is preserved before the new one is written.
@@ -2145,12 +2112,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
                 NSFileManager filemgr;
                 NSString docsDir;
                 NSArray dirPaths;
@@ -2174,20 +2142,13 @@ namespace SelsaTor.iOS.DataHelpers
                 docsDir1 = (Foundation.NSString)dirPaths1[0];
                 databasePath = docsDir1.AppendPathComponent(new NSString("NewRenewalPaymentPlanAmount.txt"));
 
-                // If the result is not a string, the cast yields null, and the data written is
-                // whatever NSData.FromString makes of null.
-                contents = (Foundation.NSData)NSData.FromString(e.Result as string);
+                // A refused request carries no amount, and an empty file is written.
+                contents = (Foundation.NSData)NSData.FromString(_responseObj.ReturnObject);
 
                 if (!filemgr1.CreateFile(databasePath, contents))
                 {
                     Console.WriteLine("File Write Failed!");
                 }
-
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
             }
 
             OnGetPolicyRenewalPaymentAmountCompleted(_responseObj);
@@ -2203,13 +2164,14 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnValidateAndProcessPaymentNewCompleted = responseCallback;
 
-            this._selsaTorService.JSON_ValidateAndProcessPayment2Completed += new EventHandler<JSON_ValidateAndProcessPayment2CompletedEventArgs>(this.SelsaTorService_JSON_ValidateAndProcessPaymentNewCompleted);
-            // The enums are sent as their int values, so the enum ordinals must stay aligned with
-            // the service's codes. Card and checking fields are all sent. Which ones apply depends
-            // on the payment method.
-            this._selsaTorService.JSON_ValidateAndProcessPayment2Async(apiKey, deviceKey, policyGUID, PaymentAmount, (int)paymentType, (int)paymentMethod,
-                                                                     creditCardType, creditCardFullName, creditCardNumber, creditCardExpDate, creditCardCCV, creditCardZipCode,
-                                                                     checkingBankName, checkingHolderName, checkingAccountNumber, checkingRoutingNumber, checkingAccountType, isSavedAsPriorPayment);
+            this._selsaTorService.JSON_ValidateAndProcessPayment2Completed += this.SelsaTorService_JSON_ValidateAndProcessPaymentNewCompleted;
+            // The enums are sent by name; the card and account types arrive as their names. Card
+            // and checking fields are all sent. Which ones apply depends on the payment method.
+            Enum.TryParse(creditCardType, true, out CreditCardType cardType);
+            Enum.TryParse(checkingAccountType, true, out CheckingAccountType accountType);
+            this._selsaTorService.JSON_ValidateAndProcessPayment2Async(apiKey, deviceKey, policyGUID, paymentType, PaymentAmount, paymentMethod,
+                                                                     cardType, creditCardFullName, creditCardNumber, creditCardExpDate, creditCardCCV, creditCardZipCode,
+                                                                     checkingBankName, checkingAccountNumber, checkingRoutingNumber, accountType, checkingHolderName, isSavedAsPriorPayment);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_JSON_ValidateAndProcessPaymentNewCompleted(object sender, JSON_ValidateAndProcessPayment2CompletedEventArgs e)
@@ -2220,17 +2182,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             OnValidateAndProcessPaymentNewCompleted(_responseObj);
@@ -2243,7 +2201,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetSavedPaymentsCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetSavedPaymentOptionsCompleted += new EventHandler<JSON_GetSavedPaymentOptionsCompletedEventArgs>(this.SelsaTorService_JSON_GetSavedPaymentOptionsCompleted);
+            this._selsaTorService.JSON_GetSavedPaymentOptionsCompleted += this.SelsaTorService_JSON_GetSavedPaymentOptionsCompleted;
             this._selsaTorService.JSON_GetSavedPaymentOptionsAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2255,26 +2213,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<SavedPaymentListResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetSavedPaymentsCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponse<SavedPaymentListResponse>()
-                {
-                    Result = e.Result as SavedPaymentListResponse,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<SavedPaymentListResponse>>(e.Result);
                 OnGetSavedPaymentsCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponse<SavedPaymentListResponse>()
                 {
-                    ResponseMessage = "Error: Call returned an unexpected response",
-                    isSuccessful = false
+                    ReturnMessage = "Error: Call returned an unexpected response",
+                    HasReturnError = true
                 };
                 OnGetSavedPaymentsCompleted(_responseObj);
             }
@@ -2287,7 +2241,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnDeleteSavedPaymentCompleted = responseCallback;
 
-            this._selsaTorService.JSON_DeletePriorSavedPaymentCompleted += new EventHandler<JSON_DeletePriorSavedPaymentCompletedEventArgs>(this.SelsaTorService_JSON_DeletePriorSavedPaymentCompleted);
+            this._selsaTorService.JSON_DeletePriorSavedPaymentCompleted += this.SelsaTorService_JSON_DeletePriorSavedPaymentCompleted;
             this._selsaTorService.JSON_DeletePriorSavedPaymentAsync(apiKey, deviceKey, policyGUID, savedPaymentID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2299,17 +2253,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             OnDeleteSavedPaymentCompleted(_responseObj);
@@ -2321,9 +2271,9 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnValidateAndProcessSavedPaymentCompleted = responseCallback;
 
-            this._selsaTorService.JSON_ValidateAndProcessSavedPaymentCompleted += new EventHandler<JSON_ValidateAndProcessSavedPaymentCompletedEventArgs>(this.SelsaTorService_JSON_ValidateAndProcessSavedPaymentCompleted);
+            this._selsaTorService.JSON_ValidateAndProcessSavedPaymentCompleted += this.SelsaTorService_JSON_ValidateAndProcessSavedPaymentCompleted;
             // The saved-payment ID is a string here, while DeleteSavedPayment takes an int.
-            this._selsaTorService.JSON_ValidateAndProcessSavedPaymentAsync(apiKey, deviceKey, policyGUID, (int)paymentType, savedPaymentID, paymentAmount);
+            this._selsaTorService.JSON_ValidateAndProcessSavedPaymentAsync(apiKey, deviceKey, policyGUID, paymentType, savedPaymentID, paymentAmount);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_JSON_ValidateAndProcessSavedPaymentCompleted(object sender, JSON_ValidateAndProcessSavedPaymentCompletedEventArgs e)
@@ -2334,17 +2284,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             OnValidateAndProcessSavedPaymentCompleted(_responseObj);
@@ -2355,7 +2301,7 @@ namespace SelsaTor.iOS.DataHelpers
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetPolicyURL(string ActionId, Action<ServiceResponseBase> PolicyURLComplete)
         {
-            this._selsaTorService.GetSelfServiceURLCompleted += SelsaTorService_GetSelfServiceURLCompleted;
+            this._selsaTorService.JSON_GetSelfServiceURLCompleted += SelsaTorService_GetSelfServiceURLCompleted;
             this._policyURLComplete = PolicyURLComplete;
             this._selsaTorService.JSON_GetSelfServiceURLAsync(SoapServiceConfig.ApiKey, SoapServiceConfig.DeviceKey, SoapServiceConfig.PolicyGUID, ActionId);
         }
@@ -2372,27 +2318,26 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
             }
             else if (e.Result != null)
             {
-                _responseObj.ResponseMessage = e.Result.ToString();
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
             else
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = "Call returned an unexpected null response",
-                    isSuccessful = false
+                    ReturnMessage = "Call returned an unexpected null response",
+                    HasReturnError = true
                 };
             }
 
             _policyURLComplete(_responseObj);
 
-            this._selsaTorService.GetSelfServiceURLCompleted -= SelsaTorService_GetSelfServiceURLCompleted;
+            this._selsaTorService.JSON_GetSelfServiceURLCompleted -= SelsaTorService_GetSelfServiceURLCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2400,7 +2345,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetQuoteNumberCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetQuoteNumberCompleted += new EventHandler<JSON_GetQuoteNumberCompletedEventArgs>(this.SelsaTorService_JSON_GetQuoteNumberCompleted);
+            this._selsaTorService.JSON_GetQuoteNumberCompleted += this.SelsaTorService_JSON_GetQuoteNumberCompleted;
             this._selsaTorService.JSON_GetQuoteNumberAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2412,17 +2357,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             OnGetQuoteNumberCompleted(_responseObj);
@@ -2435,7 +2376,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetPolicyNumberCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetPolicyNumberCompleted += new EventHandler<JSON_GetPolicyNumberCompletedEventArgs>(this.SelsaTorService_JSON_GetPolicyNumberCompleted);
+            this._selsaTorService.JSON_GetPolicyNumberCompleted += this.SelsaTorService_JSON_GetPolicyNumberCompleted;
             this._selsaTorService.JSON_GetPolicyNumberAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2447,17 +2388,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             OnGetPolicyNumberCompleted(_responseObj);
@@ -2466,15 +2403,15 @@ namespace SelsaTor.iOS.DataHelpers
         }
 
         /// <summary>
-        /// This is a TESTING endpoint. The key parameters are accepted but not sent.
+        /// This is a TESTING endpoint.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetPolicyRenewalPaymentPlansTest(string apiKey, string deviceKey, string policyGUID, Action<ServiceResponse<PaymentPlanListResponse>> responseCallback)
         {
             this.OnGetPolicyRenewalPaymentPlansTestCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetRenewalPaymentPlansTestCompleted += new EventHandler<JSON_TESTING_GetRenewalPaymentPlansCompletedEventArgs>(this.SelsaTorService_JSON_GetRenewalPaymentPlansTestCompleted);
-            this._selsaTorService.JSON_TESTING_GetRenewalPaymentPlansAsync();
+            this._selsaTorService.JSON_TESTING_GetRenewalPaymentPlansCompleted += this.SelsaTorService_JSON_GetRenewalPaymentPlansTestCompleted;
+            this._selsaTorService.JSON_TESTING_GetRenewalPaymentPlansAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_JSON_GetRenewalPaymentPlansTestCompleted(object sender, JSON_TESTING_GetRenewalPaymentPlansCompletedEventArgs e)
@@ -2485,31 +2422,27 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true
                 };
                 OnGetPolicyRenewalPaymentPlansTestCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponse<PaymentPlanListResponse>()
-                {
-                    Result = e.Result as PaymentPlanListResponse,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<PaymentPlanListResponse>>(e.Result);
                 OnGetPolicyRenewalPaymentPlansTestCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ResponseMessage = "Call returned an unexpected null response",
-                    isSuccessful = false
+                    ReturnMessage = "Call returned an unexpected null response",
+                    HasReturnError = true
                 };
                 OnGetPolicyRenewalPaymentPlansTestCompleted(_responseObj);
             }
 
-            this._selsaTorService.JSON_GetRenewalPaymentPlansTestCompleted -= SelsaTorService_JSON_GetRenewalPaymentPlansTestCompleted;
+            this._selsaTorService.JSON_TESTING_GetRenewalPaymentPlansCompleted -= SelsaTorService_JSON_GetRenewalPaymentPlansTestCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2517,7 +2450,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.OnGetPolicyRenewalPaymentPlanDetailsTestCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetRenewalPaymentPlanValuesTestCompleted += new EventHandler<JSON_TESTING_GetRenewalPaymentPlanValuesCompletedEventArgs>(this.SelsaTorService_JSON_GetPolicyRenewalPaymentPlanDetailsTest);
+            this._selsaTorService.JSON_TESTING_GetRenewalPaymentPlanValuesCompleted += this.SelsaTorService_JSON_GetPolicyRenewalPaymentPlanDetailsTest;
             this._selsaTorService.JSON_TESTING_GetRenewalPaymentPlanValuesAsync(apiKey, deviceKey, policyGUID, paymentPlan);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2529,43 +2462,39 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnGetPolicyRenewalPaymentPlanDetailsTestCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponse<PaymentPlanListResponse>()
-                {
-                    Result = e.Result as PaymentPlanListResponse,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<PaymentPlanListResponse>>(e.Result);
                 OnGetPolicyRenewalPaymentPlanDetailsTestCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ResponseMessage = "Call returned an unexpected null response",
-                    isSuccessful = false
+                    ReturnMessage = "Call returned an unexpected null response",
+                    HasReturnError = true
                 };
                 OnGetPolicyRenewalPaymentPlanDetailsTestCompleted(_responseObj);
             }
 
-            this._selsaTorService.JSON_GetRenewalPaymentPlanValuesTestCompleted -= SelsaTorService_JSON_GetPolicyRenewalPaymentPlanDetailsTest;
+            this._selsaTorService.JSON_TESTING_GetRenewalPaymentPlanValuesCompleted -= SelsaTorService_JSON_GetPolicyRenewalPaymentPlanDetailsTest;
         }
 
         /// <summary>
         /// Despite the Set name, this calls the TESTING GetRenewalProcessID endpoint with the
-        /// desired ID. Success carries no message.
+        /// desired ID. Success carries the service's reply.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetPolicyRenewalIDforTESTING(string apiKey, string deviceKey, string policyGUID, int desiredRenewalProcessID, Action<ServiceResponseBase> responseCallback)
         {
             this.OnSetPolicyRenewalIDforTESTINGCompleted = responseCallback;
 
-            this._selsaTorService.JSON_TESTING_GetRenewalProcessIDCompleted += new EventHandler<JSON_TESTING_GetRenewalProcessIDCompletedEventArgs>(this.SelsaTorService_JSON_TESTING_GetRenewalProcessIDCompleted);
+            this._selsaTorService.JSON_TESTING_GetRenewalProcessIDCompleted += this.SelsaTorService_JSON_TESTING_GetRenewalProcessIDCompleted;
             this._selsaTorService.JSON_TESTING_GetRenewalProcessIDAsync(apiKey, deviceKey, policyGUID, desiredRenewalProcessID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2577,14 +2506,14 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 OnSetPolicyRenewalIDforTESTINGCompleted(_responseObj);
             }
             else
             {
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
                 OnSetPolicyRenewalIDforTESTINGCompleted(_responseObj);
             }
 
@@ -2596,7 +2525,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.MaximumMonthlyCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetMaxMonthlyPaymentAmountCompleted += new EventHandler<JSON_GetMaxMonthlyPaymentAmountCompletedEventArgs>(this.SelsaTorService_JSON_GetMaxMonthlyPaymentAmount);
+            this._selsaTorService.JSON_GetMaxMonthlyPaymentAmountCompleted += this.SelsaTorService_JSON_GetMaxMonthlyPaymentAmount;
             this._selsaTorService.JSON_GetMaxMonthlyPaymentAmountAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2608,26 +2537,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 MaximumMonthlyCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponseBase()
-                {
-                    ResponseMessage = e.Result as string,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
                 MaximumMonthlyCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = "Call returned an unexpected null response",
-                    isSuccessful = false
+                    ReturnMessage = "Call returned an unexpected null response",
+                    HasReturnError = true
                 };
                 MaximumMonthlyCompleted(_responseObj);
             }
@@ -2645,7 +2570,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             this.FinanceStatusCompleted = responseCallback;
 
-            this._selsaTorService.JSON_GetFinanaceStatusCompleted += new EventHandler<JSON_GetFinanaceStatusCompletedEventArgs>(this.SelsaTorService_JSON_GetFinanaceStatusCompleted);
+            this._selsaTorService.JSON_GetFinanaceStatusCompleted += this.SelsaTorService_JSON_GetFinanaceStatusCompleted;
             this._selsaTorService.JSON_GetFinanaceStatusAsync(apiKey, deviceKey, policyGUID);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2657,26 +2582,22 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<FinanceStatus>()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
                 FinanceStatusCompleted(_responseObj);
             }
             else if (e.Result != null)
             {
-                _responseObj = new ServiceResponse<FinanceStatus>()
-                {
-                    Result = e.Result as FinanceStatus,
-                    isSuccessful = true
-                };
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<FinanceStatus>>(e.Result);
                 FinanceStatusCompleted(_responseObj);
             }
             else
             {
                 _responseObj = new ServiceResponse<FinanceStatus>()
                 {
-                    ResponseMessage = "Call returned an unexpected null response",
-                    isSuccessful = false
+                    ReturnMessage = "Call returned an unexpected null response",
+                    HasReturnError = true
                 };
                 FinanceStatusCompleted(_responseObj);
             }
@@ -2686,16 +2607,15 @@ namespace SelsaTor.iOS.DataHelpers
         }
 
         /// <summary>
-        /// The call reads the API key from SoapServiceConfig and the login key from
-        /// SoapServiceInstance, not from this method's parameters.
+        /// The call sends this device's key with the API key and login key it is given.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void DeleteLoginCredentialKey(string apiKey, string loginKey, Action<ServiceResponseBase> responseCallback)
         {
             this.OnDeleteLoginCredentialKeyCompleted = responseCallback;
 
-            this._selsaTorService.JSON_DeleteLoginCredentialKey1Completed += new EventHandler<JSON_DeleteLoginCredentialKey1CompletedEventArgs>(this.SelsaTorService_JSON_DeleteLoginCredentialKey1Completed);
-            this._selsaTorService.JSON_DeleteLoginCredentialKey1Async(SoapServiceConfig.ApiKey, DataHelpers.SoapServiceInstance.LoginKey);
+            this._selsaTorService.JSON_DeleteLoginCredentialKey1Completed += this.SelsaTorService_JSON_DeleteLoginCredentialKey1Completed;
+            this._selsaTorService.JSON_DeleteLoginCredentialKey1Async(apiKey, SoapServiceConfig.DeviceKey, loginKey);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         void SelsaTorService_JSON_DeleteLoginCredentialKey1Completed(object sender, JSON_DeleteLoginCredentialKey1CompletedEventArgs e)
@@ -2706,14 +2626,13 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             OnDeleteLoginCredentialKeyCompleted(_responseObj);
@@ -2721,14 +2640,14 @@ namespace SelsaTor.iOS.DataHelpers
         }
 
         /// <summary>
-        /// These tracking calls return their text result directly in ResponseMessage.
+        /// These tracking calls return their text result in ReturnObject.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetClaimTrackingInformationMessage(string apiKey, string deviceKey, string policyGUID, string claimId, Action<ServiceResponseBase> getClaimTrackingInformationMessageCompleted)
         {
             GetClaimTrackingInformationMessageComplete = getClaimTrackingInformationMessageCompleted;
 
-            this._selsaTorService.GetClaimTrackingInformationMessageCompleted += SelsaTorService_GetClaimTrackingInformationMessageCompleted;
+            this._selsaTorService.JSON_GetClaimTrackingInformationMessageCompleted += SelsaTorService_GetClaimTrackingInformationMessageCompleted;
 
             _selsaTorService.JSON_GetClaimTrackingInformationMessageAsync(apiKey, deviceKey, policyGUID, claimId);
         }
@@ -2741,18 +2660,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             GetClaimTrackingInformationMessageComplete(_responseObj);
-            this._selsaTorService.GetClaimTrackingInformationMessageCompleted -= SelsaTorService_GetClaimTrackingInformationMessageCompleted;
+            this._selsaTorService.JSON_GetClaimTrackingInformationMessageCompleted -= SelsaTorService_GetClaimTrackingInformationMessageCompleted;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2760,7 +2678,7 @@ namespace SelsaTor.iOS.DataHelpers
         {
             GetNewClaimTrackingInformationMessageComplete = getNewClaimTrackingInformationMessageCompleted;
 
-            this._selsaTorService.GetNewClaimTrackingInformationMessageCompleted += SelsaTorService_GetNewClaimTrackingInformationMessageCompleted;
+            this._selsaTorService.JSON_GetNewClaimTrackingInformationMessageCompleted += SelsaTorService_GetNewClaimTrackingInformationMessageCompleted;
 
             _selsaTorService.JSON_GetNewClaimTrackingInformationMessageAsync(apiKey, deviceKey, policyGUID, claimId);
         }
@@ -2773,29 +2691,28 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             GetNewClaimTrackingInformationMessageComplete(_responseObj);
-            this._selsaTorService.GetNewClaimTrackingInformationMessageCompleted -= SelsaTorService_GetNewClaimTrackingInformationMessageCompleted;
+            this._selsaTorService.JSON_GetNewClaimTrackingInformationMessageCompleted -= SelsaTorService_GetNewClaimTrackingInformationMessageCompleted;
         }
 
         /// <summary>
-        /// The tracking ID arrives as a string in ResponseMessage.
+        /// The tracking ID arrives as a string in ReturnObject.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetTrackingIDForClaim(string apiKey, string deviceKey, string policyGUID, string claimId, Action<ServiceResponseBase> getTrackingIDForClaimCompleted)
         {
             GetTrackingIDForClaimComplete = getTrackingIDForClaimCompleted;
 
-            this._selsaTorService.GetTrackingIDForClaimCompleted += SelsaTorService_GetTrackingIDForClaimCompleted;
+            this._selsaTorService.JSON_GetTrackingIDForClaimCompleted += SelsaTorService_GetTrackingIDForClaimCompleted;
             _selsaTorService.JSON_GetTrackingIDForClaimAsync(apiKey, deviceKey, policyGUID, claimId);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -2807,18 +2724,17 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ResponseMessage = e.Error.Message,
-                    isSuccessful = false,
+                    ReturnMessage = e.Error.Message,
+                    HasReturnError = true,
                 };
             }
             else
             {
-                _responseObj.ResponseMessage = e.Result;
-                _responseObj.isSuccessful = true;
+                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
             }
 
             GetTrackingIDForClaimComplete(_responseObj);
-            this._selsaTorService.GetTrackingIDForClaimCompleted -= SelsaTorService_GetTrackingIDForClaimCompleted;
+            this._selsaTorService.JSON_GetTrackingIDForClaimCompleted -= SelsaTorService_GetTrackingIDForClaimCompleted;
         }
         #endregion
     }

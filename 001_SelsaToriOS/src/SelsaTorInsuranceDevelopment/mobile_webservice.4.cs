@@ -4,6 +4,7 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    using SelsaTor.Common;
     
 
 
@@ -93,11 +94,29 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         public event GetPolicyNumberCompletedEventHandler GetPolicyNumberCompleted;
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/JSON_GetQuoteNumber", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string JSON_GetQuoteNumber(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            object[] results = this.Invoke("JSON_GetQuoteNumber", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
         public void JSON_GetQuoteNumberAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            this.JSON_GetQuoteNumberAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, null);
         }
         
         /// <remarks/>
         public void JSON_GetQuoteNumberAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, object userState) {
+            if ((this.JSON_GetQuoteNumberOperationCompleted == null)) {
+                this.JSON_GetQuoteNumberOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetQuoteNumberOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetQuoteNumber", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetQuoteNumberOperationCompleted, userState);
         }
         
         /// <summary>
@@ -106,6 +125,10 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         /// takes a single object argument.
         /// </summary>
         private void OnJSON_GetQuoteNumberOperationCompleted(object arg) {
+            if ((this.JSON_GetQuoteNumberCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetQuoteNumberCompleted(this, new JSON_GetQuoteNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -120,14 +143,36 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/JSON_GetMaxMonthlyPaymentAmount", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string JSON_GetMaxMonthlyPaymentAmount(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            object[] results = this.Invoke("JSON_GetMaxMonthlyPaymentAmount", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
         public void JSON_GetMaxMonthlyPaymentAmountAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            this.JSON_GetMaxMonthlyPaymentAmountAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, null);
         }
         
         /// <remarks/>
         public void JSON_GetMaxMonthlyPaymentAmountAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, object userState) {
+            if ((this.JSON_GetMaxMonthlyPaymentAmountOperationCompleted == null)) {
+                this.JSON_GetMaxMonthlyPaymentAmountOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetMaxMonthlyPaymentAmountOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetMaxMonthlyPaymentAmount", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetMaxMonthlyPaymentAmountOperationCompleted, userState);
         }
         
         private void OnJSON_GetMaxMonthlyPaymentAmountOperationCompleted(object arg) {
+            if ((this.JSON_GetMaxMonthlyPaymentAmountCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetMaxMonthlyPaymentAmountCompleted(this, new JSON_GetMaxMonthlyPaymentAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -142,11 +187,59 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/JSON_ValidateAndProcessPayment2", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string JSON_ValidateAndProcessPayment2(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, PaymentType myPaymentType, string sPaymentAmount, PaymentMethod myPaymentMethod, CreditCardType myCreditCardType, string sCreditCardFullName, string sCreditCardNumber, string sCreditCardExpDate, string sCreditCardCCV, string sCreditCardZipCode, string sCheckingBankName, string sCheckingAccountNumber, string sCheckingRoutingNumber, CheckingAccountType myCheckingAccountType, string sCheckingAccountHolderName, bool IsSavedAsPriorPayment) {
+            object[] results = this.Invoke("JSON_ValidateAndProcessPayment2", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        myPaymentType,
+                        sPaymentAmount,
+                        myPaymentMethod,
+                        myCreditCardType,
+                        sCreditCardFullName,
+                        sCreditCardNumber,
+                        sCreditCardExpDate,
+                        sCreditCardCCV,
+                        sCreditCardZipCode,
+                        sCheckingBankName,
+                        sCheckingAccountNumber,
+                        sCheckingRoutingNumber,
+                        myCheckingAccountType,
+                        sCheckingAccountHolderName,
+                        IsSavedAsPriorPayment});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
         public void JSON_ValidateAndProcessPayment2Async(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, PaymentType myPaymentType, string sPaymentAmount, PaymentMethod myPaymentMethod, CreditCardType myCreditCardType, string sCreditCardFullName, string sCreditCardNumber, string sCreditCardExpDate, string sCreditCardCCV, string sCreditCardZipCode, string sCheckingBankName, string sCheckingAccountNumber, string sCheckingRoutingNumber, CheckingAccountType myCheckingAccountType, string sCheckingAccountHolderName, bool IsSavedAsPriorPayment) {
+            this.JSON_ValidateAndProcessPayment2Async(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, myPaymentType, sPaymentAmount, myPaymentMethod, myCreditCardType, sCreditCardFullName, sCreditCardNumber, sCreditCardExpDate, sCreditCardCCV, sCreditCardZipCode, sCheckingBankName, sCheckingAccountNumber, sCheckingRoutingNumber, myCheckingAccountType, sCheckingAccountHolderName, IsSavedAsPriorPayment, null);
         }
         
         /// <remarks/>
         public void JSON_ValidateAndProcessPayment2Async(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, PaymentType myPaymentType, string sPaymentAmount, PaymentMethod myPaymentMethod, CreditCardType myCreditCardType, string sCreditCardFullName, string sCreditCardNumber, string sCreditCardExpDate, string sCreditCardCCV, string sCreditCardZipCode, string sCheckingBankName, string sCheckingAccountNumber, string sCheckingRoutingNumber, CheckingAccountType myCheckingAccountType, string sCheckingAccountHolderName, bool IsSavedAsPriorPayment, object userState) {
+            if ((this.JSON_ValidateAndProcessPayment2OperationCompleted == null)) {
+                this.JSON_ValidateAndProcessPayment2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_ValidateAndProcessPayment2OperationCompleted);
+            }
+            this.InvokeAsync("JSON_ValidateAndProcessPayment2", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        myPaymentType,
+                        sPaymentAmount,
+                        myPaymentMethod,
+                        myCreditCardType,
+                        sCreditCardFullName,
+                        sCreditCardNumber,
+                        sCreditCardExpDate,
+                        sCreditCardCCV,
+                        sCreditCardZipCode,
+                        sCheckingBankName,
+                        sCheckingAccountNumber,
+                        sCheckingRoutingNumber,
+                        myCheckingAccountType,
+                        sCheckingAccountHolderName,
+                        IsSavedAsPriorPayment}, this.JSON_ValidateAndProcessPayment2OperationCompleted, userState);
         }
         
         /// <summary>
@@ -156,6 +249,10 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         /// swapped values would still compile.
         /// </summary>
         private void OnJSON_ValidateAndProcessPayment2OperationCompleted(object arg) {
+            if ((this.JSON_ValidateAndProcessPayment2Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_ValidateAndProcessPayment2Completed(this, new JSON_ValidateAndProcessPayment2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -192,11 +289,35 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/JSON_ValidateAndProcessSavedPayment", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string JSON_ValidateAndProcessSavedPayment(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, PaymentType savedPaymentType, string sSavedPaymentID, string sPaymentAmount) {
+            object[] results = this.Invoke("JSON_ValidateAndProcessSavedPayment", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        savedPaymentType,
+                        sSavedPaymentID,
+                        sPaymentAmount});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
         public void JSON_ValidateAndProcessSavedPaymentAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, PaymentType savedPaymentType, string sSavedPaymentID, string sPaymentAmount) {
+            this.JSON_ValidateAndProcessSavedPaymentAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, savedPaymentType, sSavedPaymentID, sPaymentAmount, null);
         }
         
         /// <remarks/>
         public void JSON_ValidateAndProcessSavedPaymentAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, PaymentType savedPaymentType, string sSavedPaymentID, string sPaymentAmount, object userState) {
+            if ((this.JSON_ValidateAndProcessSavedPaymentOperationCompleted == null)) {
+                this.JSON_ValidateAndProcessSavedPaymentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_ValidateAndProcessSavedPaymentOperationCompleted);
+            }
+            this.InvokeAsync("JSON_ValidateAndProcessSavedPayment", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        savedPaymentType,
+                        sSavedPaymentID,
+                        sPaymentAmount}, this.JSON_ValidateAndProcessSavedPaymentOperationCompleted, userState);
         }
         
         /// <summary>
@@ -205,6 +326,10 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         /// before sSavedPaymentID and sPaymentAmount.
         /// </summary>
         private void OnJSON_ValidateAndProcessSavedPaymentOperationCompleted(object arg) {
+            if ((this.JSON_ValidateAndProcessSavedPaymentCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_ValidateAndProcessSavedPaymentCompleted(this, new JSON_ValidateAndProcessSavedPaymentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -219,14 +344,36 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/JSON_GetSavedPaymentOptions", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string JSON_GetSavedPaymentOptions(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            object[] results = this.Invoke("JSON_GetSavedPaymentOptions", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
         public void JSON_GetSavedPaymentOptionsAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            this.JSON_GetSavedPaymentOptionsAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, null);
         }
         
         /// <remarks/>
         public void JSON_GetSavedPaymentOptionsAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, object userState) {
+            if ((this.JSON_GetSavedPaymentOptionsOperationCompleted == null)) {
+                this.JSON_GetSavedPaymentOptionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetSavedPaymentOptionsOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetSavedPaymentOptions", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetSavedPaymentOptionsOperationCompleted, userState);
         }
         
         private void OnJSON_GetSavedPaymentOptionsOperationCompleted(object arg) {
+            if ((this.JSON_GetSavedPaymentOptionsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetSavedPaymentOptionsCompleted(this, new JSON_GetSavedPaymentOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -241,11 +388,31 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/JSON_DeletePriorSavedPayment", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string JSON_DeletePriorSavedPayment(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, int iPriorPaymentID) {
+            object[] results = this.Invoke("JSON_DeletePriorSavedPayment", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        iPriorPaymentID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
         public void JSON_DeletePriorSavedPaymentAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, int iPriorPaymentID) {
+            this.JSON_DeletePriorSavedPaymentAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, iPriorPaymentID, null);
         }
         
         /// <remarks/>
         public void JSON_DeletePriorSavedPaymentAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, int iPriorPaymentID, object userState) {
+            if ((this.JSON_DeletePriorSavedPaymentOperationCompleted == null)) {
+                this.JSON_DeletePriorSavedPaymentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_DeletePriorSavedPaymentOperationCompleted);
+            }
+            this.InvokeAsync("JSON_DeletePriorSavedPayment", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        iPriorPaymentID}, this.JSON_DeletePriorSavedPaymentOperationCompleted, userState);
         }
         
         /// <summary>
@@ -253,6 +420,10 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         /// as a string. A caller holding one form needs a conversion to use the other call.
         /// </summary>
         private void OnJSON_DeletePriorSavedPaymentOperationCompleted(object arg) {
+            if ((this.JSON_DeletePriorSavedPaymentCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_DeletePriorSavedPaymentCompleted(this, new JSON_DeletePriorSavedPaymentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -267,14 +438,36 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/JSON_GetAlwaysPayOnSameDateValue", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string JSON_GetAlwaysPayOnSameDateValue(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            object[] results = this.Invoke("JSON_GetAlwaysPayOnSameDateValue", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
         public void JSON_GetAlwaysPayOnSameDateValueAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            this.JSON_GetAlwaysPayOnSameDateValueAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, null);
         }
         
         /// <remarks/>
         public void JSON_GetAlwaysPayOnSameDateValueAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, object userState) {
+            if ((this.JSON_GetAlwaysPayOnSameDateValueOperationCompleted == null)) {
+                this.JSON_GetAlwaysPayOnSameDateValueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetAlwaysPayOnSameDateValueOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetAlwaysPayOnSameDateValue", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetAlwaysPayOnSameDateValueOperationCompleted, userState);
         }
         
         private void OnJSON_GetAlwaysPayOnSameDateValueOperationCompleted(object arg) {
+            if ((this.JSON_GetAlwaysPayOnSameDateValueCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetAlwaysPayOnSameDateValueCompleted(this, new JSON_GetAlwaysPayOnSameDateValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -289,13 +482,247 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/JSON_SetAlwaysPayOnSameDateValue", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string JSON_SetAlwaysPayOnSameDateValue(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, bool IsAlwaysSamePaymentDate) {
+            object[] results = this.Invoke("JSON_SetAlwaysPayOnSameDateValue", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        IsAlwaysSamePaymentDate});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
         public void JSON_SetAlwaysPayOnSameDateValueAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, bool IsAlwaysSamePaymentDate) {
+            this.JSON_SetAlwaysPayOnSameDateValueAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, IsAlwaysSamePaymentDate, null);
         }
         
         /// <remarks/>
         public void JSON_SetAlwaysPayOnSameDateValueAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, bool IsAlwaysSamePaymentDate, object userState) {
+            if ((this.JSON_SetAlwaysPayOnSameDateValueOperationCompleted == null)) {
+                this.JSON_SetAlwaysPayOnSameDateValueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_SetAlwaysPayOnSameDateValueOperationCompleted);
+            }
+            this.InvokeAsync("JSON_SetAlwaysPayOnSameDateValue", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        IsAlwaysSamePaymentDate}, this.JSON_SetAlwaysPayOnSameDateValueOperationCompleted, userState);
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void JSON_GetQuoteNumberCompletedEventHandler(object sender, JSON_GetQuoteNumberCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class JSON_GetQuoteNumberCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal JSON_GetQuoteNumberCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void GetQuoteNumberCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void JSON_GetMaxMonthlyPaymentAmountCompletedEventHandler(object sender, JSON_GetMaxMonthlyPaymentAmountCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class JSON_GetMaxMonthlyPaymentAmountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal JSON_GetMaxMonthlyPaymentAmountCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void GetMaxMonthlyPaymentAmountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void JSON_ValidateAndProcessPayment2CompletedEventHandler(object sender, JSON_ValidateAndProcessPayment2CompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class JSON_ValidateAndProcessPayment2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal JSON_ValidateAndProcessPayment2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void JSON_ValidateAndProcessPaymentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void ValidateAndProcessPaymentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void JSON_ValidateAndProcessSavedPaymentCompletedEventHandler(object sender, JSON_ValidateAndProcessSavedPaymentCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class JSON_ValidateAndProcessSavedPaymentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal JSON_ValidateAndProcessSavedPaymentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void ValidateAndProcessSavedPaymentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void JSON_GetSavedPaymentOptionsCompletedEventHandler(object sender, JSON_GetSavedPaymentOptionsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class JSON_GetSavedPaymentOptionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal JSON_GetSavedPaymentOptionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void GetSavedPaymentOptionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void JSON_DeletePriorSavedPaymentCompletedEventHandler(object sender, JSON_DeletePriorSavedPaymentCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class JSON_DeletePriorSavedPaymentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal JSON_DeletePriorSavedPaymentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void DeletePriorSavedPaymentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void JSON_GetAlwaysPayOnSameDateValueCompletedEventHandler(object sender, JSON_GetAlwaysPayOnSameDateValueCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class JSON_GetAlwaysPayOnSameDateValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal JSON_GetAlwaysPayOnSameDateValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
+    public delegate void GetAlwaysPayOnSameDateValueCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }
 
 #pragma warning restore 1591

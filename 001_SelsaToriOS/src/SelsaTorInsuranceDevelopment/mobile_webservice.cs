@@ -331,12 +331,26 @@ namespace SelsaTor.iOS.SelsaTorInsuranceDevelopment {
         
         private System.Threading.SendOrPostCallback GetPolicyNumberOperationCompleted;
         
+        private static readonly string urlSetting;
+        
+        /// <remarks>The setting is read before the SOAP client sets itself up: on Mono that set-up replaces the configuration system with the web one, which has no appSettings.</remarks>
+        static mobile_webservice() {
+            urlSetting = System.Configuration.ConfigurationManager.AppSettings["SelsaTorServiceUrl"];
+        }
+        
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public mobile_webservice() {
+            if ((string.IsNullOrEmpty(urlSetting) == false)) {
+                this.Url = urlSetting;
+            }
+            else {
+                this.Url = global::SelsaTor.Common.Constants.BaseUrl;
+            }
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public mobile_webservice(string url) {
+            this.Url = url;
         }
 
         public event JSON_GetQuoteNumberCompletedEventHandler JSON_GetQuoteNumberCompleted;

@@ -1,5 +1,6 @@
 using Foundation;
 using SelsaTor.Services.Interfaces;
+using System.IO;
 using UIKit;
 
 namespace SelsaTor.iOS.Services
@@ -11,6 +12,16 @@ namespace SelsaTor.iOS.Services
     {
         public PrintService()
         {
+        }
+
+        /// <summary>
+        /// Hands the document to the iOS print dialog.
+        /// </summary>
+        public bool PrintPDF(string fileName, Stream stream)
+        {
+            var printController = UIPrintInteractionController.SharedPrintController;
+            printController.PrintingItem = NSData.FromStream(stream);
+            return printController.Present(true, null);
         }
     }
 }

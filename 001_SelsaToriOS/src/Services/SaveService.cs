@@ -1,8 +1,7 @@
 using SelsaTor.Services.Interfaces;
-using SelsaTor.Shared;
 using Foundation;
-using System.Net.Http;
-using SelsaTor.DataObjects;
+using System;
+using System.IO;
 
 namespace SelsaTor.iOS.Services
 {
@@ -14,6 +13,16 @@ namespace SelsaTor.iOS.Services
         public SaveService()
         {
 
+        }
+
+        /// <summary>
+        /// Writes the file into the app's documents folder and returns its path.
+        /// </summary>
+        public string SaveToDevice(string fileName, MemoryStream stream)
+        {
+            var path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), fileName);
+            File.WriteAllBytes(path, stream.ToArray());
+            return path;
         }
     }
 }

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Resources;
 using System.Text;
 using System.Runtime.CompilerServices;
-using SelsaTor.Services.Interfaces;
+using SelsaTor.Services.ApplicationServices;
 using Xamarin.Forms;
 
 namespace SelsaTor.Common
@@ -75,6 +75,35 @@ namespace SelsaTor.Common
 				}
 			}
 
+        /// <summary>
+        /// The app's strings, in the language the user chose.
+        /// </summary>
+        public static LocalizedResources Instance { get; } = new LocalizedResources(typeof(AppResources));
+
+        /// <summary>
+        /// The culture the strings are looked up in.
+        /// </summary>
+        public CultureInfo CurrentCulture => _currentCultureInfo;
+
+        /// <summary>
+        /// Switches the app's language: keeps the choice in the settings and tells every listener.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SetCulture(string cultureName)
+        {
+            SettingsService.Instance.AppLanguage = cultureName;
+            AppResources.Culture = new CultureInfo(cultureName);
+            MessagingCenter.Send<object>(this, Constants.LANGUAGE_CHANGE_MESSAGE_CONTRACT);
+        }
+
+        /// <summary>
+        /// The language kept in the settings, English when none was chosen.
+        /// </summary>
+        static CultureInfo GetCurrentCulture()
+        {
+            return new CultureInfo(SettingsService.Instance.AppLanguage ?? Constants.APPLANGUAGE_ENGLISH_CULTURE);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         /// <summary>
         /// Initializes a new instance of the <see cref="T:SelsaTor.Common.LocalizedResources"/> class.
@@ -84,9 +113,7 @@ namespace SelsaTor.Common
         {
 
             _resourceManager = new ResourceManager(resource);
-            // ISettingsDataService must be registered with DependencyService before this
-            // constructor runs.
-            _currentCultureInfo = DependencyService.Get<ISettingsDataService>().GetCurrentCulture();
+            _currentCultureInfo = GetCurrentCulture();
             // Any sender typed as object that posts this message makes the instance re-read the
             // culture.
             MessagingCenter.Subscribe<object>(this, Constants.LANGUAGE_CHANGE_MESSAGE_CONTRACT, OnLanguageChanged);
@@ -101,9 +128,9 @@ namespace SelsaTor.Common
         /// <param name="sender">Sender.</param>
         void OnLanguageChanged(object sender)
         {
-            // Only the stored culture changes. Texts already read keep their old language until
-            // they are looked up again.
-            _currentCultureInfo = DependencyService.Get<ISettingsDataService>().GetCurrentCulture();
+            // The stored culture changes, and texts bound through the indexer are looked up again.
+            _currentCultureInfo = GetCurrentCulture();
+            evd?.Invoke(this, new PropertyChangedEventArgs("Item[]"));
         }
     }
 }

@@ -1,14 +1,23 @@
 namespace SelsaTor.Models
 {
     /// <summary>
-    /// Authentication flag that is held only in memory.
+    /// Authentication flag and lifecycle state, held only in memory.
     /// </summary>
     public class AppState
     {
+        public enum States
+        {
+            OnStart,
+            OnSleep,
+            OnResume
+        }
+
         /// <summary>
-        /// Write-only, and the value is not saved or announced to bindings.
+        /// The value is not saved or announced to bindings.
         /// </summary>
-        public bool IsAuthenticated { set => _isAuthenticated = value; }
+        public bool IsAuthenticated { get => _isAuthenticated; set => _isAuthenticated = value; }
         private bool _isAuthenticated;
+
+        public States State { get; set; }
     }
 }

@@ -36,6 +36,10 @@ namespace SelsaTor.Models
         [JsonProperty("ID")]
         public int ID
         {
+            get
+            {
+                return _id;
+            }
             set
             {
                 _id = value;
@@ -45,6 +49,10 @@ namespace SelsaTor.Models
         [JsonProperty("Desc")]
         public string Desc
         {
+            get
+            {
+                return _desc;
+            }
             set
             {
                 _desc = value;
@@ -54,6 +62,10 @@ namespace SelsaTor.Models
         [JsonProperty("Directions")]
         public string Directions
         {
+            get
+            {
+                return _directions;
+            }
             set
             {
                 _directions = value;
@@ -67,6 +79,10 @@ namespace SelsaTor.Models
         [JsonProperty("Directions_Spanish")]
         public string DirectionsInSpanish
         {
+            get
+            {
+                return _directionsInSpanish;
+            }
             set
             {
                 _directionsInSpanish = value;
@@ -76,6 +92,10 @@ namespace SelsaTor.Models
         [JsonProperty("PhoneNumber")]
         public string PhoneNumber
         {
+            get
+            {
+                return _phoneNumber;
+            }
             set
             {
                 _phoneNumber = value;
@@ -85,6 +105,10 @@ namespace SelsaTor.Models
         [JsonProperty("Latitude")]
         public string Latitude
         {
+            get
+            {
+                return _latitude;
+            }
             set
             {
                 _latitude = value;
@@ -94,6 +118,10 @@ namespace SelsaTor.Models
         [JsonProperty("Longitude")]
         public string Longitude
         {
+            get
+            {
+                return _longitude;
+            }
             set
             {
                 _longitude = value;
@@ -103,6 +131,10 @@ namespace SelsaTor.Models
         [JsonProperty("Region")]
         public string Region
         {
+            get
+            {
+                return _region;
+            }
             set
             {
                 _region = value;
@@ -112,6 +144,10 @@ namespace SelsaTor.Models
         [JsonProperty("AddressLine1")]
         public string AddressLine1
         {
+            get
+            {
+                return _addressLine1;
+            }
             set
             {
                 _addressLine1 = value;
@@ -121,6 +157,10 @@ namespace SelsaTor.Models
         [JsonProperty("StateAbbr")]
         public string StateAbbr
         {
+            get
+            {
+                return _stateAbbr;
+            }
             set
             {
                 _stateAbbr = value;
@@ -130,6 +170,10 @@ namespace SelsaTor.Models
         [JsonProperty("CityName")]
         public string CityName
         {
+            get
+            {
+                return _cityName;
+            }
             set
             {
                 _cityName = value;
@@ -139,6 +183,10 @@ namespace SelsaTor.Models
         [JsonProperty("ZipCode")]
         public string ZipCode
         {
+            get
+            {
+                return _zipCode;
+            }
             set
             {
                 _zipCode = value;

@@ -16,6 +16,7 @@ namespace SelsaTor.Models
 
         public IList<MediaFile> PickedFiles
         {
+            get => _pickedFiles;
             set
             {
                 _pickedFiles = value;
@@ -24,6 +25,7 @@ namespace SelsaTor.Models
 
         public bool HasPickedImage
         {
+            get => _hasPickedImage;
             set
             {
                 _hasPickedImage = value;
@@ -32,6 +34,7 @@ namespace SelsaTor.Models
 
         public string ErrorMessage
         {
+            get => _errorMessage;
             set
             {
                 _errorMessage = value;

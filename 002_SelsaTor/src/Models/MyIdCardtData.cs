@@ -13,6 +13,7 @@ namespace SelsaTor.Models
         /// </summary>
         public string DocumentID
         {
+            get => _documentId;
             set
             {
                 _documentId = value;
@@ -21,6 +22,7 @@ namespace SelsaTor.Models
 
         public string DocumentName
         {
+            get => _documentName;
             set
             {
                 _documentName = value;

@@ -16,6 +16,7 @@ namespace SelsaTor.Models
         [JsonProperty("NotificationId")]
         public string NotificationId
         {
+            get => _notificationId;
             set
             {
                 _notificationId = value;
@@ -24,6 +25,7 @@ namespace SelsaTor.Models
         [JsonProperty("NotificationTitle")]
         public string NotificationTitle
         {
+            get => _notificationTitle;
             set
             {
                 _notificationTitle = value;

@@ -12,6 +12,7 @@ namespace SelsaTor.Models
 
         public int NotificationID
         {
+            get => _notificationId;
             set
             {
                 _notificationId = value;
@@ -20,6 +21,7 @@ namespace SelsaTor.Models
 
         public int NotificationType
         {
+            get => _notificationType;
             set
             {
                 _notificationType = value;
@@ -28,6 +30,7 @@ namespace SelsaTor.Models
 
         public string Message
         {
+            get => _message;
             set
             {
                 _message = value;
@@ -39,6 +42,7 @@ namespace SelsaTor.Models
         /// </summary>
         public bool IsFromBg
         {
+            get => _isFromBg;
             set
             {
                 _isFromBg = value;

@@ -13,6 +13,7 @@ namespace SelsaTor.Models
 
         public int ID
         {
+            get => _id;
             set
             {
                 _id = value;
@@ -21,6 +22,7 @@ namespace SelsaTor.Models
 
         public string Question
         {
+            get => _question;
             set
             {
                 _question = value;

@@ -27,6 +27,7 @@ namespace SelsaTor.Models
         [JsonProperty("ClaimId")]
         public int ClaimId
         {
+            get => _claimId;
             set
             {
                 _claimId = value;
@@ -36,6 +37,7 @@ namespace SelsaTor.Models
         [JsonProperty("TrackingID")]
         public int TrackingID
         {
+            get => _trackingId;
             set
             {
                 _trackingId = value;
@@ -45,6 +47,7 @@ namespace SelsaTor.Models
         [JsonProperty("ClaimNumber")]
         public string ClaimNumber
         {
+            get => _claimNumber;
             set
             {
                 _claimNumber = value;
@@ -58,6 +61,7 @@ namespace SelsaTor.Models
         [JsonProperty("Status")]
         public string Status
         {
+            get => _status;
             set
             {
                 _status = value;
@@ -70,6 +74,7 @@ namespace SelsaTor.Models
         [JsonProperty("DateTimeOfIncident")]
         public string DateTimeOfIncident
         {
+            get => _dateTimeOfIncident;
             set
             {
                 _dateTimeOfIncident = value;
@@ -79,6 +84,7 @@ namespace SelsaTor.Models
         [JsonProperty("CreatedOn")]
         public string CreatedOn
         {
+            get => _createdOn;
             set
             {
                 _createdOn = value;
@@ -88,6 +94,7 @@ namespace SelsaTor.Models
         [JsonProperty("PolicyNumber")]
         public string PolicyNumber
         {
+            get => _policyNumber;
             set
             {
                 _policyNumber = value;
@@ -101,6 +108,7 @@ namespace SelsaTor.Models
         [JsonIgnore]
         public string ClaimNumberLabel
         {
+            get => _claimNumberLabel;
             set
             {
                 _claimNumberLabel = value;
@@ -110,6 +118,7 @@ namespace SelsaTor.Models
         [JsonIgnore]
         public string StatusLabel
         {
+            get => _statusLabel;
             set
             {
                 _statusLabel = value;
@@ -123,6 +132,7 @@ namespace SelsaTor.Models
         [JsonIgnore]
         public ClaimStatus ClaimNumberStatus
         {
+            get => _claimNumberStatus;
             set
             {
                 _claimNumberStatus = value;
@@ -132,6 +142,7 @@ namespace SelsaTor.Models
         [JsonIgnore]
         public ClaimStatus ClaimStatus
         {
+            get => _claimStatus;
             set
             {
                 _claimStatus = value;

@@ -31,6 +31,7 @@ namespace SelsaTor.Models
         [JsonProperty("PriorPaymentID")]
         public string PaymentID
         {
+            get => _paymentId;
             set
             {
                 _paymentId = value;
@@ -40,6 +41,7 @@ namespace SelsaTor.Models
         [JsonProperty("PriorPaymentType")]
         public string PaymentType
         {
+            get => _paymentType;
             set
             {
                 _paymentType = value;
@@ -49,6 +51,7 @@ namespace SelsaTor.Models
         [JsonProperty("PriorPaymentDesc")]
         public string PaymentDescription
         {
+            get => _paymentDescription;
             set
             {
                 _paymentDescription = value;
@@ -58,6 +61,7 @@ namespace SelsaTor.Models
         [JsonProperty("PriorPaymentMethod")]
         public string PaymentMethod
         {
+            get => _paymentMethod;
             set
             {
                 _paymentMethod = value;
@@ -70,6 +74,7 @@ namespace SelsaTor.Models
         [JsonProperty("MaskedAccountNumber")]
         public string MaskedAccountNumber
         {
+            get => _maskedAccountNumber;
             set
             {
                 _maskedAccountNumber = value;
@@ -83,6 +88,7 @@ namespace SelsaTor.Models
         [JsonProperty("CC_Type")]
         public string CreditCardType
         {
+            get => _creditCardType;
             set
             {
                 _creditCardType = value;
@@ -92,6 +98,7 @@ namespace SelsaTor.Models
         [JsonProperty("CC_Name")]
         public string CreditCardOwner
         {
+            get => _creditCardOwner;
             set
             {
                 _creditCardOwner = value;
@@ -101,6 +108,7 @@ namespace SelsaTor.Models
         [JsonProperty("CC_Num")]
         public string CreditCardNumber
         {
+            get => _creditCardNumber;
             set
             {
                 _creditCardNumber = value;
@@ -110,6 +118,7 @@ namespace SelsaTor.Models
         [JsonProperty("CC_ExpDate")]
         public string CreditCardExpiry
         {
+            get => _creditCardExpiry;
             set
             {
                 _creditCardExpiry = value;
@@ -123,6 +132,7 @@ namespace SelsaTor.Models
         [JsonProperty("CC_CCV")]
         public string CreditCardCvv
         {
+            get => _creditCardCvv;
             set
             {
                 _creditCardCvv = value;
@@ -135,6 +145,7 @@ namespace SelsaTor.Models
         [JsonProperty("CC_Zip")]
         public string CreditCardZip
         {
+            get => _creditCardZip;
             set
             {
                 _creditCardZip = value;
@@ -148,6 +159,7 @@ namespace SelsaTor.Models
         [JsonProperty("ACH_Name")]
         public string ACHName
         {
+            get => _achName;
             set
             {
                 _achName = value;
@@ -157,6 +169,7 @@ namespace SelsaTor.Models
         [JsonProperty("ACH_AcctNum")]
         public string ACHAccountNumber
         {
+            get => _achAccountNumber;
             set
             {
                 _achAccountNumber = value;
@@ -166,6 +179,7 @@ namespace SelsaTor.Models
         [JsonProperty("ACH_Routing")]
         public string ACHRoutingNumber
         {
+            get => _achRoutingNumber;
             set
             {
                 _achRoutingNumber = value;
@@ -175,6 +189,7 @@ namespace SelsaTor.Models
         [JsonProperty("ACH_Type")]
         public string ACHType
         {
+            get => _achType;
             set
             {
                 _achType = value;

@@ -1,8 +1,8 @@
 namespace SelsaTor.Models
 {
     /// <summary>
-    /// Answers and questions are set in pairs; the properties are write-only, so values can only be
-    /// assigned from outside.
+    /// Answers and questions are set in pairs: the two questions chosen in the popup and their
+    /// answers.
     /// </summary>
     public class SelectedSecurityQuestionArgs
     {
@@ -11,9 +11,9 @@ namespace SelsaTor.Models
         Questions _selectedQuestion1;
         Questions _selectedQuestion2;
 
-        public string SelectedAnswer1 { set => _selectedAnswer1 = value; }
-        public string SelectedAnswer2 { set => _selectedAnswer2 = value; }
-        public Questions SelectedQuestion1 { set => _selectedQuestion1 = value; }
-        public Questions SelectedQuestion2 { set => _selectedQuestion2 = value; }
+        public string SelectedAnswer1 { get => _selectedAnswer1; set => _selectedAnswer1 = value; }
+        public string SelectedAnswer2 { get => _selectedAnswer2; set => _selectedAnswer2 = value; }
+        public Questions SelectedQuestion1 { get => _selectedQuestion1; set => _selectedQuestion1 = value; }
+        public Questions SelectedQuestion2 { get => _selectedQuestion2; set => _selectedQuestion2 = value; }
     }
 }

@@ -1,10 +1,9 @@
 using System;
+using SelsaTor.Common;
 using SelsaTor.Services.Interfaces;
 using SelsaTor.Services.ServiceProviders;
 using SelsaTor.Views;
 using Xamarin.Forms;
-using Business;
-using SelsaTor.Business.Tables;
 using System.Runtime.CompilerServices;
 
 namespace SelsaTor.ViewModels
@@ -33,7 +32,7 @@ namespace SelsaTor.ViewModels
         {
             // Title is re-read on every appearance so a language switch made elsewhere shows up
             // when returning.
-            Title = GetText("AboutUsTitle");
+            Title = AppResources.AboutUsLabel;
 
             // Lets the page reload its content after the title is refreshed; does nothing if no
             // handler is set.

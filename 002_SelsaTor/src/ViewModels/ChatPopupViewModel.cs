@@ -1,11 +1,7 @@
-using SelsaTor.Business;
 using SelsaTor.Services.Interfaces;
 using SelsaTor.Services.ServiceProviders;
-using SelsaTor.Services.WebServices;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
-using Business;
-using Business.Common;
 using System.Runtime.CompilerServices;
 
 namespace SelsaTor.ViewModels

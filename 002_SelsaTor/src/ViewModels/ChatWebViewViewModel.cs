@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Business;
 using SelsaTor.Services.Interfaces;
 using Xamarin.Forms;
 

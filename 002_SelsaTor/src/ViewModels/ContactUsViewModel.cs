@@ -1,10 +1,7 @@
 using System;
 using Xamarin.Forms;
-using SelsaTor.Services.Helpers;
+using SelsaTor.Common;
 using SelsaTor.Services.Interfaces;
-using SelsaTor.Strings;
-using SelsaTor.Strings.Helpers;
-using SelsaTor.Views.Info;
 using System.Runtime.CompilerServices;
 using Xamarin.Essentials;
 
@@ -27,45 +24,48 @@ namespace SelsaTor.ViewModels
             get;
         }
         /// <summary>
-        /// Setting any value reloads the web view; the assigned action is never stored or invoked.
+        /// Stores the page's reload action, called when the page appears in another language.
         /// </summary>
-        public new Action OnLanguageChanged
+        public Action OnLanguageChanged
         {
             set
             {
-                WebViewControl?.Reload();
+                _onLanguageChanged = value;
             }
         }
         /// <summary>
-        /// Setting any value navigates back at once; the assigned action is discarded.
+        /// What the back command does; the page assigns it.
         /// </summary>
-        public Action OnBackButtonPressed { set => BackToPreviousPage(); }
+        public Action OnBackButtonPressed { set => _onBackButtonPressed = value; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ContactUsViewModel() 
         {
+            BackToPrevious = new Command(BackToPreviousPage);
             ConfigureView();
             // Taken after ConfigureView, so OnPageAppearing compares against the culture at
             // construction time.
-            _currentAppLanguage = LocalizationResourceManager.Instance.CurrentCulture.ToString();
+            _currentAppLanguage = LocalizedResources.Instance.CurrentCulture.ToString();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnPageAppearing()
         {
-            // Comparison ignores case; on a mismatch only a log line is written and the stored
-            // language is not updated.
-            if(!string.Equals(LocalizationResourceManager.Instance.CurrentCulture.ToString(), _currentAppLanguage, StringComparison.OrdinalIgnoreCase))
+            // Comparison ignores case; on a mismatch the language is logged and kept, and the page
+            // reloads in it.
+            if(!string.Equals(LocalizedResources.Instance.CurrentCulture.ToString(), _currentAppLanguage, StringComparison.OrdinalIgnoreCase))
             {
                 Console.WriteLine("current app language: " + _currentAppLanguage);
+                _currentAppLanguage = LocalizedResources.Instance.CurrentCulture.ToString();
+                _onLanguageChanged?.Invoke();
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void BackToPreviousPage() => GoToViewRefresher();
+        public void BackToPreviousPage() => _onBackButtonPressed?.Invoke();
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void ConfigureView() => NavigationBarText = AppResources.GoToNatioanl;
+        void ConfigureView() => Title = AppResources.ContactUsLabel;
         [MethodImpl(MethodImplOptions.NoInlining)]
         async void CallToSelsaTorInsurance()
         {

@@ -1,13 +1,11 @@
+using SelsaTor.Common;
 using SelsaTor.Models;
-using SelsaTor.Services;
-using SelsaTor.Services.Requests;
+using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Responses;
-using SelsaTor.Views;
-using SelsaTor.Views.MediaPages;
-using Plugin.Connectivity;
 using Plugin.Geolocator;
 using System;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -54,6 +52,12 @@ namespace SelsaTor.ViewModels
         private string _selectedLatitude;
         private string _selectedLongitude;
 
+        private string _locationLat;
+        private string _locationLng;
+
+        private string _busyTitle;
+        private string _busyMessage;
+
         private Command _browseLocations;
         private Command _back;
         private Command _showOnMap;
@@ -77,35 +81,43 @@ namespace SelsaTor.ViewModels
         public Action<int> SetLocationPickerIndex { set; private get; }
 
         /// <summary>
-        /// Write-only bindable setters. Each assignment raises a change notification so the view
+        /// Bindable properties. Each assignment raises a change notification so the view
         /// refreshes.
         /// </summary>
-        public bool ShowFetchingLocationMessage { set { _showFetchingLocationMessage = value; RaisePropertyChanged(); } }
-        public bool ShowSelectedLocationDetails { set { _showSelectedLocationDetails = value; RaisePropertyChanged(); } }
+        public bool ShowFetchingLocationMessage { get => _showFetchingLocationMessage; set { _showFetchingLocationMessage = value; OnPropertyChanged(); } }
+        public bool ShowSelectedLocationDetails { get => _showSelectedLocationDetails; set { _showSelectedLocationDetails = value; OnPropertyChanged(); } }
 
-        public int ViewMode { set { _viewMode = value; RaisePropertyChanged(); } }
-        public int SelectedLocationIndex { set { _selectedLocationIndex = value; RaisePropertyChanged(); } }
-        public int SelectedRegionIndex { set { _selectedRegionIndex = value; RaisePropertyChanged(); } }
+        public int ViewMode { get => _viewMode; set { _viewMode = value; OnPropertyChanged(); } }
+        /// <summary>
+        /// The pickers write -1 while their lists are being replaced; that is no choice and is
+        /// ignored. Choosing another region lists its offices and shows the first; choosing an
+        /// office shows it.
+        /// </summary>
+        public int SelectedLocationIndex { get => _selectedLocationIndex; set { if (value < 0) return; _selectedLocationIndex = value; OnPropertyChanged(); if (_hasLoadedRegionWiseLocations) LoadSelectedLocation(); } }
+        public int SelectedRegionIndex { get => _selectedRegionIndex; set { if (value < 0 || value == _selectedRegionIndex) return; _selectedRegionIndex = value; OnPropertyChanged(); if (_hasLoadedLocations) { LoadRegionWiseLocations(); SelectedLocationIndex = 0; } } }
 
-        public string NearestSalesOffice { set { _nearestSalesOffice = value; RaisePropertyChanged(); } }
-        public string NearestAddress { set { _nearestAddress = value; RaisePropertyChanged(); } }
-        public string NearestCity { set { _nearestCity = value; RaisePropertyChanged(); } }
-        public string NearestState { set { _nearestState = value; RaisePropertyChanged(); } }
-        public string NearestZip { set { _nearestZip = value; RaisePropertyChanged(); } }
-        public string NearestDirections { set { _nearestDirections = value; RaisePropertyChanged(); } }
+        public string NearestSalesOffice { get => _nearestSalesOffice; set { _nearestSalesOffice = value; OnPropertyChanged(); } }
+        public string NearestAddress { get => _nearestAddress; set { _nearestAddress = value; OnPropertyChanged(); } }
+        public string NearestCity { get => _nearestCity; set { _nearestCity = value; OnPropertyChanged(); } }
+        public string NearestState { get => _nearestState; set { _nearestState = value; OnPropertyChanged(); } }
+        public string NearestZip { get => _nearestZip; set { _nearestZip = value; OnPropertyChanged(); } }
+        public string NearestDirections { get => _nearestDirections; set { _nearestDirections = value; OnPropertyChanged(); } }
 
-        public string SelectedSalesOffice { set { _selectedSalesOffice = value; RaisePropertyChanged(); } }
-        public string SelectedAddress { set { _selectedAddress = value; RaisePropertyChanged(); } }
-        public string SelectedCity { set { _selectedCity = value; RaisePropertyChanged(); } }
-        public string SelectedState { set { _selectedState = value; RaisePropertyChanged(); } }
-        public string SelectedZip { set { _selectedZip = value; RaisePropertyChanged(); } }
-        public string SelectedDirections { set { _selectedDirections = value; RaisePropertyChanged(); } }
+        public string SelectedSalesOffice { get => _selectedSalesOffice; set { _selectedSalesOffice = value; OnPropertyChanged(); } }
+        public string SelectedAddress { get => _selectedAddress; set { _selectedAddress = value; OnPropertyChanged(); } }
+        public string SelectedCity { get => _selectedCity; set { _selectedCity = value; OnPropertyChanged(); } }
+        public string SelectedState { get => _selectedState; set { _selectedState = value; OnPropertyChanged(); } }
+        public string SelectedZip { get => _selectedZip; set { _selectedZip = value; OnPropertyChanged(); } }
+        public string SelectedDirections { get => _selectedDirections; set { _selectedDirections = value; OnPropertyChanged(); } }
 
-        public bool HasLoadedRegionWiseLocations { set { _hasLoadedRegionWiseLocations = value; RaisePropertyChanged(); } }
+        public string BusyTitle { get => _busyTitle; set { _busyTitle = value; OnPropertyChanged(); } }
+        public string BusyMessage { get => _busyMessage; set { _busyMessage = value; OnPropertyChanged(); } }
 
-        public ObservableCollection<LocationTable> SelsaTorLocations { set { _selsaTorLocations = value; RaisePropertyChanged(); } }
-        public ObservableCollection<string> SelsaTorRegions { set { _selsaTorRegions = value; RaisePropertyChanged(); } }
-        public ObservableCollection<LocationTable> SelsaTorRegionWiseLocations { set { _selsaTorRegionWiseLocations = value; RaisePropertyChanged(); } }
+        public bool HasLoadedRegionWiseLocations { get => _hasLoadedRegionWiseLocations; set { _hasLoadedRegionWiseLocations = value; OnPropertyChanged(); } }
+
+        public ObservableCollection<LocationTable> SelsaTorLocations { get => _selsaTorLocations; set { _selsaTorLocations = value; OnPropertyChanged(); } }
+        public ObservableCollection<string> SelsaTorRegions { get => _selsaTorRegions; set { _selsaTorRegions = value; OnPropertyChanged(); } }
+        public ObservableCollection<LocationTable> SelsaTorRegionWiseLocations { get => _selsaTorRegionWiseLocations; set { _selsaTorRegionWiseLocations = value; OnPropertyChanged(); } }
 
         public Action<int> OnSelectedLocationIndexChanged { private get; set; }
         public Action<int> onSelectedRegionIndexChanged { private get; set; }
@@ -114,42 +126,49 @@ namespace SelsaTor.ViewModels
 
         #region Commands
 
-        public Command BrowseLocations { get; } = new Command(async () =>
-        {
-            
-        });
+        public Command BrowseLocations { get; }
 
         public Command Back { get; }
 
-        public Command ShowOnMap { get; } = new Command(async () =>
-        {
+        public Command ShowOnMap { get; }
 
-        });
-
-        public Command GetDirections { get; } = new Command(async () =>
-        {
-
-        });
+        public Command GetDirections { get; }
 
         #endregion
 
         #region Initialization
 
         /// <summary>
-        /// The back command is built here because it calls an instance method, which a property
+        /// The commands are built here because they call instance methods, which a property
         /// initializer cannot reference.
         /// </summary>
         public FindALocationViewModel() : base()
         {
+            BrowseLocations = new Command(() =>
+            {
+                Handle_BrowseLocations();
+            });
+
             Back = new Command(() =>
             {
                 Handle_Back();
+            });
+
+            ShowOnMap = new Command(() =>
+            {
+                Handle_ShowOnMap();
+            });
+
+            GetDirections = new Command(() =>
+            {
+                Handle_GetDirections();
             });
         }
 
         public override void OnPageAppearing()
         {
             base.OnPageAppearing();
+            LoadLocations();
         }
 
         #endregion
@@ -164,8 +183,13 @@ namespace SelsaTor.ViewModels
             // this view model's life.
             var hasFetchedSelsaTorLocations = _hasLoadedLocations || await GetSelsaTorLocations();
 
-            // Runs after both lookups, whatever their results, and reads the region-wise list.
-            LoadSelectedLocation();
+            // Runs after both lookups, once the offices are there: the first region's offices
+            // and the one at the selected index.
+            if (hasFetchedSelsaTorLocations)
+            {
+                LoadRegionWiseLocations();
+                LoadSelectedLocation();
+            }
         }
 
         #endregion
@@ -178,12 +202,12 @@ namespace SelsaTor.ViewModels
             // value is 1, so the list needs at least two entries on first load.
             var selectedLocation = _selsaTorRegionWiseLocations[_selectedLocationIndex];
 
-            SelectedSalesOffice = selectedLocation.LocationName;
-            SelectedAddress = selectedLocation.LocationAddress1;
-            SelectedCity = selectedLocation.LocationCity;
-            SelectedState = selectedLocation.LocationState;
-            SelectedZip = selectedLocation.LocationZip;
-            SelectedDirections = selectedLocation.NearOficeMapLabel;
+            SelectedSalesOffice = selectedLocation.Desc;
+            SelectedAddress = selectedLocation.AddressLine1;
+            SelectedCity = selectedLocation.CityName;
+            SelectedState = selectedLocation.StateAbbr;
+            SelectedZip = selectedLocation.ZipCode;
+            SelectedDirections = selectedLocation.Directions;
             // The coordinates are kept privately and not published, since only the map and
             // directions actions need them.
             _selectedLatitude = selectedLocation.Latitude;
@@ -192,9 +216,75 @@ namespace SelsaTor.ViewModels
             _selectedLocation = selectedLocation;
         }
 
+        /// <summary>
+        /// Lists the offices of the selected region, in the order the service gave them.
+        /// </summary>
+        private void LoadRegionWiseLocations()
+        {
+            var region = _selsaTorRegions[_selectedRegionIndex];
+
+            SelsaTorRegionWiseLocations = new ObservableCollection<LocationTable>(_selsaTorLocations.Where(l => l.Region == region));
+            HasLoadedRegionWiseLocations = true;
+        }
+
         #endregion
 
         #region Custom Methods
+
+        /// <summary>
+        /// Switches to the all-locations view with the selected region's offices, moves the
+        /// pickers to the selected region and office, and shows that office.
+        /// </summary>
+        private void Handle_BrowseLocations()
+        {
+            ViewMode = ALL_LOCATIONS_VIEWMODE;
+
+            if (!_hasLoadedLocations)
+                return;
+
+            LoadRegionWiseLocations();
+            SetRegionPickerIndex?.Invoke(_selectedRegionIndex);
+            // Set again so the office picker, whose list was just replaced, shows it too.
+            SelectedLocationIndex = _selectedLocationIndex;
+        }
+
+        /// <summary>
+        /// The office the map and directions are for: the nearest one in the closest-location
+        /// view, the chosen one in the all-locations view. Null until that office is known.
+        /// </summary>
+        private string[] OfficeCoordinates => _viewMode == ALL_LOCATIONS_VIEWMODE
+            ? new[] { _selectedLatitude, _selectedLongitude }
+            : new[] { _nearestLatitude, _nearestLongitude };
+
+        /// <summary>
+        /// The coordinates are written with the invariant culture (see Constants) so Spanish
+        /// decimal commas never reach the address.
+        /// </summary>
+        private void Handle_ShowOnMap()
+        {
+            var office = OfficeCoordinates;
+            if (office[0] == null)
+                return;
+
+            Device.OpenUri(new Uri(string.Format(CultureInfo.InvariantCulture, Constants.SHOWONMAP_URL, office[0], office[1])));
+        }
+
+        /// <summary>
+        /// Directions start from the device's position once it has been read, else from wherever
+        /// the maps app finds the user.
+        /// </summary>
+        private void Handle_GetDirections()
+        {
+            var office = OfficeCoordinates;
+            if (office[0] == null)
+                return;
+
+            var address = _hasDetectedCurrentLocation
+                ? string.Format(CultureInfo.InvariantCulture, Constants.GETDIRECTIONS_URL_WITH_ORIGIN, _locationLat, _locationLng, office[0], office[1])
+                : string.Format(CultureInfo.InvariantCulture, Constants.GETDIRECTIONS_URL, office[0], office[1]);
+
+            Device.OpenUri(new Uri(address));
+        }
 
         /// <summary>
         /// In the all-locations view, back returns to the closest-office view and clears the
@@ -249,40 +339,41 @@ namespace SelsaTor.ViewModels
                         ShowSelectedLocationDetails = false;
                     });
 
-                    // A false result from the position step already showed its own alert or reset
-                    // the busy state, so this is reported as success to keep the load sequence
-                    // moving.
+                    // A false result from the position step already showed its own alert, so the
+                    // loading state is undone here and this is reported as success to keep the load
+                    // sequence moving.
                     if (!isFetchingClosestLocation)
                     {
+                        IsBusy = false;
+                        ShowFetchingLocationMessage = false;
+                        ShowSelectedLocationDetails = true;
                         tcs.SetResult(true);
                         return;
                     }
 
-                    // The network call runs off the main thread. The task source is completed from
-                    // here, so the caller waits for the response rather than for this dispatch.
-                    Task.Run(async () =>
+                    // The response arrives on the main thread. The task source is completed from
+                    // there, so the caller waits for the response rather than for this dispatch.
+                    App.AsmxManager.GetClosestLocation(_locationLat, _locationLng, nearOfficeResponse =>
                     {
-                        ServiceResponse<NearestLocation> nearOfficeResponse = await mySelsaTorAPI.GetClosestSelsaTorLocation(
-                            Service.NearestOffice(_locationLat, _locationLng));
+                        IsBusy = false;
+                        ShowFetchingLocationMessage = false;
+                        ShowSelectedLocationDetails = true;
 
-                        // A null response completes with false and leaves the display flags as
-                        // they were.
-                        if (nearOfficeResponse != null)
+                        // A failed or empty response completes with false and shows no office.
+                        if (nearOfficeResponse != null && !nearOfficeResponse.HasReturnError && nearOfficeResponse.ResponseData?.Table?.Count > 0)
                         {
-                            ShowFetchingLocationMessage = false;
-                            ShowSelectedLocationDetails = true;
-
                             // Only the first entry of the returned list is shown as the nearest
                             // office.
-                            NearestSalesOffice = nearOfficeResponse.Model.Location[0].LocationName;
-                            NearestAddress = nearOfficeResponse.Model.Location[0].Address;
-                            NearestCity = nearOfficeResponse.Model.Location[0].City;
-                            NearestState = nearOfficeResponse.Model.Location[0].State;
-                            NearestZip = nearOfficeResponse.Model.Location[0].Zip;
-                            NearestDirections = nearOfficeResponse.Model.Location[0].OfficeMapLabel;
+                            NearestSalesOffice = nearOfficeResponse.ResponseData.Table[0].Desc;
+                            NearestAddress = nearOfficeResponse.ResponseData.Table[0].AddressLine1;
+                            NearestCity = nearOfficeResponse.ResponseData.Table[0].CityName;
+                            NearestState = nearOfficeResponse.ResponseData.Table[0].StateAbbr;
+                            NearestZip = nearOfficeResponse.ResponseData.Table[0].ZipCode;
+                            NearestDirections = nearOfficeResponse.ResponseData.Table[0].Directions;
 
-                            _nearestLatitude = nearOfficeResponse.Model.Location[0].Latitude;
-                            _nearestLongitude = nearOfficeResponse.Model.Location[0].Longitude;
+                            _nearestLatitude = nearOfficeResponse.ResponseData.Table[0].Latitude;
+                            _nearestLongitude = nearOfficeResponse.ResponseData.Table[0].Longitude;
+                            _hasFetchedNearestLocation = true;
 
                             tcs.SetResult(true);
                             return;
@@ -293,6 +384,7 @@ namespace SelsaTor.ViewModels
                 }
                 catch (Exception)
                 {
+                    IsBusy = false;
                     ShowFetchingLocationMessage = false;
                     ShowSelectedLocationDetails = true;
                     tcs.SetResult(false);
@@ -313,12 +405,12 @@ namespace SelsaTor.ViewModels
             {
                 // When offline after a nearest office was already shown, the existing result is
                 // kept silently instead of alerting again.
-                if (!CrossConnectivity.Current.IsConnected)
+                if (!ConnectivityManager.IsConnected)
                 {
                     if (_hasFetchedNearestLocation)
                         return false;
 
-                    await mySelsaTorAPI.DisplayConnectivityErrorAlert();
+                    await ShowNoInternetConnectionAlert();
 
                     return false;
                 }
@@ -338,9 +430,9 @@ namespace SelsaTor.ViewModels
 
                 if (!CrossGeolocator.Current.IsGeolocationEnabled)
                 {
-                    await mySelsaTorAPI.DisplayPopUpAlert(
-                        Strings.Title_DeviceLocationOff_Popup,
-                        Strings.Message_DeviceLocationOff_Popup);
+                    await NavigationService.ShowMessage(
+                        AppResources.AppName,
+                        AppResources.LocationServicesDisabledMessage);
 
                     return false;
                 }
@@ -357,8 +449,8 @@ namespace SelsaTor.ViewModels
                 foreach (var location in locations)
                 {
                     // Set viewmodel properties
-                    _locationLat = location.Latitude.ToString();
-                    _locationLng = location.Longitude.ToString();
+                    _locationLat = location.Latitude.ToString(CultureInfo.InvariantCulture);
+                    _locationLng = location.Longitude.ToString(CultureInfo.InvariantCulture);
 
                     _hasDetectedCurrentLocation = true;
                     return true;
@@ -368,9 +460,9 @@ namespace SelsaTor.ViewModels
             }
             catch (Exception)
             {
-                await mySelsaTorAPI.DisplayPopUpAlert(
-                    Strings.Title_DefaultException_Popup,
-                    Strings.Message_DefaultException_Popup);
+                await NavigationService.ShowMessage(
+                    AppResources.AppName,
+                    AppResources.UnexpectedError);
 
                 return false;
             }
@@ -385,21 +477,21 @@ namespace SelsaTor.ViewModels
             // Give time for alert pop up animation to complete
             await Task.Delay(500);
 
-            if (!CrossConnectivity.Current.IsConnected)
+            if (!ConnectivityManager.IsConnected)
             {
                 if (_hasFetchedNearestLocation)
                     return false;
 
-                await mySelsaTorAPI.DisplayConnectivityErrorAlert();
+                await ShowNoInternetConnectionAlert();
                 return false;
             }
 
             // Permission not provided
-            var accepted = await mySelsaTorAPI.DisplayPopupYesNo(
-                Title: Strings.Title_AllowDeviceLocation_Popup,
-                Message: Strings.Message_AllowDeviceLocation_Popup,
-                Yes: Strings.Button_Sure_Popup,
-                No: Strings.Button_NoThanks_Popup);
+            var accepted = await NavigationService.ShowMessage(
+                title: AppResources.AppName,
+                message: AppResources.LocationPermission,
+                acceptText: AppResources.OKText,
+                cancelText: AppResources.CancelText);
 
             // On decline, the loading state set by the caller's callback is undone here, because
             // the caller just returns false.
@@ -429,9 +521,9 @@ namespace SelsaTor.ViewModels
             {
                 try
                 {
-                    if (!CrossConnectivity.Current.IsConnected)
+                    if (!ConnectivityManager.IsConnected)
                     {
-                        await mySelsaTorAPI.DisplayConnectivityErrorAlert();
+                        await ShowNoInternetConnectionAlert();
                         tcs.SetResult(false);
                         return;
                     }
@@ -457,37 +549,40 @@ namespace SelsaTor.ViewModels
                     BusyMessage = "Please wait while we are fetching all the selsator locations for you";
                     IsBusy = true;
 
-                    Task.Run(async () =>
+                    App.AsmxManager.GetSelsaTorLocations(serviceResponse =>
                     {
-                        ServiceResponse<LocationsModel> serviceResponse = await mySelsaTorAPI.GetSelsaTorLocations();
+                        IsBusy = false;
 
-                        if (serviceResponse != null)
+                        if (serviceResponse != null && !serviceResponse.HasReturnError && serviceResponse.ResponseData?.Table?.Count > 0)
                         {
                             // Keeps one office per distinct region, in order of first appearance.
                             // For example, regions East, West, East, North give East, West, North.
-                            var groupLocationsByRegion = serviceResponse.Model.Location.GroupBy(region => region.Region).Select(l => l.First()).ToList();
-                            // Appends to the existing region collection, so that collection must
-                            // already exist. Regions already in it are not de-duplicated.
+                            var groupLocationsByRegion = serviceResponse.ResponseData.Table.GroupBy(region => region.Region).Select(l => l.First()).ToList();
+                            // A new region collection each time, so no region is listed twice.
+                            _selsaTorRegions = new ObservableCollection<string>();
                             groupLocationsByRegion.ForEach(location => _selsaTorRegions.Add(location.Region));
 
                             // The office list is published before the region list, so both are set
                             // by the time loading is marked done.
-                            SelsaTorLocations = serviceResponse.Model.Location;
+                            SelsaTorLocations = new ObservableCollection<LocationTable>(serviceResponse.ResponseData.Table);
                             SelsaTorRegions = _selsaTorRegions;
 
                             _hasLoadedLocations = true;
 
-                            IsBusy = false;
-
                             tcs.SetResult(true);
+                            return;
                         }
+
+                        // A failed or empty response completes with false; the offices stay unlisted.
+                        tcs.SetResult(false);
                     });
                 }
                 catch (Exception)
                 {
-                    await mySelsaTorAPI.DisplayPopUpAlert(
-                        Strings.Title_DefaultException_Popup,
-                        Strings.Message_DefaultException_Popup);
+                    IsBusy = false;
+                    await NavigationService.ShowMessage(
+                        AppResources.AppName,
+                        AppResources.UnexpectedError);
 
                     tcs.SetResult(false);
                 }

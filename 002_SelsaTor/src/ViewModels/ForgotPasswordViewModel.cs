@@ -1,15 +1,11 @@
 using SelsaTor.Common;
-using SelsaTor.Common.Constants;
-using SelsaTor.Common.Resources;
 using SelsaTor.Services.Interfaces;
 using SelsaTor.Services.Responses;
-using SelsaTor.ViewModels.ViewModelBase;
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Essentials;
-using SelsaTor.Models.ApiModel.Request;
 
 namespace SelsaTor.ViewModels
 {
@@ -26,7 +22,7 @@ namespace SelsaTor.ViewModels
         public bool IsEmailEnabled
         {
             get => _isEmailEnabled;
-            set => SetNameOf(ref _isEmailEnabled, value, "IsEmailEnabled");
+            set => SetProperty(ref _isEmailEnabled, value, "IsEmailEnabled");
         }
 
 
@@ -35,7 +31,7 @@ namespace SelsaTor.ViewModels
         public bool IsCodeEnabled
         {
             get => _isCodeEnabled;
-            set => SetNameOf(ref _isCodeEnabled, value, "IsCodeEnabled");
+            set => SetProperty(ref _isCodeEnabled, value, "IsCodeEnabled");
         }
 
 
@@ -44,7 +40,7 @@ namespace SelsaTor.ViewModels
         public bool HasVerifiedEmail
         {
             get => _hasVerifiedEmail;
-            set => SetNameOf(ref _hasVerifiedEmail, value, "HasVerifiedEmail");
+            set => SetProperty(ref _hasVerifiedEmail, value, "HasVerifiedEmail");
         }
 
 
@@ -53,7 +49,7 @@ namespace SelsaTor.ViewModels
         public bool HasVerifiedCode
         {
             get => _hasVerifiedCode;
-            set => SetNameOf(ref _hasVerifiedCode, value, "HasVerifiedCode");
+            set => SetProperty(ref _hasVerifiedCode, value, "HasVerifiedCode");
         }
 
 
@@ -62,7 +58,7 @@ namespace SelsaTor.ViewModels
         public bool ShowResendLink
         {
             get => _showResendLink;
-            set => SetNameOf(ref _showResendLink, value, "ShowResendLink");
+            set => SetProperty(ref _showResendLink, value, "ShowResendLink");
         }
 
 
@@ -73,7 +69,7 @@ namespace SelsaTor.ViewModels
         public string Email
         {
             get => _email;
-            set => SetNameOf(ref _email, value, "Email");
+            set => SetProperty(ref _email, value, "Email");
         }
 
         private string _activationCode;
@@ -83,7 +79,7 @@ namespace SelsaTor.ViewModels
         public string ActivationCode
         {
             get => _activationCode;
-            set => SetNameOf(ref _activationCode, value, "ActivationCode");
+            set => SetProperty(ref _activationCode, value, "ActivationCode");
         }
 
         private string _newPassword;
@@ -93,7 +89,7 @@ namespace SelsaTor.ViewModels
         public string NewPassword
         {
             get => _newPassword;
-            set => SetNameOf(ref _newPassword, value, "NewPassword");
+            set => SetProperty(ref _newPassword, value, "NewPassword");
         }
 
         private string _confirmPassword;
@@ -103,7 +99,7 @@ namespace SelsaTor.ViewModels
         public string ConfirmPassword
         {
             get => _confirmPassword;
-            set => SetNameOf(ref _confirmPassword, value, "ConfirmPassword");
+            set => SetProperty(ref _confirmPassword, value, "ConfirmPassword");
         }
 
         private string _continueButtonText;
@@ -111,7 +107,7 @@ namespace SelsaTor.ViewModels
         public string ContinueButtonText
         {
             get => _continueButtonText;
-            set => SetNameOf(ref _continueButtonText, value, "ContinueButtonText");
+            set => SetProperty(ref _continueButtonText, value, "ContinueButtonText");
         }
 
         private ChangePasswordStep _currentStep;
@@ -119,7 +115,19 @@ namespace SelsaTor.ViewModels
         public ChangePasswordStep CurrentStep
         {
             get => _currentStep;
-            set => SetNameOf(ref _currentStep, value, "CurrentStep");
+            set => SetProperty(ref _currentStep, value, "CurrentStep");
+        }
+
+        Action successAction;
+        /// <summary>
+        /// The page supplies how it shows its success view; null-checked when invoked.
+        /// </summary>
+        public Action ShowSuccess
+        {
+            set
+            {
+                successAction = value;
+            }
         }
 
         #endregion Properties
@@ -133,7 +141,7 @@ namespace SelsaTor.ViewModels
             get
             {
                 if(_resendCode == null)
-                    _resendCode = new Command(VerifyEmail);
+                    _resendCode = new Command(async () => await VerifyEmail());
                 return _resendCode;
             }
         }
@@ -152,16 +160,14 @@ namespace SelsaTor.ViewModels
 
 
         /// <summary>
-        /// Starts on the email step with only the email entry enabled. IsBusy is set to true here
-        /// and is cleared only after a Continue press.
+        /// Starts on the email step with only the email entry enabled.
         /// </summary>
         public ForgotPasswordViewModel() : base()
         {
-            IsBusy = true;
+            IsBusy = false;
             ShowResendLink = false;
-            CurrentStep = ChangePasswordStep.EmailView;
-            ContinueButtonText = TextMessages.FGT_PSWD;
-            IsBackButtonVisible = false;
+            CurrentStep = ChangePasswordStep.VerifyEmail;
+            ContinueButtonText = AppResources.ChangePasswordVerifyEmailButtonText;
             IsEmailEnabled = true;
         }
 
@@ -176,32 +182,31 @@ namespace SelsaTor.ViewModels
             // Derived state: email unverified gives the email step, email verified but code not
             // gives the code step with only the code entry enabled, and both verified gives the
             // new-password step.
-            ContinueButtonText = HasVerifiedCode ? "Change password" : TextMessages.FGT_PSWD;
-            ShowResendLink = !HasVerifiedEmail;
+            ContinueButtonText = HasVerifiedCode ? AppResources.ChangePasswordUpdatePasswordButtonText :
+                                 HasVerifiedEmail ? AppResources.ChangePasswordVerifyCodeButtonText : AppResources.ChangePasswordVerifyEmailButtonText;
+            ShowResendLink = HasVerifiedEmail && !HasVerifiedCode;
             IsCodeEnabled = HasVerifiedEmail && !HasVerifiedCode;
             IsEmailEnabled = !HasVerifiedEmail;
 
-            CurrentStep = HasVerifiedCode ? ChangePasswordStep.NewPasswordView : 
-                          HasVerifiedEmail ? ChangePasswordStep.ActivationCodeView : ChangePasswordStep.EmailView;
+            CurrentStep = HasVerifiedCode ? ChangePasswordStep.ChangePassword : 
+                          HasVerifiedEmail ? ChangePasswordStep.VerifyCode : ChangePasswordStep.VerifyEmail;
         }
 
         #region private methods
 
-        private void VerifyEmail()
+        private Task VerifyEmail()
         {
-            // Fire-and-forget: SendVerifyEmailAsync is async void, so this returns before the
-            // request finishes and its exceptions never reach the caller.
-            SendVerifyEmailAsync();
+            return SendVerifyEmailAsync();
         }
 
-        private void VerifyCode()
+        private Task VerifyCode()
         {
-            SendVerifyCodeAsync();
+            return SendVerifyCodeAsync();
         }
 
-        private void ChangePassword()
+        private Task ChangePassword()
         {
-            ChangePasswordAsync();
+            return ChangePasswordAsync();
         }
 
         private void UpdateUI()
@@ -210,7 +215,7 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// To update form vadilation control (color of bottom border)
+        /// To update form vadilation control (the step bindings)
         /// Using an async delay since this will be called from OnPropertyChanged on PropertyChanged Fody on Model class that assigned into UI control
         /// When property change is fired, Fody is called to create a new thread (Task) before UI thread had finished initialized the assigned properties. 
         /// - This seem to take much time to happened
@@ -223,9 +228,6 @@ namespace SelsaTor.ViewModels
             // This code will be executed before UI's thread is initialized the assigned values
             await Task.Delay(50);
             UpdateBindings();
-            // _forgotPasswordForm[1] is styled while the code entry is enabled and [0] otherwise,
-            // so the form must hold at least two entries in that order.
-            BottomBorderControll(IsCodeEnabled ? _forgotPasswordForm[1]: _forgotPasswordForm[0]);
         }
 
         private async Task ExecuteContinueAsync()
@@ -233,14 +235,12 @@ namespace SelsaTor.ViewModels
             try
             {
                 // Exactly one request runs per press, chosen by the furthest verified step.
-                // Because the branch methods do not wait for their requests, the finally block
-                // clears IsBusy while a request can still be running.
                 if (HasVerifiedEmail == false)
-                    VerifyEmail();
+                    await VerifyEmail();
                 else if (HasVerifiedCode == false)
-                    VerifyCode();
+                    await VerifyCode();
                 else
-                    ChangePassword();
+                    await ChangePassword();
             }
             catch
             {
@@ -256,16 +256,20 @@ namespace SelsaTor.ViewModels
 
         #region Async methods
 
-        private async void SendVerifyEmailAsync()
+        private async Task SendVerifyEmailAsync()
         {
             try
             {
                 IsBusy = true;
-                // Earlier codes for this email are cleared before moving on, so only a code issued
-                // after this point is meant to be entered. The response is not checked, and the
-                // page changes even if it reports failure.
-                var clearPreviousActivationCodesResponse = await _userServices.ClearPreviousActivationCodesAsync(Email);
-                await GoTo<ValidationSuccessPage>();
+                // Earlier codes for this email are cleared before a new one is sent, so only the
+                // code sent here is meant to be entered.
+                var clearPreviousActivationCodesResponse = await Request<ServiceResponseBase>(done => App.AsmxManager.ClearPreviousActivationCodes(Email, done));
+                var verifyEmailResponse = clearPreviousActivationCodesResponse.HasReturnError ? null : await Request<ServiceResponse<bool>>(done => App.AsmxManager.VerifyForgotPasswordEmail(Email, done));
+                IsBusy = false;
+                HasVerifiedEmail = verifyEmailResponse != null && !verifyEmailResponse.HasReturnError && verifyEmailResponse.ResponseData;
+                UpdateUI();
+                if (!HasVerifiedEmail)
+                    await NavigationService.ShowMessage(AppResources.AppName, (verifyEmailResponse ?? clearPreviousActivationCodesResponse).ReturnMessage);
             }
             catch (Exception ex)
             {
@@ -273,15 +277,19 @@ namespace SelsaTor.ViewModels
             }
         }
 
-        private async void SendVerifyCodeAsync()
+        private async Task SendVerifyCodeAsync()
         {
             try
             {
                 IsBusy = true;
-                var verifyCodeResponse = await _userServices.VerifyActivationCodeAsync(ActivationCode);
-                // Moving to the password step depends only on IsSucceded. A failed check leaves
+                var verifyCodeResponse = await Request<ServiceResponse<bool>>(done => App.AsmxManager.VerifyForgotPasswordCode(Email, ActivationCode, done));
+                IsBusy = false;
+                // Moving to the password step depends only on the reply. A failed check leaves
                 // HasVerifiedCode false, and the user stays on the code step.
-                HasVerifiedCode = verifyCodeResponse.IsSucceded;
+                HasVerifiedCode = !verifyCodeResponse.HasReturnError && verifyCodeResponse.ResponseData;
+                UpdateUI();
+                if (!HasVerifiedCode)
+                    await NavigationService.ShowMessage(AppResources.AppName, verifyCodeResponse.ReturnMessage);
             }
             catch(Exception ex)
             {
@@ -289,19 +297,51 @@ namespace SelsaTor.ViewModels
             }
         }
 
-        private async void ChangePasswordAsync()
+        private async Task ChangePasswordAsync()
         {
             try
             {
+                if (NewPassword != ConfirmPassword)
+                {
+                    await NavigationService.ShowMessage(AppResources.AppName, AppResources.ChangePasswordConfirmFailed);
+                    return;
+                }
+
+                if (string.IsNullOrEmpty(NewPassword))
+                {
+                    await NavigationService.ShowMessage(AppResources.AppName, AppResources.ChangePasswordBlankError);
+                    return;
+                }
+
                 IsBusy = true;
                 // The activation code is sent again with the new password. This is why
                 // ActivationCode must keep its value after it has been verified.
-                var changePasswordResponse = await _userServices.ChangePasswordAsync(ActivationCode, NewPassword);
+                var changePasswordResponse = await Request<ServiceResponse<bool>>(done => App.AsmxManager.ChangeForgotPassword(Email, ActivationCode, NewPassword, done));
+                IsBusy = false;
+                UpdateUI();
+                if (changePasswordResponse.HasReturnError || !changePasswordResponse.ResponseData)
+                {
+                    await NavigationService.ShowMessage(AppResources.AppName, changePasswordResponse.ReturnMessage);
+                    return;
+                }
+
+                successAction?.Invoke();
+                await NavigationService.GoBackAsync();
             }
             catch(Exception ex)
             {
 
             }
+        }
+
+        /// <summary>
+        /// Starts a service call and completes with the response its callback receives.
+        /// </summary>
+        static Task<TResponse> Request<TResponse>(Action<Action<TResponse>> call)
+        {
+            var completion = new TaskCompletionSource<TResponse>();
+            call(completion.SetResult);
+            return completion.Task;
         }
 
         #endregion Async methods

@@ -1,6 +1,5 @@
 using System;
 using SelsaTor.Services.Interfaces;
-using SelsaTor.ViewModels.ViewModelBase;
 using Xamarin.Forms;
 
 namespace SelsaTor.ViewModels

@@ -1,10 +1,10 @@
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using SelsaTor.Services;
-using SelsaTor.Utilities.Extensions.ShellExtensions;
+using SelsaTor.Common;
+using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Responses;
-using SelsaTor.Utilities.Extensions;
+using SelsaTor.Views;
 using System.Runtime.CompilerServices;
 
 namespace SelsaTor.ViewModels
@@ -16,55 +16,63 @@ namespace SelsaTor.ViewModels
         bool _shouldRememberUser;
         public bool ShouldRememberUser
         {
+            get => _shouldRememberUser;
             set
             {
                 if (value == _shouldRememberUser)
                     return;
 
                 _shouldRememberUser = value;
+                OnPropertyChanged();
             }
         }
 
         string _email;
         public string Email
         {
+            get => _email;
             set
             {
                 if (value == _email)
                     return;
 
                 _email = value;
+                OnPropertyChanged();
             }
         }
 
         string _zip;
         public string Zip
         {
+            get => _zip;
             set
             {
                 if (value == _zip)
                     return;
 
                 _zip = value;
+                OnPropertyChanged();
             }
         }
 
         string _password;
         public string Password
         {
+            get => _password;
             set
             {
                 if (value == _password)
                     return;
 
                 _password = value;
+                OnPropertyChanged();
             }
         }
 
         string _languageSwitchOptionText;
         public string LanguageSwitchOptionText
         {
-
+            get => _languageSwitchOptionText;
             set
             {
                 if (value == _languageSwitchOptionText)
@@ -135,23 +143,23 @@ namespace SelsaTor.ViewModels
         {
             base.OnPageAppearing();
 
-            String email = PreferencesService.Email;
+            String email = SettingsService.Instance.RememberedUser;
             Email = email;
 
-            ShouldRememberUser = PreferencesService.ShouldRememberUser;
+            ShouldRememberUser = SettingsService.Instance.ShouldRememberUser;
 
             // In test mode the fixed test phone number and postal code replace the stored ones.
             // This happens after the stored email was loaded, so the test values win.
-            if (AppSetting.IsTestOTP)
+            if (SettingsService.Instance.IsTestOTP)
             {
-                Email = AppSetting.PhoneNumberTest;
-                Zip = AppSetting.ZipCodeTest;
+                Email = SettingsService.PhoneNumberTest;
+                Zip = SettingsService.ZipCodeTest;
             }
             else
             {
                 Email = email;
 
-                Zip = PreferencesService.Zip;
+                Zip = SettingsService.Instance.RememberedZip;
             }
 
 
@@ -175,10 +183,10 @@ namespace SelsaTor.ViewModels
             // credentials clears it.
             if (this._email == "555-555-5555" && this._zip == "H0H0H0" && this._password == "<TEST_PASSWORD>")
             {
-                AppSetting.IsTestOTP = true;
+                SettingsService.Instance.IsTestOTP = true;
             }
             else
-                AppSetting.IsTestOTP = false;
+                SettingsService.Instance.IsTestOTP = false;
 
             // The fields are checked in screen order, so focus goes to the first empty one and no
             // request is sent.
@@ -203,16 +211,17 @@ namespace SelsaTor.ViewModels
             }
 
             // These preferences are written only once all three fields are non-empty. They are
-            // saved before authentication, so they stay stored even if Authenticate fails.
-            PreferencesService.Email = _email;
-            PreferencesService.ShouldRememberUser = _shouldRememberUser;
-            PreferencesService.Zip = _zip;
+            // saved before authentication, so they stay stored even if Authenticate fails; email
+            // and ZIP are kept only for a user who asked to be remembered.
+            SettingsService.Instance.RememberedUser = _shouldRememberUser ? _email : null;
+            SettingsService.Instance.ShouldRememberUser = _shouldRememberUser;
+            SettingsService.Instance.RememberedZip = _shouldRememberUser ? _zip : null;
             await Authenticate(_email, _password, _zip);
         }
 
         void Handle_ForgotPassword()
         {
-            NavigationService.PushForgotPasswordPage();
+            NavigationService.NavigateToAsync<ForgotPassword>(null);
         }
 
         void Handle_ChangeLanguageCommand()
@@ -225,40 +234,35 @@ namespace SelsaTor.ViewModels
             }
             else
             {
-                var languageKey = DependencyService.Get<ILocalize>().GetOppositeLanguageKey();
-                LocalizationResourceManager.Instance.SetCulture(languageKey);
+                var languageKey = LocalizedResources.Instance.CurrentCulture.Name == Constants.APPLANGUAGE_SPANISH_CULTURE ? Constants.APPLANGUAGE_ENGLISH_CULTURE : Constants.APPLANGUAGE_SPANISH_CULTURE;
+                LocalizedResources.Instance.SetCulture(languageKey);
 
                 // The flag is set before the callbacks run, so a callback that ends up back here
                 // takes the branch above instead of switching again.
                 _hasChangedDefaultLanguage = true;
 
                 SetLanguageSwitchText();
-                translateAction?.Invoke();
                 languageChangedAction?.Invoke();
-
-                // This reads the culture after SetCulture, so analytics records the language just
-                // chosen.
-                SelsaTorAnalyticsService.AddCustomAttribute(SelsaTorAnalyticsService.AppLanguage, LocalizationResourceManager.Instance.CurrentCulture.IetfLanguageTag);
             }
         }
 
         public void SetLanguageSwitchText()
         {
-            var cultureToUse = LocalizationResourceManager.Instance.CurrentCulture.ToString();
+            var cultureToUse = LocalizedResources.Instance.CurrentCulture.ToString();
 
-            string languageSwitchOptionText = SelsaTorResources.Languages_English;
+            string languageSwitchOptionText = Constants.APPLANGUAGE_ENGLISH_NAME;
 
             // The label names the language the user can switch to. This is a substring match, so
-            // any culture name containing the English key shows the French option, and every other
+            // any culture name containing the English key shows the Spanish option, and every other
             // culture shows English.
-            languageSwitchOptionText = cultureToUse.IndexOf(CultureSettings.English) != -1 ? SelsaTorResources.Languages_French : SelsaTorResources.Languages_English;
+            languageSwitchOptionText = cultureToUse.IndexOf(Constants.APPLANGUAGE_ENGLISH_CULTURE) != -1 ? Constants.APPLANGUAGE_SPANISH_NAME : Constants.APPLANGUAGE_ENGLISH_NAME;
 
             LanguageSwitchOptionText = languageSwitchOptionText;
         }
 
         async void Handle_FindUs()
         {
-            bool isNetworkAvailable = await SelsaTorCrossConnectivity.IsConnectedAsync();
+            bool isNetworkAvailable = await ConnectivityManager.IsConnectedAsync();
 
             if (!isNetworkAvailable)
             {
@@ -266,7 +270,7 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            NavigationService.PushServiceCenterPage();
+            await NavigationService.NavigateToAsync<FindALocation>(null);
         }
 
         async void Handle_GetAQuote()
@@ -279,20 +283,20 @@ namespace SelsaTor.ViewModels
             await Task.Delay(50);
 
             // Users who are already authenticated get the main popup instead of the quote popup.
-            var isUserAuthenticated = await PreferencesService.IsUserAuthenticated();
+            var isUserAuthenticated = SettingsService.Instance.Authenticated;
             if (isUserAuthenticated)
             {
-                NavigationService.PushMainPopup();
+                await NavigationService.ResetApplicationMainPage<MainPage>(null);
             }
             else
             {
-                NavigationService.PushGetAQuotePopup();
+                await NavigationService.NavigateToAsync<GetQuoteWebView>(null);
             }
         }
 
         async void Handle_SignUp()
         {
-            bool isNetworkAvailable = await SelsaTorCrossConnectivity.IsConnectedAsync();
+            bool isNetworkAvailable = await ConnectivityManager.IsConnectedAsync();
 
             if (!isNetworkAvailable)
             {
@@ -300,28 +304,53 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            var title = SelsaTorResources.Alerts_Info_Title;
-            var doYouAlreadyHaveAccount = SelsaTorResources.Login_SignUpQuestion_Part1;
-            var doYouWantToVisitWebsite = SelsaTorResources.Login_SignUpQuestion_Part2;
+            await NavigationService.NavigateToAsync<SignUp>(null);
+        }
 
-            // The alert has to be shown on the main thread. The outer await finishes as soon as
-            // the alert is shown, not when the user answers.
-            await Device.InvokeOnMainThreadAsync(() =>
+        /// <summary>
+        /// Gets the API key, the login key for the user's email, ZIP and password, this device's key
+        /// and the policy's GUID, keeps them in the settings and opens the main tabs. A refused step
+        /// shows the server's message and stays on the login page.
+        /// </summary>
+        async Task Authenticate(string email, string password, string zip)
+        {
+            IsBusy = true;
+            var settings = SettingsService.Instance;
+
+            var apiResponse = await Request<ServiceResponseBase>(done => App.AsmxManager.ApiAuthetication(Constants.ApiAuthUserName, Constants.ApiAuthPassword, done));
+            var loginResponse = apiResponse.HasReturnError ? apiResponse : await Request<ServiceResponseBase>(done => App.AsmxManager.Login(zip, email, password, done));
+
+            if (string.IsNullOrEmpty(settings.DeviceIdentificationKey))
+                settings.DeviceIdentificationKey = Guid.NewGuid().ToString();
+
+            var deviceResponse = loginResponse.HasReturnError ? loginResponse : await Request<ServiceResponseBase>(done => App.AsmxManager.DeviceAuthentication(settings.DeviceIdentificationKey, done));
+            var policyResponse = deviceResponse.HasReturnError ? deviceResponse : await Request<ServiceResponseBase>(done => App.AsmxManager.GetPolicyGUID(apiResponse.ReturnObject, deviceResponse.ReturnObject, done));
+            IsBusy = false;
+
+            if (policyResponse.HasReturnError)
             {
-                var shouldSignUp = Application.Current.MainPage.DisplayAlert(title, $"{doYouAlreadyHaveAccount}\r\n{doYouWantToVisitWebsite}", SelsaTorResources.Alerts_OK, SelsaTorResources.Alerts_Cancel);
-                if (shouldSignUp == null)
-                    return;
+                await NavigationService.ShowMessage(AppResources.AppName, string.IsNullOrEmpty(policyResponse.ReturnMessage) ? AppResources.InvalidUserDetails : policyResponse.ReturnMessage);
+                return;
+            }
 
-                // This continuation runs after the user closes the alert. The site opens only when
-                // they pick OK, and Cancel does nothing.
-                shouldSignUp.ContinueWith((t) =>
-                {
-                    if (t.Result)
-                    {
-                        Device.OpenUri(new Uri(AppSetting.SelsaTorDevRegisterUrl));
-                    }
-                });
-            });
+            settings.ApiAuthenticateKey = apiResponse.ReturnObject;
+            settings.LoginAuthenticateKey = loginResponse.ReturnObject;
+            settings.DeviceAuthenticateKey = deviceResponse.ReturnObject;
+            settings.PolicyGUID = policyResponse.ReturnObject;
+            settings.Authenticated = true;
+            App.State.IsAuthenticated = true;
+
+            await NavigationService.ResetApplicationMainPage<MainPage>(null);
+        }
+
+        /// <summary>
+        /// Starts a service call and completes with the response its callback receives.
+        /// </summary>
+        static Task<TResponse> Request<TResponse>(Action<Action<TResponse>> call)
+        {
+            var completion = new TaskCompletionSource<TResponse>();
+            call(completion.SetResult);
+            return completion.Task;
         }
     }
 }

@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using SelsaTor.Services.Responses;
 using SelsaTor.Services.Interfaces;
-using SelsaTor.Requests;
 
 namespace SelsaTor.ViewModels
 {

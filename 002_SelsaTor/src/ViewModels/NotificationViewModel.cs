@@ -1,12 +1,14 @@
 using System;
+using System.Collections.ObjectModel;
 using System.Linq;
+using System.Threading.Tasks;
 
-using SelsaTor.Models;
-using SelsaTor.Services;
-using SelsaTor.Services.Requests;
-using SelsaTor.Services.Responses;
+using Rg.Plugins.Popup.Services;
+using SelsaTor.Common;
+using SelsaTor.Services.ApplicationServices;
+using SelsaTor.Services.LocalStorage;
 using SelsaTor.Services.Responses.Models;
-using Xamarin.Essentials;
+using SelsaTor.Views;
 using Xamarin.Forms;
 
 namespace SelsaTor.ViewModels
@@ -18,10 +20,21 @@ namespace SelsaTor.ViewModels
         bool _isAnyNotificationOpen;
         public bool IsAnyNotificationOpen
         {
+            get => _isAnyNotificationOpen;
             set
             {
                 _isAnyNotificationOpen = value;
             }
+        }
+
+        ObservableCollection<Notification> _notifications;
+        /// <summary>
+        /// The notifications the page lists.
+        /// </summary>
+        public ObservableCollection<Notification> Notifications
+        {
+            get => _notifications;
+            set => SetProperty(ref _notifications, value);
         }
 
         #endregion
@@ -67,64 +80,87 @@ namespace SelsaTor.ViewModels
         #region Methods
 
         /// <summary>
-        /// Loads notifications into app settings and refreshes the view; IsBusy is cleared on every
-        /// response, success or not.
+        /// Loads notifications from the server into the settings and the local store and refreshes
+        /// the view; IsBusy is cleared on every response, success or not.
         /// </summary>
         public void LoadNotifications()
         {
             IsBusy = true;
 
-            ClaimService.Instance
-                        .FetchNotifications(AppSettings.Instance.AccountId,
+            App.AsmxManager
+                        .GetNotifications(
                             async serviceResponse =>
                             {
-                                if (serviceResponse.IsSucceed)
+                                if (!serviceResponse.HasReturnError)
                                 {
-                                    AppSettings.Instance.SetAppSettingsProperty(nameof(AppSettings.Instance.Notifications),
-                                                                                serviceResponse.Data.Notifications);
+                                    ViewModelUtils.StoreNotifications(serviceResponse.ResponseData.Notifications);
 
                                     await RefreshAsync();
                                 }
-
-                                ServiceHelper.ProcessServiceResponse(serviceResponse);
+                                else
+                                {
+                                    await NavigationService.ShowMessage(AppResources.NotificationsHeading, AppResources.FetchNotificationsFailed);
+                                }
 
                                 IsBusy = false;
                             });
         }
 
         /// <summary>
-        /// Deletes via the service and replaces the stored list with the one the server returns,
-        /// then recomputes the unread badge from it.
+        /// Shows the notifications kept in the settings; unread ones (never opened) in bold.
         /// </summary>
-        void Handle_Delete(Notification notification)
+        public Task RefreshAsync()
         {
-            ClaimService.Instance
-                        .DeleteNotification(AppSettings.Instance.AccountId,
-                                            notification.Id,
+            var notifications = SettingsService.Instance.Notifications ?? new ObservableCollection<Notification>();
+
+            foreach (var notification in notifications)
+            {
+                notification.DisplayFont = notification.OpenedOn == default(DateTime) ? "Bold" : "None";
+            }
+
+            Notifications = new ObservableCollection<Notification>(notifications);
+
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Asks first, then deletes on the server and in the local store, removes it from the list
+        /// and recomputes the unread badge.
+        /// </summary>
+        async void Handle_Delete(Notification notification)
+        {
+            if (!await NavigationService.ShowMessage(AppResources.NotificationsHeading, AppResources.ConfirmNotificationDelete,
+                                                     AppResources.YesOption, AppResources.NoOption))
+            {
+                return;
+            }
+
+            App.AsmxManager
+                        .UpdateNotificationStatus(notification.ID, true, true, true,
                                             async serviceResponse =>
                                             {
-                                                if (serviceResponse.IsSucceed)
+                                                if (!serviceResponse.HasReturnError)
                                                 {
-                                                    AppSettings.Instance.SetAppSettingsProperty(nameof(AppSettings.Instance.Notifications),
-                                                                                                serviceResponse.Data.Notifications);
+                                                    DataStorageService.Instance.UpdateNotificationStatus(notification.ID, true, true, true);
+                                                    SettingsService.Instance.Notifications?.Remove(notification);
 
                                                     await RefreshAsync();
 
                                                     // HasNotifications is true only when at least one
-                                                    // returned notification has no ReadAt; an empty list
+                                                    // remaining notification is unread; an empty list
                                                     // gives false.
-                                                    AppSettings.Instance.HasNotifications = serviceResponse.Data
-                                                                                                           .Notifications
-                                                                                                           .Count(n => n.ReadAt == null) > 0;
+                                                    ViewModelUtils.UpdateUnreadCount();
                                                 }
-
-                                                ServiceHelper.ProcessServiceResponse(serviceResponse);
+                                                else
+                                                {
+                                                    await NavigationService.ShowMessage(AppResources.NotificationsHeading, AppResources.UpdateNotificationStatusFailed);
+                                                }
                                             });
         }
 
         /// <summary>
-        /// Opens a notification: asks the claims service to show it, marks it read locally once the
-        /// list is refreshed, then routes by entity type. The IsShowPopup flag doubles as a
+        /// Opens a notification: marks it received and opened on the server, marks it read locally
+        /// before the list is refreshed, then shows its details. The IsShowPopup flag doubles as a
         /// re-entry guard so a second tap while the request is pending is ignored.
         /// </summary>
         async void Handle_Show(Notification notification)
@@ -139,163 +175,53 @@ namespace SelsaTor.ViewModels
             IsBusy =
             notification.IsShowPopup = true;
 
-            ClaimService.Instance
-                        .ShowNotification(AppSettings.Instance.AccountId,
-                                          notification.Id,
-                                          serviceResponse =>
+            App.AsmxManager
+                        .UpdateNotificationStatus(notification.ID, true, true, false,
+                                          async serviceResponse =>
                                           {
                                               notification.IsShowPopup =
                                               IsBusy = false;
 
-                                              if (serviceResponse.IsSucceed)
+                                              if (!serviceResponse.HasReturnError)
                                               {
-                                                  // Captured before any branch below can change
-                                                  // IsOpened, so the vehicle-claim branch sees the
-                                                  // state the notification had when the callback
-                                                  // started.
-                                                  var isOpened = notification.IsOpened;
-                                                  // Only an unread, unopened notification triggers a
-                                                  // list refresh; one already read skips straight to
-                                                  // navigation.
-                                                  if (notification.ReadAt == null &&
-                                                      !notification.IsOpened)
+                                                  // Only an unread notification triggers a list
+                                                  // refresh; one already read skips straight to the
+                                                  // details.
+                                                  if (notification.OpenedOn == default(DateTime))
                                                   {
-                                                      if (notification.EntityType == (short)NotificationEntityType.CLAIM)
-                                                      {
-                                                          // Claim notifications refresh the list through a
-                                                          // background job rather than the service call, and
-                                                          // the settings update and RefreshAsync are
-                                                          // marshalled back to the main thread because the job
-                                                          // may finish elsewhere.
-                                                          BackgroundService.Execute(async () =>
-                                                          {
-                                                              var list = await BackgroundJob.ghw();
+                                                      // Marked read before the list is replaced, so the
+                                                      // local store and the refreshed list both show it
+                                                      // read.
+                                                      notification.OpenedOn = DateTime.Now;
+                                                      DataStorageService.Instance.UpdateNotificationStatus(notification.ID, true, true, false);
+                                                      ViewModelUtils.UpdateUnreadCount();
 
-                                                              MainThread.BeginInvokeOnMainThread(async () =>
-                                                              {
-                                                                  AppSettings.Instance.SetAppSettingsProperty(nameof(AppSettings.Instance.Notifications),
-                                                                                                              list);
-
-                                                                  await RefreshAsync();
-
-                                                                  // IsOpened and ReadAt are set only after the list is
-                                                                  // replaced and refreshed, so they apply to the
-                                                                  // notification object passed in, which may no longer
-                                                                  // be an item in the new list.
-                                                                  notification.IsOpened = true;
-                                                                  notification.ReadAt = DateTime.Now;
-                                                              });
-
-                                                          });
-                                                      }
-                                                      else
-                                                      {
-                                                          // Non-claim notifications refresh via
-                                                          // FetchNotifications; on a failed fetch the
-                                                          // notification stays unread and unopened locally.
-                                                          ClaimService.Instance
-                                                                      .FetchNotifications(AppSettings.Instance.AccountId,
+                                                          // The refresh fetches the list again; on a failed
+                                                          // fetch the list shown stays as it was.
+                                                          App.AsmxManager
+                                                                      .GetNotifications(
                                                                           async notificationsResponse =>
                                                                           {
-                                                                              if (notificationsResponse.IsSucceed)
+                                                                              if (!notificationsResponse.HasReturnError)
                                                                               {
-                                                                                  AppSettings.Instance.SetAppSettingsProperty(nameof(AppSettings.Instance.Notifications),
-                                                                                                                              notificationsResponse.Data.Notifications);
-                                                                                  await RefreshAsync();
-
-                                                                                  notification.IsOpened = true;
-                                                                                  notification.ReadAt = DateTime.Now;
+                                                                                  ViewModelUtils.StoreNotifications(notificationsResponse.ResponseData.Notifications);
                                                                               }
 
-                                                                              ServiceHelper.ProcessServiceResponse(notificationsResponse);
+                                                                              await RefreshAsync();
                                                                       });
-                                                      }
                                                   }
 
-                                                  // Navigation runs straight after the refresh is
-                                                  // started, not after it completes, so the target
-                                                  // page can open before the list shows the item as
-                                                  // read.
-                                                  if (notification.EntityType == (short)NotificationEntityType.CLAIM)
-                                                  {
-                                                      // A claim still marked new has no details page yet,
-                                                      // so a general alert is shown instead of navigating.
-                                                      if (ClaimData.Instance.IsNew)
-                                                      {
-                                                          AlertViewService.Instance
-                                                                         .AddMessage(new AlertNotification
-                                                                         {
-                                                                             Title = LocalizationResourceManager.Current["CouseOfActionTitle_General"],
-                                                                             Content = LocalizationResourceManager.Current["CouseOfActionContent_General"],
-                                                                             IsShowing = true
-                                                                         });
-                                                      }
-                                                      else
-                                                      {
-                                                          App.NavigationService
-                                                             .Navigate<ClaimDetailsPage, ClaimDetailsViewModel>(viewModel =>
-                                                             {
-                                                                 viewModel.SelectedClaimId = ClaimData.Instance.Id;
-                                                                 viewModel.DataLoaded = true;
-                                                             });
-                                                      }
-                                                  }
-                                                  else if (notification.EntityType == (short)NotificationEntityType.PAYMENT_AUTHORITY)
-                                                  {
-                                                      // EntityId is converted with Convert.ToInt64, which
-                                                      // throws on a non-numeric string and yields 0 for
-                                                      // null.
-                                                      long authorityId = Convert.ToInt64(notification.EntityId);
-                                                      // SingleOrDefault throws if the response holds two
-                                                      // authorities with the same Id; with none matching,
-                                                      // no navigation happens.
-                                                      var paymentAuthority = serviceResponse.Data.PaymentAuthorities
-                                                                                                 .SingleOrDefault(n => n.Id == authorityId);
-
-                                                      if (paymentAuthority != null)
-                                                      {
-                                                          App.NavigationService.Navigate<PaymentAuthorityPageShared, PaymentAuthorityViewModelShared>(
-                                                              viewModel =>
-                                                              {
-                                                                  viewModel.PaymentAuthority = paymentAuthority;
-                                                                  viewModel.DataLoaded = true;
-                                                              });
-                                                      }
-                                                  }
-                                                  else if (notification.EntityType == (short)NotificationEntityType.VEHICLE_CLAIM)
-                                                  {
-                                                      // Both checks are needed: isOpened reflects the
-                                                      // state before this callback, while IsOpened may
-                                                      // have been changed since by a refresh callback that
-                                                      // already finished.
-                                                      if (!isOpened &&
-                                                          !notification.IsOpened)
-                                                      {
-                                                          // Setting IsShowPopup again keeps further taps
-                                                          // blocked while the opened notification is being
-                                                          // handled.
-                                                          notification.IsOpened =
-                                                          notification.IsShowPopup = true;
-
-                                                          Handle_Open(notification);
-                                                      }
-                                                  }
+                                                  // The details open straight after the refresh is
+                                                  // started, not after it completes.
+                                                  await PopupNavigation.Instance.PushAsync(new NotificationDetailsPopup(notification.Subject,
+                                                                                                                        notification.Body,
+                                                                                                                        async () => await RefreshAsync()));
                                               }
-
-                                              ServiceHelper.ProcessServiceResponse(serviceResponse);
+                                              else
+                                              {
+                                                  await NavigationService.ShowMessage(AppResources.NotificationsHeading, AppResources.UpdateNotificationStatusFailed);
+                                              }
                                           });
-        }
-
-        /// <summary>
-        /// A tap only reopens the popup for a notification already marked tapped; otherwise it does
-        /// nothing.
-        /// </summary>
-        void Handle_Tap(Notification notification)
-        {
-            if (notification.IsTapped)
-            {
-                notification.IsShowPopup = true;
-            }
         }
 
         #endregion

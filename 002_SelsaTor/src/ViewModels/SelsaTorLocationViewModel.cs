@@ -1,12 +1,12 @@
 using SelsaTor.Models;
-using SelsaTor.ViewModels.ViewModelBase;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using SelsaTor.Services.Responses;
 using SelsaTor.Common;
-using SelsaTor.Common.Resources;
+using Xamarin.Forms;
 
 namespace SelsaTor.ViewModels
 {
@@ -32,16 +32,24 @@ namespace SelsaTor.ViewModels
         public List<LocationTable> Annotations
         {
             get => _annotations;
-            set => SetNameOf(ref _annotations, value, "Annotations");
+            set => SetProperty(ref _annotations, value, "Annotations");
         }
 
         public SelsaTorLocationViewModel() : base()
         {
             // Called without await, so loading continues after the constructor returns. The page
-            // must assign PlotAnnotations before the response arrives, or the call in
-            // ProcessLocations throws.
+            // assigns LoadingMap and PlotAnnotations right after creating this view model, before
+            // the response or the posted map load arrives.
             FetchLocations();
             SetCurrentLocation();
+        }
+
+        /// <summary>
+        /// Centres the map on the default office location, once the page has set its callbacks.
+        /// </summary>
+        private void SetCurrentLocation()
+        {
+            Device.BeginInvokeOnMainThread(() => LoadingMap?.Invoke(Constants.DEFAULT_SELSATOR_LOCATION_LAT, Constants.DEFAULT_SELSATOR_LOCATION_LONG));
         }
 
         public async Task<bool> LoadPinsAsync(object parameter = null)
@@ -51,19 +59,21 @@ namespace SelsaTor.ViewModels
 
         private async Task FetchLocations()
         {
-            // Both arguments are passed as zero. Their meaning is defined by the service.
-            var serviceResponse = await _locationsService.GetLocationsAsync(0, 0);
+            // Every office; the response arrives on the main thread.
+            var locationsSource = new TaskCompletionSource<ServiceResponse<LocationsModel>>();
+            App.AsmxManager.GetSelsaTorLocations(locationsSource.SetResult);
+            var serviceResponse = await locationsSource.Task;
             ProcessLocations(serviceResponse);
         }
 
         private async void ProcessLocations(ServiceResponse<LocationsModel> serviceResponse)
         {
-            // The error display is updated for every response, success or failure, before the pins
-            // are plotted.
-            UpdateErrorDisplay(serviceResponse);
-            if (serviceResponse.IsSucceded)
+            // A failure is shown to the user; a success plots the pins.
+            if (serviceResponse.HasReturnError)
+                await NavigationService.ShowMessage(AppResources.AppName, serviceResponse.ReturnMessage);
+            else
             {
-                var locations = serviceResponse.Result.Locations;
+                var locations = serviceResponse.ResponseData.Table.ToList();
                 // Plotting uses the invoke call directly, not a null-conditional call, so a
                 // missing handler throws here. An empty list is still passed through to the
                 // handler.

@@ -5,8 +5,8 @@ using SelsaTor.Models;
 using Xamarin.Forms;
 using SelsaTor.Common;
 using SelsaTor.Services;
-using SelsaTor.Services.Requests;
 using SelsaTor.Services.Responses;
+using Rg.Plugins.Popup.Services;
 
 namespace SelsaTor.ViewModels
 {
@@ -22,13 +22,19 @@ namespace SelsaTor.ViewModels
         Questions _selectedQuestion2;
         private Command _closeWindow;
 
-        IList<Questions> _securityQuestionArray;
+        IList<Questions> _securityQuestionArray = new List<Questions>();
         IList<Questions> _securityQuestionArrayOne;
         IList<Questions> _securityQuestionArrayTwo;
+
+        /// <summary>
+        /// Raised with both chosen questions and their answers when the popup is confirmed.
+        /// </summary>
+        public event Action<SetSecretQuestionViewModel, SelectedSecurityQuestionArgs> SelectedSecurityQuestion;
 
         #region Properties
         public IList<Questions> SecurityQuestionArray
         {
+            get => _securityQuestionArray;
             set
             {
                 _securityQuestionArray = value;
@@ -38,6 +44,7 @@ namespace SelsaTor.ViewModels
         }
         public IList<Questions> SecurityQuestionArrayOne
         {
+            get => _securityQuestionArrayOne;
             set
             {
                 _securityQuestionArrayOne = value;
@@ -47,6 +54,7 @@ namespace SelsaTor.ViewModels
         }
         public IList<Questions> SecurityQuestionArrayTwo
         {
+            get => _securityQuestionArrayTwo;
             set
             {
                 _securityQuestionArrayTwo = value;
@@ -57,6 +65,7 @@ namespace SelsaTor.ViewModels
 
         public Questions SelectedQuestion1
         {
+            get => _selectedQuestion1;
             set
             {
                 _selectedQuestion1 = value;
@@ -67,6 +76,7 @@ namespace SelsaTor.ViewModels
 
         public Questions SelectedQuestion2
         {
+            get => _selectedQuestion2;
             set
             {
                 _selectedQuestion2 = value;
@@ -77,6 +87,7 @@ namespace SelsaTor.ViewModels
 
         public string SelectedAns1
         {
+            get => _selectedAns1;
             set
             {
                 _selectedAns1 = value;
@@ -87,6 +98,7 @@ namespace SelsaTor.ViewModels
 
         public string SelectedAns2
         {
+            get => _selectedAns2;
             set
             {
                 _selectedAns2 = value;
@@ -112,29 +124,29 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// The questions must differ and neither may have Id "0". Both answers need non-whitespace
+        /// The questions must differ and neither may have ID 0. Both answers need non-whitespace
         /// text. Unselected questions are null and throw here.
         /// </summary>
         private bool CheckQus()
         {
-            if (_selectedQuestion1.Id == _selectedQuestion2.Id)
+            if (_selectedQuestion1.ID == _selectedQuestion2.ID)
             {
-                NavigationService.ShowAlert(AppResources.SecretQuestionActivity_SecurityAlertDialogTitle, AppResources.SecretQuestionActivity_SecurityAlertDialogMessage1, AppResources.OK);
+                NavigationService.ShowMessage(AppResources.SecretQuestionText, AppResources.ChooseDifferentSecurity);
                 return false;
             }
-            if (_selectedQuestion1.Id == "0")
+            if (_selectedQuestion1.ID == 0)
             {
-                NavigationService.ShowAlert(AppResources.SecretQuestionActivity_SecurityAlertDialogTitle, AppResources.SecretQuestionActivity_ErrorResponseAnswer1, AppResources.OK);
+                NavigationService.ShowMessage(AppResources.SecretQuestionText, AppResources.EnterBothSecurity);
                 return false;
             }
-            if (_selectedQuestion2.Id == "0")
+            if (_selectedQuestion2.ID == 0)
             {
-                NavigationService.ShowAlert(AppResources.SecretQuestionActivity_SecurityAlertDialogTitle, AppResources.SecretQuestionActivity_ErrorResponseAnswer1, AppResources.OK);
+                NavigationService.ShowMessage(AppResources.SecretQuestionText, AppResources.EnterBothSecurity);
                 return false;
             }
             if (!CheckIfNull(_selectedAns1) || !CheckIfNull(_selectedAns2))
             {
-                NavigationService.ShowAlert(AppResources.SecretQuestionActivity_SecurityAlertDialogTitle, AppResources.SecretQuestionActivity_ErrorResponseAnswer1, AppResources.OK);
+                NavigationService.ShowMessage(AppResources.SecretQuestionText, AppResources.EnterBothAnswer);
                 return false;
             }
             return true;
@@ -149,11 +161,23 @@ namespace SelsaTor.ViewModels
             return !(string.IsNullOrEmpty(txt) || string.IsNullOrWhiteSpace(txt));
         }
 
+        /// <summary>
+        /// Hands both questions and their answers to the subscriber, then closes the popup.
+        /// </summary>
         private async Task SavePersonnalInfoQus()
         {
-            NavigationService.ShowActivity(string.Empty);
+            IsBusy = true;
 
-                NavigationService.HideActivity();
+            SelectedSecurityQuestion?.Invoke(this, new SelectedSecurityQuestionArgs
+            {
+                SelectedQuestion1 = _selectedQuestion1,
+                SelectedAnswer1 = _selectedAns1,
+                SelectedQuestion2 = _selectedQuestion2,
+                SelectedAnswer2 = _selectedAns2
+            });
+            await PopupNavigation.Instance.PopAsync();
+
+                IsBusy = false;
         }
 
 

@@ -1,15 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using SelsaTor.ViewModels.Base;
-using SelsaTor.Helpers;
+using Rg.Plugins.Popup.Services;
+using SelsaTor.Common;
 using SelsaTor.Services;
 using SelsaTor.Models;
+using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Responses;
+using SelsaTor.Views;
 using Xamarin.Essentials;
-using SelsaTor.Enums;
 
 namespace SelsaTor.ViewModels
 {
@@ -34,63 +36,88 @@ namespace SelsaTor.ViewModels
         private Command _securityQuestionCommand;
         private IList<Questions> _securityQuestionArray;
         private Action<string> _setFocus;
+        private bool _policyNumberHasError;
+        private bool _emailHasError;
+        private bool _confirmEmailHasError;
+        private bool _zipHasError;
+        private bool _userNameHasError;
+        private bool _passwordHasError;
+        private bool _confirmPasswordHasError;
+        private bool _question1HasError;
+        private bool _question2HasError;
+        private bool _answer1HasError;
+        private bool _answer2HasError;
 
         public string PolicyNumber
         {
+            get => _policyNumber;
             set => SetProperty(ref _policyNumber, value);
         }
         public string Email
         {
+            get => _email;
             set => SetProperty(ref _email, value);
         }
         public string Zip
         {
+            get => _zip;
             set => SetProperty(ref _zip, value);
         }
         public string Password
         {
+            get => _password;
             set => SetProperty(ref _password, value);
         }
         public string UserName
         {
+            get => _userName;
             set => SetProperty(ref _userName, value);
         }
         public string ConfirmPassword
         {
+            get => _confirmPassword;
             set => SetProperty(ref _confirmPassword, value);
         }
         public string ConfirmEmail
         {
+            get => _confirmEmail;
             set => SetProperty(ref _confirmEmail, value);
         }
 
         public IList<Questions> SecurityQuestionArray
         {
+            get => _securityQuestionArray;
             set => SetProperty(ref _securityQuestionArray, value);
         }
         public int QuestionId1
         {
+            get => _questionId1;
             set => SetProperty(ref _questionId1, value);
         }
         public int QuestionId2
         {
+            get => _questionId2;
             set => SetProperty(ref _questionId2, value);
         }
         public string Answer1
         {
+            get => _answer1;
             set => SetProperty(ref _answer1, value);
         }
         public string Answer2
         {
+            get => _answer2;
             set => SetProperty(ref _answer2, value);
         }
 
         public Questions SelectedQuestion1
         {
+            get => _selectedQuestion1;
             set => SetProperty(ref _selectedQuestion1, value);
         }
         public Questions SelectedQuestion2
         {
+            get => _selectedQuestion2;
             set => SetProperty(ref _selectedQuestion2, value);
         }
 
@@ -99,25 +126,80 @@ namespace SelsaTor.ViewModels
             set => _setFocus = value;
         }
 
+        public bool PolicyNumberHasError
+        {
+            get => _policyNumberHasError;
+            set => SetProperty(ref _policyNumberHasError, value);
+        }
+        public bool EmailHasError
+        {
+            get => _emailHasError;
+            set => SetProperty(ref _emailHasError, value);
+        }
+        public bool ConfirmEmailHasError
+        {
+            get => _confirmEmailHasError;
+            set => SetProperty(ref _confirmEmailHasError, value);
+        }
+        public bool ZipHasError
+        {
+            get => _zipHasError;
+            set => SetProperty(ref _zipHasError, value);
+        }
+        public bool UserNameHasError
+        {
+            get => _userNameHasError;
+            set => SetProperty(ref _userNameHasError, value);
+        }
+        public bool PasswordHasError
+        {
+            get => _passwordHasError;
+            set => SetProperty(ref _passwordHasError, value);
+        }
+        public bool ConfirmPasswordHasError
+        {
+            get => _confirmPasswordHasError;
+            set => SetProperty(ref _confirmPasswordHasError, value);
+        }
+        public bool Question1HasError
+        {
+            get => _question1HasError;
+            set => SetProperty(ref _question1HasError, value);
+        }
+        public bool Question2HasError
+        {
+            get => _question2HasError;
+            set => SetProperty(ref _question2HasError, value);
+        }
+        public bool Answer1HasError
+        {
+            get => _answer1HasError;
+            set => SetProperty(ref _answer1HasError, value);
+        }
+        public bool Answer2HasError
+        {
+            get => _answer2HasError;
+            set => SetProperty(ref _answer2HasError, value);
+        }
+
         public SignUpViewModel()
         {
             
         }
 
         /// <summary>
-        /// The referral code on App is cleared before going back to the login page.
+        /// Goes back to the login page.
         /// </summary>
         public Command LoginCommand => _loginCommand ??
                              (_loginCommand = new Command(async () =>
                              {
-                                 App.GodaddyReferralCode = null;
-                                 await Navigation.PopPageAsync();
+                                 await NavigationService.GoBackAsync();
                              }));
 
         public Command SignUpCommand => _signUpCommand ??
                              (_signUpCommand = new Command(async () =>
                              {
-                                 IndicatorVisible = true;
+                                 IsBusy = true;
 
                                  // The steps run strictly in sequence, and each one starts only if
                                  // the one before it returned true. FetchPolicyNumber comes first
@@ -127,15 +209,7 @@ namespace SelsaTor.ViewModels
                                  
                                  if (!hasFetchedPolicyNumber)
                                  {
-                                     IndicatorVisible = false;
-                                     return;
-                                 }
-
-                                 var hasFetchedPolicyID = await FetchPolicyID();
-
-                                 if (!hasFetchedPolicyID)
-                                 {
-                                     IndicatorVisible = false;
+                                     IsBusy = false;
                                      return;
                                  }
 
@@ -144,7 +218,7 @@ namespace SelsaTor.ViewModels
 
                                  if (!hasFetchedDeviceAuthenticationKey)
                                  {
-                                     IndicatorVisible = false;
+                                     IsBusy = false;
                                      return;
                                  }
 
@@ -153,7 +227,7 @@ namespace SelsaTor.ViewModels
 
                                  if (!hasFetchedLoginAuthenticationKey)
                                  {
-                                     IndicatorVisible = false;
+                                     IsBusy = false;
                                      return;
                                  }
 
@@ -162,55 +236,71 @@ namespace SelsaTor.ViewModels
 
                                  if (!hasFetchedAPIAuthenticationKey)
                                  {
-                                     IndicatorVisible = false;
+                                     IsBusy = false;
                                      return;
                                  }
 
-                                 IndicatorVisible = false;
+                                 // The policy ID needs the API and device keys, so it comes last.
+                                 var hasFetchedPolicyID = await FetchPolicyID();
+
+                                 if (!hasFetchedPolicyID)
+                                 {
+                                     IsBusy = false;
+                                     return;
+                                 }
+
+                                 IsBusy = false;
 
                                  // Every fetch step must succeed for this point to be reached. The
-                                 // fields passed here hold the trimmed input from
-                                 // FetchPolicyNumber and the policy number and policy ID returned
-                                 // by the backend.
-                                 await Navigation.PushPageAsync(new PlanSelectionViewModel(_confirmEmail, _userName, _policyNumber, _email, _zip, _password, _answer1, _answer2, _questionId1, _questionId2, _policyID));
+                                 // keys are stored in the settings by now, so the new account is
+                                 // signed in and lands on the main tabs, as after log in.
+                                 SettingsService.Instance.Authenticated = true;
+                                 App.State.IsAuthenticated = true;
+                                 await NavigationService.ResetApplicationMainPage<MainPage>(null);
                                  
                              }));
 
         /// <summary>
-        /// This handles a question and answer chosen in the popup. A question that already fills a
-        /// slot only updates that slot's answer. Otherwise the question goes into the first empty
-        /// slot, slot 1 before slot 2. When both slots are taken by other questions, the choice is
-        /// ignored.
+        /// This handles the two questions and answers chosen in the popup, first pair first.
         /// </summary>
         void Question_SelectedIndexChanged(SetSecretQuestionViewModel sender, SelectedSecurityQuestionArgs arg)
         {
-            var q = (Questions)arg.SelectedSecurityQuestion;
+            Question_Selected(arg.SelectedQuestion1, arg.SelectedAnswer1);
+            Question_Selected(arg.SelectedQuestion2, arg.SelectedAnswer2);
+        }
 
-            // Matching is by SecurityQuestionID, not by object reference, because the popup's list
+        /// <summary>
+        /// A question that already fills a slot only updates that slot's answer. Otherwise the
+        /// question goes into the first empty slot, slot 1 before slot 2. When both slots are taken
+        /// by other questions, the choice is ignored.
+        /// </summary>
+        void Question_Selected(Questions q, string answer)
+        {
+            // Matching is by ID, not by object reference, because the popup's list
             // and the stored selections can be different instances.
-            if (_selectedQuestion1 != null && _selectedQuestion1.SecurityQuestionID == q.SecurityQuestionID)
+            if (_selectedQuestion1 != null && _selectedQuestion1.ID == q.ID)
             {
-                QuestionId1 = q.SecurityQuestionID;
+                QuestionId1 = q.ID;
                 // Answers are written to the fields directly, so no property change is raised for
                 // them.
-                _answer1 = arg.Answer;
+                _answer1 = answer;
             }
-            else if (_selectedQuestion2 != null && _selectedQuestion2.SecurityQuestionID == q.SecurityQuestionID)
+            else if (_selectedQuestion2 != null && _selectedQuestion2.ID == q.ID)
             {
-                QuestionId2 = q.SecurityQuestionID;
-                _answer2 = arg.Answer;
+                QuestionId2 = q.ID;
+                _answer2 = answer;
             }
             else if (_selectedQuestion1 == null)
             {
-                QuestionId1 = q.SecurityQuestionID;
-                SelectedQuestion1 = (Questions)arg.SelectedSecurityQuestion;
-                this._answer1 = arg.Answer;
+                QuestionId1 = q.ID;
+                SelectedQuestion1 = q;
+                this._answer1 = answer;
             }
             else if (_selectedQuestion2 == null)
             {
-                QuestionId2 = q.SecurityQuestionID;
-                SelectedQuestion2 = (Questions)arg.SelectedSecurityQuestion;
-                this._answer2 = arg.Answer;
+                QuestionId2 = q.ID;
+                SelectedQuestion2 = q;
+                this._answer2 = answer;
             }
         }
 
@@ -221,16 +311,16 @@ namespace SelsaTor.ViewModels
         public Command SecurityQuestionCommand => _securityQuestionCommand ??
                                         (_securityQuestionCommand = new Command(() =>
                                         {
-                                            IndicatorVisible = true;
+                                            IsBusy = true;
 
-                                            BaseAPIService.Instance.FetchSecurityQuestions().ContinueWith(async (SecurityQuestionResponse) =>
+                                            App.AsmxManager.GetSecurityQuestions((SecurityQuestionResponse) => Device.BeginInvokeOnMainThread(async () =>
                                             {
-                                                // When the response, the result or Data is null, the
-                                                // popup is not shown and only the indicator is
-                                                // hidden.
+                                                // When the response is missing or refused, or has no
+                                                // data, the popup is not shown and only the
+                                                // indicator is hidden.
                                                 if (SecurityQuestionResponse != null)
-                                                    if (SecurityQuestionResponse.Result != null)
-                                                        if (SecurityQuestionResponse.Result.Data != null)
+                                                    if (!SecurityQuestionResponse.HasReturnError)
+                                                        if (SecurityQuestionResponse.ResponseData != null)
                                                         {
                                                             var popup = new SetSecretQuestionViewModel();
                                                             // The handler is attached before the popup is shown,
@@ -238,48 +328,50 @@ namespace SelsaTor.ViewModels
                                                             // model.
                                                             popup.SelectedSecurityQuestion += Question_SelectedIndexChanged;
 
-                                                            foreach (Questions q in SecurityQuestionResponse.Result.Data.SecurityQuestionsData.QuestionArray)
+                                                            foreach (Questions q in SecurityQuestionResponse.ResponseData.Table)
                                                             {
                                                                 popup.SecurityQuestionArray.Add(q);
 
                                                                 // The IDs start at 0, so nothing is preselected
                                                                 // until a question has been chosen, unless a
                                                                 // question actually has ID 0.
-                                                                if (_questionId1 == q.SecurityQuestionID)
+                                                                if (_questionId1 == q.ID)
                                                                 {
                                                                     SelectedQuestion1 = q;
                                                                 }
 
-                                                                if (_questionId2 == q.SecurityQuestionID)
+                                                                if (_questionId2 == q.ID)
                                                                 {
                                                                     SelectedQuestion2 = q;
                                                                 }
                                                             }
 
-                                                            await this.ShowPopupAsync(popup);
+                                                            await PopupNavigation.Instance.PushAsync(new SetupSecretQuestionPopupPage(popup.SecurityQuestionArray,
+                                                                _selectedQuestion1, _selectedQuestion2, _answer1, _answer2) { BindingContext = popup });
                                                         }
 
                                                 // The indicator is hidden after the popup call
                                                 // returns, or at once when there is no data to show.
-                                                IndicatorVisible = false;
-                                            });
+                                                IsBusy = false;
+                                            }));
                                         }));
 
         /// <summary>
-        /// This method validates every field and then asks the backend for the policy number. All
-        /// checks run instead of stopping at the first one, so every invalid field gets its error
-        /// flag in a single pass. It returns false on any validation failure, on a failed or
-        /// declined response, or when no response arrives before the wait limit.
+        /// This method validates every field and then asks the backend to create the account for the
+        /// policy number. All checks run instead of stopping at the first one, so every invalid field
+        /// gets its error flag in a single pass, and the flags of fields now valid are cleared. It
+        /// returns false on any validation failure, on a declined response (whose message is
+        /// shown), or when no response arrives before the wait limit.
         /// </summary>
         async Task<bool> FetchPolicyNumber()
         {
-            IndicatorVisible = true;
+            IsBusy = true;
 
             bool hasFetchedPolicyNumber = false;
             bool hasReceivedResponse = false;
 
             // Input is trimmed before it is checked, and the trimmed values are the ones sent to
-            // the backend and later passed to plan selection. This includes the password, so
+            // the backend and later used to log in. This includes the password, so
             // leading or trailing spaces in it are dropped.
             _policyNumber = _policyNumber?.Trim();
             _email = _email?.Trim();
@@ -288,6 +380,9 @@ namespace SelsaTor.ViewModels
             _userName = _userName?.Trim();
             _password = _password?.Trim();
             _confirmPassword = _confirmPassword?.Trim();
+
+            PolicyNumberHasError = EmailHasError = ConfirmEmailHasError = ZipHasError = UserNameHasError = PasswordHasError =
+                ConfirmPasswordHasError = Question1HasError = Question2HasError = Answer1HasError = Answer2HasError = false;
 
             if (string.IsNullOrEmpty(_policyNumber))
             {
@@ -366,13 +461,13 @@ namespace SelsaTor.ViewModels
             // case.
             if (_selectedQuestion1 != null
                 && _selectedQuestion2 != null
-                && _selectedQuestion1.SecurityQuestionID == _selectedQuestion2.SecurityQuestionID)
+                && _selectedQuestion1.ID == _selectedQuestion2.ID)
             {
                 hasFetchedPolicyNumber = false;
                 Question1HasError = true;
                 Question2HasError = true;
 
-                await this.DisplayAlertAsync(Language.Instance.GetString("key_error_title")," Please select different questions", Language.Instance.GetString("key_OK"));
+                await NavigationService.ShowMessage(AppResources.AppName, AppResources.ChooseDifferentSecurity);
 
                 Answer1 = Answer2 = null;
                 QuestionId1 = QuestionId2 = 0;
@@ -397,52 +492,37 @@ namespace SelsaTor.ViewModels
             if (!hasFetchedPolicyNumber)
                 return false;
 
-            await BaseAPIService.Instance.FetchPolicyNumber(_userName, _email, _zip, _confirmEmail,
-                _confirmPassword, _password, _answer1, _answer2, _questionId1, _questionId2)
-                .ContinueWith((PolicyNumberServiceResponse) =>
+            App.AsmxManager.SignUp(_policyNumber, _zip, _email, _password, _userName,
+                _questionId1, _answer1, _questionId2, _answer2,
+                (PolicyNumberServiceResponse) =>
             {
-                // The flag is set as the continuation starts. The polling loop below reads it to
-                // stop waiting.
-                hasReceivedResponse = true;
-
-                if (PolicyNumberServiceResponse.IsCanceled || !PolicyNumberServiceResponse.IsCompleted)
+                if (PolicyNumberServiceResponse == null)
                 {
                     hasFetchedPolicyNumber = false;
                 }
                 else
                 {
-                    // A success status with null Data leaves the flag false, so the sign-up chain
-                    // stops without showing an alert.
-                    if (PolicyNumberServiceResponse.Result.IsSuccessStatusCode)
+                    // Only a reply without an error counts as success. Any other reply
+                    // shows the server's message to the user.
+                    if (!PolicyNumberServiceResponse.HasReturnError)
                     {
-                        if (PolicyNumberServiceResponse.Result.Data != null)
-                        {
-                            // Only a Success value equal to "true", ignoring case, counts as
-                            // success. Any other value shows the server's Message to the user.
-                            if(PolicyNumberServiceResponse.Result.Data.Success.Equals("true",StringComparison.CurrentCultureIgnoreCase))
-                            {
-                                _policyNumber = PolicyNumberServiceResponse.Result.Data.PolicyNumber;
-                                hasFetchedPolicyNumber = true;
-                            }
-                            else
-                            {
-                                hasFetchedPolicyNumber = false;
-                                // The continuation may run off the UI thread, so the alert is
-                                // posted to the main thread.
-                                Device.BeginInvokeOnMainThread(async () =>
-                                {
-                                    await this.DisplayAlertAsync(Language.Instance.GetString("key_PolicyError_Title"), PolicyNumberServiceResponse.Result.Data.Message,
-                                        Language.Instance.GetString("key_OK"));
-                                });
-                            }
-                        }
+                        hasFetchedPolicyNumber = true;
                     }
                     else
                     {
                         hasFetchedPolicyNumber = false;
+                        // The callback may run off the UI thread, so the alert is
+                        // posted to the main thread.
+                        Device.BeginInvokeOnMainThread(async () =>
+                        {
+                            await NavigationService.ShowMessage(AppResources.AppName, PolicyNumberServiceResponse.ReturnMessage);
+                        });
                     }
                 }
-                
+
+                // The flag is set as the callback ends, after the result. The polling loop below
+                // reads it to stop waiting.
+                hasReceivedResponse = true;
             });
 
             // The wait is capped at MaxTimeTaskDelayInSeconds, checked every
@@ -467,24 +547,32 @@ namespace SelsaTor.ViewModels
 
             if (!hasFetchedPolicyNumber)
             {
-                IndicatorVisible = false;
+                IsBusy = false;
             }
     
             return hasFetchedPolicyNumber;
         }
 
         /// <summary>
-        /// A device token already kept in secure storage is reused, and in that case no request is
-        /// made. The backend is asked for a new token only when the stored one is missing or empty.
+        /// Whether the text is an email address.
+        /// </summary>
+        bool ValidateEmail(string email)
+        {
+            return new Regex(Constants.EMAIL_REGEX_PATTERN).IsMatch(email ?? string.Empty);
+        }
+
+        /// <summary>
+        /// A device key already kept in the settings is reused, and in that case no request is
+        /// made. The backend is asked for a new key only when the stored one is missing or empty.
         /// </summary>
         async Task<bool> FetchDeviceAuthenticationKey()
         {
-            IndicatorVisible = true;
+            IsBusy = true;
 
             bool hasFetchedDeviceAuthenticationKey = false;
             bool hasReceivedResponse = false;
 
-            string token = await SecureStorage.GetAsync(Constants.KeyToken);
+            string token = SettingsService.Instance.DeviceAuthenticateKey;
 
             if (!string.IsNullOrEmpty(token))
             {
@@ -492,35 +580,40 @@ namespace SelsaTor.ViewModels
             }
             else
             {
+                if (string.IsNullOrEmpty(SettingsService.Instance.DeviceIdentificationKey))
+                    SettingsService.Instance.DeviceIdentificationKey = Guid.NewGuid().ToString();
 
-                await BaseAPIService.Instance.FetchDeviceAutheticationKey()
-                    .ContinueWith((DeviceTokenServiceResponse) =>
+                App.AsmxManager.DeviceAuthentication(SettingsService.Instance.DeviceIdentificationKey,
+                    (DeviceTokenServiceResponse) =>
                     {
-                        hasReceivedResponse = true;
-
-                        if (DeviceTokenServiceResponse.IsCanceled || !DeviceTokenServiceResponse.IsCompleted)
+                        if (DeviceTokenServiceResponse == null)
                         {
                             hasFetchedDeviceAuthenticationKey = false;
                         }
                         else
                         {
-                            if (DeviceTokenServiceResponse.Result.IsSuccessStatusCode)
+                            if (!DeviceTokenServiceResponse.HasReturnError)
                             {
-                                if (DeviceTokenServiceResponse.Result.Data != null)
+                                if (DeviceTokenServiceResponse.ReturnObject != null)
                                 {
-                                    //Store the data in encrypted format in shared preference
-                                        SecureStorage.SetAsync(Constants.KeyToken,
-                                            DeviceTokenServiceResponse.Result.Data.DeviceToken);
+                                    //Store the key in the settings
+                                    SettingsService.Instance.DeviceAuthenticateKey =
+                                        DeviceTokenServiceResponse.ReturnObject;
 
-                                        hasFetchedDeviceAuthenticationKey = true;
+                                    hasFetchedDeviceAuthenticationKey = true;
                                 }
                             }
                             else
                             {
                                 hasFetchedDeviceAuthenticationKey = false;
+                                Device.BeginInvokeOnMainThread(async () =>
+                                {
+                                    await NavigationService.ShowMessage(AppResources.AppName, DeviceTokenServiceResponse.ReturnMessage);
+                                });
                             }
                         }
 
+                        hasReceivedResponse = true;
                     });
 
                 var maxTime = Configuration.MaxTimeTaskDelayInSeconds * 1000;
@@ -542,43 +635,37 @@ namespace SelsaTor.ViewModels
 
             if (!hasFetchedDeviceAuthenticationKey)
             {
-                IndicatorVisible = false;
+                IsBusy = false;
             }
 
             return hasFetchedDeviceAuthenticationKey;
         }
 
         /// <summary>
-        /// This requests the login key with the trimmed user name and password. On success it fills
-        /// the session values on App that later calls depend on.
+        /// This requests the login key with the trimmed ZIP, email and password. On success it keeps
+        /// the login key in the settings, where later calls read it.
         /// </summary>
         async Task<bool> FetchLoginAuthenticationKey()
         {
-            IndicatorVisible = true;
+            IsBusy = true;
 
             bool hasFetchedLoginAuthenticationKey = false;
             bool hasReceivedResponse = false;
 
-                await BaseAPIService.Instance.FetchLoginAutheticationKey(_userName, _password)
-                    .ContinueWith(async (SignUpServiceResponse) =>
+                App.AsmxManager.Login(_zip, _email, _password,
+                    (SignUpServiceResponse) =>
                     {
-                        hasReceivedResponse = true;
-
-                        if (SignUpServiceResponse.IsCanceled || !SignUpServiceResponse.IsCompleted)
+                        if (SignUpServiceResponse == null)
                         {
                             hasFetchedLoginAuthenticationKey = false;
                         }
                         else
                         {
-                            if (SignUpServiceResponse.Result.IsSuccessStatusCode)
+                            if (!SignUpServiceResponse.HasReturnError)
                             {
-                                if (SignUpServiceResponse.Result.Data != null)
+                                if (SignUpServiceResponse.ReturnObject != null)
                                 {
-                                    // These three values are read from UserAccessInfo only when
-                                    // Data is not null.
-                                    App.IpCommCode = SignUpServiceResponse.Result.Data.UserAccessInfo.IPCommCode;
-                                    App.SessionCode = SignUpServiceResponse.Result.Data.UserAccessInfo.Sessioncode;
-                                    App.AccessToken = SignUpServiceResponse.Result.Data.UserAccessInfo.CaseAccessToken;
+                                    SettingsService.Instance.LoginAuthenticateKey = SignUpServiceResponse.ReturnObject;
 
                                     hasFetchedLoginAuthenticationKey = true;
                                 }
@@ -587,11 +674,14 @@ namespace SelsaTor.ViewModels
                             {
                                 hasFetchedLoginAuthenticationKey = false;
 
-                                await this.DisplayAlertAsync(Language.Instance.GetString("key_error_title"),
-                                    "Error Fetching  Login Authentication Key",Language.Instance.GetString("key_OK"));
+                                Device.BeginInvokeOnMainThread(async () =>
+                                {
+                                    await NavigationService.ShowMessage(AppResources.AppName, SignUpServiceResponse.ReturnMessage);
+                                });
                             }
                         }
 
+                        hasReceivedResponse = true;
                     });
 
                 var maxTime = Configuration.MaxTimeTaskDelayInSeconds * 1000;
@@ -611,85 +701,54 @@ namespace SelsaTor.ViewModels
 
             if (!hasFetchedLoginAuthenticationKey)
             {
-                IndicatorVisible = false;
+                IsBusy = false;
             }
 
             return hasFetchedLoginAuthenticationKey;
         }
 
         /// <summary>
-        /// This succeeds only when the response has a non-empty ApiToken and that token was written
-        /// to secure storage. A missing token or a failed store returns false.
+        /// This succeeds only when the response has a non-empty API key, which is then kept in the
+        /// settings. A missing key returns false.
         /// </summary>
         private async Task<bool> FetchAPIAuthenticationKey()
         {
-            IndicatorVisible = true;
+            IsBusy = true;
 
-            IndicatorVisible = true;
+            IsBusy = true;
 
             bool hasFetchedAPIAuthenticationKey = false;
             bool hasReceivedResponse = false;
     
-            await BaseAPIService.Instance.FetchAPIAuthenticationKey()
-                    .ContinueWith(async (ApiServiceResponse) =>
+            App.AsmxManager.ApiAuthetication(Constants.ApiAuthUserName, Constants.ApiAuthPassword,
+                    (ApiServiceResponse) =>
                     {
-                        hasReceivedResponse = true;
-
-                        if (ApiServiceResponse.IsCanceled || !ApiServiceResponse.IsCompleted)
+                        if (ApiServiceResponse == null)
                         {
                             hasFetchedAPIAuthenticationKey = false;
                         }
                         else
                         {
-                            if (ApiServiceResponse.Result.IsSuccessStatusCode)
+                            if (!ApiServiceResponse.HasReturnError)
                             {
-                                if (ApiServiceResponse.Result.Data != null)
+                                //Store the key in the settings
+                                if (!string.IsNullOrEmpty(ApiServiceResponse.ReturnObject))
                                 {
-                                    //Store the data in encrypted format in shared preference
-                                    if (!string.IsNullOrEmpty(ApiServiceResponse.Result.Data.ApiToken))
-                                    {
-                                        bool hasStoredTokenInSecureStorage = false;
-
-                                        // A failure while writing to secure storage is caught
-                                        // here, so it becomes an alert and a false result instead
-                                        // of an exception.
-                                        try
-                                        {
-                                            await SecureStorage.SetAsync(Constants.KeyAPIAuthenticationKey,
-                                                ApiServiceResponse.Result.Data.ApiToken);
-                                            hasStoredTokenInSecureStorage = true;
-                                        }
-                                        catch(Exception ex)
-                                        {
-                                            await this.DisplayAlertAsync(Language.Instance.GetString("key_error_title"),
-                                                "Error Fetching  API Authentication Key", Language.Instance.GetString("key_OK"));
-                                            hasStoredTokenInSecureStorage = false;
-                                        }
-
-                                        if (hasStoredTokenInSecureStorage)
-                                        {
-                                            // The referral code on App is replaced only by a
-                                            // non-empty value, so an empty one keeps the previous
-                                            // code.
-                                            if (!string.IsNullOrEmpty(
-                                                ApiServiceResponse.Result.Data.DecodedToken.NewGodaddyReferralCode))
-                                                App.GodaddyReferralCode = ApiServiceResponse.Result
-                                                    .Data.DecodedToken.NewGodaddyReferralCode;
-                                            hasFetchedAPIAuthenticationKey = true;
-                                        }
-
-                                    }
-                                  
+                                    SettingsService.Instance.ApiAuthenticateKey = ApiServiceResponse.ReturnObject;
+                                    hasFetchedAPIAuthenticationKey = true;
                                 }
                             }
                             else
                             {
                                 hasFetchedAPIAuthenticationKey = false;
-                                await this.DisplayAlertAsync(Language.Instance.GetString("key_error_title"),
-                                    "Error Fetching API Authentication Key", Language.Instance.GetString("key_OK"));
+                                Device.BeginInvokeOnMainThread(async () =>
+                                {
+                                    await NavigationService.ShowMessage(AppResources.AppName, ApiServiceResponse.ReturnMessage);
+                                });
                             }
                         }
 
+                        hasReceivedResponse = true;
                     });
 
                 var maxTime = Configuration.MaxTimeTaskDelayInSeconds * 1000;
@@ -713,46 +772,44 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// This requests the policy ID with the trimmed credentials and stores it in _policyID for
-        /// the plan selection page.
+        /// This requests the policy ID with the API and device keys and keeps it in the settings as
+        /// the policy GUID.
         /// </summary>
         private async Task<bool> FetchPolicyID()
         {
-            IndicatorVisible = true;
+            IsBusy = true;
 
             bool hasFetchedPolicyID = false;
             bool hasReceivedResponse = false;
 
-            await BaseAPIService.Instance.FetchPolicyGUID(_userName, _password)
-                .ContinueWith(async (PolicyGUIDServiceResponse) =>
+            App.AsmxManager.GetPolicyGUID(SettingsService.Instance.ApiAuthenticateKey, SettingsService.Instance.DeviceAuthenticateKey,
+                (PolicyGUIDServiceResponse) =>
                 {
-                    hasReceivedResponse = true;
-
-                    if (PolicyGUIDServiceResponse.IsCanceled || !PolicyGUIDServiceResponse.IsCompleted)
+                    if (PolicyGUIDServiceResponse == null)
                     {
                         hasFetchedPolicyID = false;
                     }
                     else
                     {
-                        if (PolicyGUIDServiceResponse.Result.IsSuccessStatusCode)
+                        if (!PolicyGUIDServiceResponse.HasReturnError)
                         {
-                            if (PolicyGUIDServiceResponse.Result.Data != null)
+                            if (PolicyGUIDServiceResponse.ReturnObject != null)
                             {
-                                // This reads GetTransactionIdResult.Authentication.PolicyGUID
-                                // whenever Data is not null. The intermediate objects are not
-                                // null-checked.
-                                _policyID = PolicyGUIDServiceResponse.Result.Data.GetTransactionIdResult.Authentication.PolicyGUID;
+                                SettingsService.Instance.PolicyGUID = PolicyGUIDServiceResponse.ReturnObject;
                                 hasFetchedPolicyID = true;
                             }
                         }
                         else
                         {
                             hasFetchedPolicyID = false;
-                            await this.DisplayAlertAsync(Language.Instance.GetString("key_error_title"),
-                                "Error Fetching Policy GUID", Language.Instance.GetString("key_OK"));
+                            Device.BeginInvokeOnMainThread(async () =>
+                            {
+                                await NavigationService.ShowMessage(AppResources.AppName, PolicyGUIDServiceResponse.ReturnMessage);
+                            });
                         }
                     }
 
+                    hasReceivedResponse = true;
                 });
 
             var maxTime = Configuration.MaxTimeTaskDelayInSeconds * 1000;

@@ -1,6 +1,6 @@
 using SelsaTor.Common;
-using SelsaTor.CustomControls;
-using SelsaTor.Managers;
+using SelsaTor.Controls;
+using SelsaTor.ViewModels;
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -23,6 +23,13 @@ namespace SelsaTor.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
+            (BindingContext as PageViewModelBase)?.OnPageAppearing();
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            (BindingContext as PageViewModelBase)?.OnPageDisappearing();
         }
 
         #endregion lifecycle

@@ -1,4 +1,5 @@
 using Rg.Plugins.Popup.Pages;
+using Rg.Plugins.Popup.Services;
 using System;
 using Xamarin.Forms;
 
@@ -9,8 +10,7 @@ namespace SelsaTor.Views
         #region constructors
 
         /// <summary>
-        /// Popup page hosting the chat. Closing it walks the embedded web view back one step rather
-        /// than dismissing the popup.
+        /// Popup page hosting the chat. The close button dismisses the popup.
         /// </summary>
         public ChatPopup()
         {
@@ -23,9 +23,8 @@ namespace SelsaTor.Views
 
         private void CloseButton_Clicked(object sender, EventArgs e)
         {
-            // Going backward on the navigation stack is the same as hitting the
-            // popup close button.
-            CustomCONCORDWebView.GoBack();
+            // Closing the popup takes it off the popup stack.
+            PopupNavigation.Instance.PopAsync();
         }
 
         #endregion event handlers

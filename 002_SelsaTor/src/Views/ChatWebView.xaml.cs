@@ -1,4 +1,5 @@
 using SelsaTor.Common;
+using SelsaTor.ViewModels;
 using Xamarin.Forms;
 
 namespace SelsaTor.Views
@@ -10,6 +11,9 @@ namespace SelsaTor.Views
         public ChatWebView()
         {
             InitializeComponent();
+
+            // The back command leaves the chat for the page it was opened from.
+            ((ChatWebViewViewModel)BindingContext).OnBackButtonPressed = () => Navigation.PopAsync();
         }
 
         #endregion constructors

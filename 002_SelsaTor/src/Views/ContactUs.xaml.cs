@@ -1,7 +1,6 @@
 using SelsaTor.Common;
-using SelsaTor.CustomControls;
-using SelsaTor.Managers;
 using SelsaTor.Models;
+using SelsaTor.ViewModels;
 using System;
 using Xamarin.Forms;
 
@@ -14,6 +13,14 @@ namespace SelsaTor.Views
         public ContactUs()
         {
             InitializeComponent();
+
+            // The back command leaves the page for the page it was opened from; a language change
+            // reloads it.
+            var viewModel = (ContactUsViewModel)BindingContext;
+            viewModel.OnBackButtonPressed = () => Navigation.PopAsync();
+            viewModel.OnLanguageChanged = LoadWebView;
+
+            LoadWebView();
         }
 
         #endregion constructors
@@ -21,36 +28,13 @@ namespace SelsaTor.Views
         #region misc
 
         /// <summary>
-        /// Picks the contact URL template by underwriter and fills its tokens from the current
-        /// policy and user name.
+        /// Loads the contact page in the app's current language.
         /// </summary>
         private void LoadWebView()
         {
             // Build up the url
-            var underwriter = "";
-            if (DataMgr.Instance.Policy.Underwriter == CommonConstants.UNDERWRITER_CONCORD)
-            {
-                underwriter = CommonConstants.UNDERWRITER_URL_CONCORD;
-            }
-            else if (DataMgr.Instance.Policy.Underwriter == CommonConstants.UNDERWRITER_AMERICAN_MODERN)
-            {
-                underwriter = CommonConstants.UNDERWRITER_URL_AMERICAN_MODERN;
-            }
-
-            // An underwriter matching neither constant leaves the template empty, so every Replace
-            // is a no-op and the web view gets an empty source.
-            var policy = DataMgr.Instance.Policy;
-            var url = underwriter;
-
-            // Each token is replaced in order on the running string; a policy field holding
-            // another token's text would be substituted again by a later step.
-            url = url.Replace(CommonConstants.CONTACTUS_POLICY_NUMBER_TOKEN, policy.PolicyNbr);
-            url = url.Replace(CommonConstants.CONTACTUS_EFFECTIVE_DATE_TOKEN, policy.EffDate);
-            url = url.Replace(CommonConstants.CONTACTUS_EXPIRE_DATE_TOKEN, policy.ExpDate);
-            url = url.Replace(CommonConstants.CONTACTUS_ZIP_CODE_TOKEN, policy.ZipCode);
-            url = url.Replace(CommonConstants.CONTACTUS_PRODUCT_CODE_TOKEN, policy.ProdCode);
-            url = url.Replace(CommonConstants.CONTACTUS_AFFINITY_TOKEN, policy.Affinity);
-            url = url.Replace(CommonConstants.CONTACTUS_USERNAME_TOKEN, DataMgr.Instance.UserName);
+            var language = LocalizedResources.Instance.CurrentCulture.Name == Constants.APPLANGUAGE_SPANISH_CULTURE ? Constants.SPANISH_QUERYSTRING_PARAMETER : Constants.ENGLISH_QUERYSTRING_PARAMETER;
+            var url = Constants.CONTACT_US_URL + "&lang=" + language;
 
             ContactUsWebView.Source = url;
         }

@@ -1,6 +1,5 @@
-using SelsaTor.Helpers;
-using SelsaTor.Managers;
-using SelsaTor.Models;
+using SelsaTor.ViewModels;
+using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 
@@ -13,9 +12,25 @@ namespace SelsaTor.Views
         public FindALocation()
         {
             InitializeComponent();
+
+            // The view model (made in the XAML) moves the pickers through these.
+            ViewModel.SetRegionPickerIndex = SetRegionPickerIndex;
+            ViewModel.SetLocationPickerIndex = SetLocationPickerIndex;
         }
 
         #endregion constructors
+
+        #region picker lists
+
+        FindALocationViewModel ViewModel => (FindALocationViewModel)BindingContext;
+
+        /// <summary>
+        /// What the pickers list: the regions, and the selected region's office names.
+        /// </summary>
+        List<string> FindALocationRegionList => ViewModel.SelsaTorRegions?.ToList() ?? new List<string>();
+        List<string> FindALocationLocationList => ViewModel.SelsaTorRegionWiseLocations?.Select(l => l.Desc).ToList() ?? new List<string>();
+
+        #endregion
 
         #region private functions
 
@@ -25,14 +40,14 @@ namespace SelsaTor.Views
         /// </summary>
         private void SetRegionPickerIndex(int index)
         {
-            if (!LocationManager.Instance.FindALocationRegionList.Any())
+            if (!FindALocationRegionList.Any())
             {
                 return;
             }
 
             // Contains matches substrings, so an earlier region whose name contains the target
             // wins over the exact entry.
-            searchByRegionCoverageLevelPicker.SelectedIndex = LocationManager.Instance.FindALocationRegionList.FindIndex(item => item.Contains(LocationManager.Instance.FindALocationRegionList?[index]));
+            searchByRegionCoverageLevelPicker.SelectedIndex = FindALocationRegionList.FindIndex(item => item.Contains(FindALocationRegionList?[index]));
         }
 
         /// <summary>
@@ -41,11 +56,11 @@ namespace SelsaTor.Views
         /// </summary>
         private void SetLocationPickerIndex(int index)
         {
-            if (LocationManager.Instance.FindALocationLocationList.Any())
+            if (FindALocationLocationList.Any())
             {
                 // Substring match: the first location whose name contains the target is selected,
                 // not necessarily the one at index.
-                searchByLocationNamePicker.SelectedIndex = LocationManager.Instance.FindALocationLocationList.FindIndex(item => item.Contains(LocationManager.Instance.FindALocationLocationList?[index]));
+                searchByLocationNamePicker.SelectedIndex = FindALocationLocationList.FindIndex(item => item.Contains(FindALocationLocationList?[index]));
             }
             else
             {

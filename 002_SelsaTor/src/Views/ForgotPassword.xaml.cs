@@ -1,6 +1,5 @@
 using SelsaTor.Common;
-using SelsaTor.CustomControls;
-using SelsaTor.Managers;
+using SelsaTor.ViewModels;
 using System;
 using Xamarin.Forms;
 
@@ -13,6 +12,9 @@ namespace SelsaTor.Views
         public ForgotPassword()
         {
             InitializeComponent();
+
+            var forgotPasswordViewModel = (ForgotPasswordViewModel)BindingContext;
+            forgotPasswordViewModel.ShowSuccess = ShowSuccess;
         }
 
         #endregion constructors
@@ -30,16 +32,8 @@ namespace SelsaTor.Views
 
         #region event handlers
 
-        private async void ContinueButton_Clicked(object sender, EventArgs e)
+        private void ShowSuccess()
         {
-            // Validate the entry
-            var returnValue = newPasswordEntry.ValidateEntry();
-            if (!returnValue)
-            {
-                DisplayError("Enter a valid username.");
-                return;
-            }
-
             // Hide the error label, if it's visible
             errorLabel.IsVisible = false;
 

@@ -1,5 +1,5 @@
 using SelsaTor.Common;
-using SelsaTor.Managers;
+using SelsaTor.ViewModels;
 using Xamarin.Forms;
 
 namespace SelsaTor.Views
@@ -12,6 +12,9 @@ namespace SelsaTor.Views
         {
             InitializeComponent();
 
+            // The back command leaves the quote page for the page it was opened from.
+            ((GetQuoteWebViewViewModel)BindingContext).OnBackButtonPressed = () => Navigation.PopAsync();
+
             // Loaded in the constructor, so the quote page starts fetching as soon as the page is
             // created.
             LoadWebView();
@@ -23,7 +26,7 @@ namespace SelsaTor.Views
 
         private void LoadWebView()
         {
-            getQuoteWebView.Source = CommonConstants.GET_QUOTE_URL;
+            getQuoteWebView.Source = Constants.GET_QUOTE_URL;
         }
 
         #endregion

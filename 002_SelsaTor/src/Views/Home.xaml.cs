@@ -1,5 +1,5 @@
 using SelsaTor.Common;
-using SelsaTor.CustomControls;
+using SelsaTor.Controls;
 using System;
 using Xamarin.Forms;
 
@@ -15,17 +15,5 @@ namespace SelsaTor.Views
         }
 
         #endregion constructors
-
-        #region event handlers
-
-        /// <summary>
-        /// Opens the renewal site in the external browser rather than in-app.
-        /// </summary>
-        private void Handle_RenewPolicyTapped(object sender, EventArgs e)
-        {
-            Device.OpenUri(new Uri(CommonConstants.RENEWAL_URL));
-        }
-
-        #endregion event handlers
     }
 }

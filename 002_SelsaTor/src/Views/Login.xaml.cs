@@ -1,10 +1,6 @@
 using SelsaTor.Common;
-using SelsaTor.CustomControls;
-using SelsaTor.Helpers;
-using SelsaTor.Managers;
-using SelsaTor.Models;
+using SelsaTor.ViewModels;
 using System;
-using System.Threading.Tasks;
 using Xamarin.Forms;
 
 namespace SelsaTor.Views
@@ -16,6 +12,11 @@ namespace SelsaTor.Views
         public Login()
         {
             InitializeComponent();
+
+            var loginViewModel = (LoginViewModel)BindingContext;
+            loginViewModel.SetFocus = SetFocus;
+            loginViewModel.LanguageChanged = UpdateLayout;
+            loginViewModel.SetLanguageSwitchText();
         }
 
         #endregion constructors
@@ -24,21 +25,19 @@ namespace SelsaTor.Views
 
         protected override void OnAppearing()
         {
-            var image = InjectedInstances.ImageHelper.GetAssetImageWithStandardBrandSuffix(CommonConstants.SELSATOR_LOGO_IMAGE) as FileImageSource;
-            logoImage.Source = image;
+            logoImage.Source = AppResources.LoginLogo;
             logoImage.HeightRequest = 100;
             logoImage.WidthRequest = 390;
 
-            passwordEntry.HideShowPasswordHandler();
-
             // Put a clear button in the entries
-            userNameEntry.ConfigureClearButtonAndHandlers();
+            userNameEntry.ClearButtonVisibility = ClearButtonVisibility.WhileEditing;
 
-            if (DataMgr.Instance.StayLoggedIn == true)
+            var loginViewModel = (LoginViewModel)BindingContext;
+            if (loginViewModel.ShouldRememberUser == true)
             {
-                userNameEntry.Text = DataMgr.Instance.UserName;
-                billingNbrEntry.Text = DataMgr.Instance.BillingNumber;
-                staySignedInSwitch.IsToggled = DataMgr.Instance.StayLoggedIn;
+                userNameEntry.Text = loginViewModel.Email;
+                billingNbrEntry.Text = loginViewModel.Zip;
+                staySignedInSwitch.IsToggled = loginViewModel.ShouldRememberUser;
             }
 
             base.OnAppearing();
@@ -55,8 +54,17 @@ namespace SelsaTor.Views
         {
             switch (item)
             {
+                case nameof(LoginViewModel.Email):
+                    userNameEntry.Focus();
+                    break;
+
+                case nameof(LoginViewModel.Zip):
                 case "billingNbrEntry":
                     billingNbrEntry.Focus();
+                    break;
+
+                case nameof(LoginViewModel.Password):
+                    passwordEntry.Focus();
                     break;
 
                 default:
@@ -74,59 +82,6 @@ namespace SelsaTor.Views
         #endregion misc
 
         #region event handlers
-
-        private void SignInButton_ClickedAsync(object o, EventArgs s)
-        {
-            #if __IOS__
-            #else
-            passwordEntry.IsPassword = true;               // Password characters should not be visible
-            #endif
-            errorLabel.IsVisible = false;
-
-            // Validate entries
-            var returnValue = CommonUtilities.ValidateEntry(userNameEntry);
-            if (!returnValue)
-            {
-                userNameEntry.ErrorStylesUsed();
-                DisplayError("Enter a valid email address.");
-                return;
-            }
-
-            returnValue = CommonUtilities.ValidateEntry(passwordEntry);
-            if (!returnValue)
-            {
-                passwordEntry.ErrorStylesUsed();
-                DisplayError("Enter a valid password.");
-                return;
-            }
-
-            returnValue = CommonUtilities.ValidateEntry(billingNbrEntry);
-            if (!returnValue)
-            {
-                billingNbrEntry.ErrorStylesUsed();
-                DisplayError("Enter a valid billing number.");
-                return;
-            }
-
-            if (!NetworkCheck.IsInternet() == true)
-            {
-                DisplayError("No Internet.");
-                return;
-            }
-            else
-            {
-                // No need to hold up UI
-                #pragma warning disable 4014
-
-                Task.Run(async () =>
-                {
-                    await DoLogin();
-                }
-                );
-
-                #pragma warning restore 4014
-            }
-        }
 
         private void Placeholder_Focused(object o, EventArgs e)
         {

@@ -1,12 +1,10 @@
 using System;
 using SelsaTor.Common;
-using SelsaTor.Contants;
 using SelsaTor.Services.Responses.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
-using SelsaTor.Services;
 using SelsaTor.ViewModels;
 
 namespace SelsaTor.Views
@@ -14,14 +12,9 @@ namespace SelsaTor.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NotificationAlertPopup : PopupPage
     {
-        public NotificationAlertPopup()
-        {
-            InitializeComponent();
-        }
-
         Notification notification;
         /// <summary>
-        /// Without a notification the button handlers pass null to the read and delete helpers.
+        /// The popup always has the notification that the read and delete helpers act on.
         /// </summary>
         public NotificationAlertPopup(Notification notification)
         {
@@ -35,7 +28,8 @@ namespace SelsaTor.Views
             // The notification is marked read before the popup closes, so the list reflects it
             // when revealed.
             await ViewModelUtils.ReadNotification(notification);
-            await PopupNavigation.PopAsync();
+            await PopupNavigation.Instance.PopAsync();
+            await PopupNavigation.Instance.PushAsync(new NotificationDetailsPopup(notification.Subject, notification.Body, null));
         }
 
         // Confirm
@@ -44,7 +38,7 @@ namespace SelsaTor.Views
             // Delete
             await ViewModelUtils.DeleteNotification(notification);
             // Popped only after the delete completes, so the underlying list is not shown stale.
-            await PopupNavigation.PopAsync();
+            await PopupNavigation.Instance.PopAsync();
         }
     }
 }

@@ -32,7 +32,7 @@ namespace SelsaTor.Views
         {
             // The callback runs before the pop, while this popup is still on the stack.
             notificationDetailsCloseCallback?.Invoke();
-            await PopupNavigation.PopAsync();
+            await PopupNavigation.Instance.PopAsync();
         }
     }
 }

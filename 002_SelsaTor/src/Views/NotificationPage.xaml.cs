@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using SelsaTor.Common;
-using SelsaTor.Contants;
 using SelsaTor.Services.Responses.Models;
 using SelsaTor.ViewModels;
 using Xamarin.Essentials;
@@ -32,14 +31,14 @@ namespace SelsaTor.Views
             // Clearing the selection lets the same item be tapped again, since a reselected item
             // raises no new event.
             view.SelectedItem = null;
+            ((NotificationViewModel)BindingContext).OpenCommand.Execute(((ItemTappedEventArgs)e).Item);
         }
 
         // Delete Item
         protected void DeleteNotification_Tapped(object sender, EventArgs e)
         {
-            ListView view = (ListView)sender;
-            // Same reset as for opening, so repeated taps on one row keep firing.
-            view.SelectedItem = null;
+            MenuItem item = (MenuItem)sender;
+            ((NotificationViewModel)BindingContext).DeleteCommand.Execute(item.CommandParameter);
         }
     }
 }

@@ -1,7 +1,8 @@
-using SelsaTor.Managers;
 using SelsaTor.Models;
+using SelsaTor.ViewModels;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Xamarin.Forms;
 using Xamarin.Forms.GoogleMaps;
 
@@ -20,7 +21,12 @@ namespace SelsaTor.Views
 
             this.BackgroundColor = Color.Black;
 
-            MapLoad(Latitude: LocationManager.Instance.Latitude, Longitude: LocationManager.Instance.Longitude);
+            // The view model centres the map and plots the offices through these.
+            BindingContext = new SelsaTorLocationViewModel
+            {
+                LoadingMap = MapLoad,
+                PlotAnnotations = PlotAnnotations
+            };
         }
 
         #endregion constructors
@@ -29,7 +35,7 @@ namespace SelsaTor.Views
 
         private void MapLoad(string Latitude, string Longitude)
         {
-            var pos = new Position(Convert.ToDouble(Latitude), Convert.ToDouble(Longitude));
+            var pos = new Position(Convert.ToDouble(Latitude, CultureInfo.InvariantCulture), Convert.ToDouble(Longitude, CultureInfo.InvariantCulture));
 
             map.UiSettings.CompassEnabled = true;
             // All gestures are disabled, so the map stays fixed on the initial camera position.
@@ -44,8 +50,6 @@ namespace SelsaTor.Views
             map.InitialCameraUpdate = CameraUpdateFactory.NewPositionZoom(pos, 13);
 
             map.MapType = MapType.Street;
-
-            PlotAnnotations(LocationManager.Instance.Annotations);
         }
 
         private void PlotAnnotations(List<LocationTable> annotations)
@@ -54,13 +58,13 @@ namespace SelsaTor.Views
             foreach (var annotation in annotations)
             {
                 // Double.Parse throws on an empty or malformed coordinate, which aborts plotting
-                // of the remaining pins.
+                // of the remaining pins. The service writes them with a decimal point.
                 var pin = new Pin
                 {
-                    Tag = annotation.LocationID,
-                    Position = new Position(Double.Parse(annotation.Latitude), Double.Parse(annotation.Longitude)),
-                    Label = annotation.BusinessName + " - " + annotation.CoverageType,
-                    Address = annotation.Address + "\n" + annotation.City + " " + annotation.State + ", " + annotation.Zip
+                    Tag = annotation.ID,
+                    Position = new Position(Double.Parse(annotation.Latitude, CultureInfo.InvariantCulture), Double.Parse(annotation.Longitude, CultureInfo.InvariantCulture)),
+                    Label = annotation.Desc + " - " + annotation.Region,
+                    Address = annotation.AddressLine1 + "\n" + annotation.CityName + " " + annotation.StateAbbr + ", " + annotation.ZipCode
                 };
 
                 map.Pins.Add(pin);

@@ -15,7 +15,13 @@ namespace SelsaTor.Views
         {
             InitializeComponent();
 
-
+            // The current choices are shown in the pickers and entries; the page's bindings hand
+            // them on to the view model it is bound to.
+            Question1.ItemsSource = Question2.ItemsSource = (System.Collections.IList)questionObj;
+            Question1.SelectedItem = selectedQuestion1;
+            Question2.SelectedItem = selectedQuestion2;
+            this.Answer1.Text = Answer1;
+            this.Answer2.Text = Answer2;
         }
 
         /// <summary>
@@ -36,13 +42,22 @@ namespace SelsaTor.Views
 
         /// <summary>
         /// Wired to the second question picker; it applies the same check as the first handler, so
-        /// a change to either picker re-evaluates the OK button.
+        /// a change to either picker or either answer re-evaluates the OK button.
         /// </summary>
         private void Handle_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             Answer1.Unfocus();
             Answer2.Unfocus();
 
+            okayButton.IsEnabled = !string.IsNullOrWhiteSpace(Answer1.Text) &&
+                                   !string.IsNullOrWhiteSpace(Answer2.Text) && Question1.SelectedItem != Question2.SelectedItem;
+        }
+
+        /// <summary>
+        /// Wired to both answer entries; the same check, without taking the focus away.
+        /// </summary>
+        private void Handle_AnswerTextChanged(object sender, TextChangedEventArgs e)
+        {
             okayButton.IsEnabled = !string.IsNullOrWhiteSpace(Answer1.Text) &&
                                    !string.IsNullOrWhiteSpace(Answer2.Text) && Question1.SelectedItem != Question2.SelectedItem;
         }

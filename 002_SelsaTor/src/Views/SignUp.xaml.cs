@@ -2,9 +2,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SelsaTor.Common;
-using Plugin.Permissions.Abstractions;
 using SelsaTor.Models;
-using Plugin.Fingerprint.Abstractions;
 
 namespace SelsaTor.Views
 {

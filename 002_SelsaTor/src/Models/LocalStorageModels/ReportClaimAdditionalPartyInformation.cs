@@ -1,14 +1,14 @@
 namespace SelsaTor.Models.LocalStorageModels
 {
     /// <summary>
-    /// Both counts are ints; the properties are write-only, with no getter to read them back.
+    /// Both counts are ints.
     /// </summary>
     public class ReportClaimAdditionalPartyInformation
     {
         int _hasAdditionalParties;
         int _numberOfAdditionalParties;
 
-        public int HasAdditionalParties { set => _hasAdditionalParties = value; }
-        public int NumberOfAdditionalParties { set => _numberOfAdditionalParties = value; }
+        public int HasAdditionalParties { get => _hasAdditionalParties; set => _hasAdditionalParties = value; }
+        public int NumberOfAdditionalParties { get => _numberOfAdditionalParties; set => _numberOfAdditionalParties = value; }
     }
 }

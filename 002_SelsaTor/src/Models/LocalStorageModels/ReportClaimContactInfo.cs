@@ -13,24 +13,24 @@ namespace SelsaTor.Models.LocalStorageModels
         string _city;
         string _zip;
 
-        public int CategoryID { set => _categoryID = value; }
+        public int CategoryID { get => _categoryID; set => _categoryID = value; }
         /// <summary>
         /// JsonProperty names here differ from some member names, so Newtonsoft.Json maps "Address"
         /// to StreetAddress and "Zipcode" to Zip; renaming a JSON name breaks matching stored data.
         /// </summary>
         [JsonProperty("ID")]
-        public int ID { set => _ID = value; }
+        public int ID { get => _ID; set => _ID = value; }
         [JsonProperty("Name")]
-        public string Name { set => _name = value; }
+        public string Name { get => _name; set => _name = value; }
         [JsonProperty("Phone")]
-        public string Phone { set => _phone = value; }
+        public string Phone { get => _phone; set => _phone = value; }
         [JsonProperty("Email")]
-        public string Email { set => _email = value; }
+        public string Email { get => _email; set => _email = value; }
         [JsonProperty("Address")]
-        public string StreetAddress { set => _streetAddress = value; }
+        public string StreetAddress { get => _streetAddress; set => _streetAddress = value; }
         [JsonProperty("City")]
-        public string City { set => _city = value; }
+        public string City { get => _city; set => _city = value; }
         [JsonProperty("Zipcode")]
-        public string Zip { set => _zip = value; }
+        public string Zip { get => _zip; set => _zip = value; }
     }
 }

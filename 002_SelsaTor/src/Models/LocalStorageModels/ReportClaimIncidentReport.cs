@@ -14,12 +14,12 @@ namespace SelsaTor.Models.LocalStorageModels
         string _incidentDesc;
         string _incidentLocationDesc;
 
-        public bool DidPoliceRespond { set => _didPoliceRespond = value; }
-        public string PoliceDept { set => _policeDept = value; }
-        public string PoliceReportNumber { set => _policeReportNumber = value; }
-        public string DateOfIncident { set => _dateOfIncident = value; }
-        public string TimeOfIncident { set => _timeOfIncident = value; }
-        public string IncidentDesc { set => _incidentDesc = value; }
-        public string IncidentLocationDesc { set => _incidentLocationDesc = value; }
+        public bool DidPoliceRespond { get => _didPoliceRespond; set => _didPoliceRespond = value; }
+        public string PoliceDept { get => _policeDept; set => _policeDept = value; }
+        public string PoliceReportNumber { get => _policeReportNumber; set => _policeReportNumber = value; }
+        public string DateOfIncident { get => _dateOfIncident; set => _dateOfIncident = value; }
+        public string TimeOfIncident { get => _timeOfIncident; set => _timeOfIncident = value; }
+        public string IncidentDesc { get => _incidentDesc; set => _incidentDesc = value; }
+        public string IncidentLocationDesc { get => _incidentLocationDesc; set => _incidentLocationDesc = value; }
     }
 }

@@ -8,7 +8,7 @@ namespace SelsaTor.Models.LocalStorageModels
         int _hasInjuredParties;
         int _numberOfInjuredParties;
 
-        public int HasInjuredParties { set => _hasInjuredParties = value; }
-        public int NumberOfInjuredParties { set => _numberOfInjuredParties = value; }
+        public int HasInjuredParties { get => _hasInjuredParties; set => _hasInjuredParties = value; }
+        public int NumberOfInjuredParties { get => _numberOfInjuredParties; set => _numberOfInjuredParties = value; }
     }
 }

@@ -1,7 +1,7 @@
 namespace SelsaTor.Models.LocalStorageModels
 {
     /// <summary>
-    /// IsOtherDriverOwner is an int rather than a bool; values are write-only with no getters.
+    /// IsOtherDriverOwner is an int rather than a bool.
     /// </summary>
     public class ReportClaimOtherVehicleDetails
     {
@@ -9,8 +9,8 @@ namespace SelsaTor.Models.LocalStorageModels
         int _isOtherDriverOwner;
         int _numberOfOtherPassengers;
 
-        public string OtherVehicleDesc { set => _otherVehicleDesc = value; }
-        public int IsOtherDriverOwner { set => _isOtherDriverOwner = value; }
-        public int NumberOfOtherPassengers { set => _numberOfOtherPassengers = value; }
+        public string OtherVehicleDesc { get => _otherVehicleDesc; set => _otherVehicleDesc = value; }
+        public int IsOtherDriverOwner { get => _isOtherDriverOwner; set => _isOtherDriverOwner = value; }
+        public int NumberOfOtherPassengers { get => _numberOfOtherPassengers; set => _numberOfOtherPassengers = value; }
     }
 }

@@ -11,9 +11,9 @@ namespace SelsaTor.Models.LocalStorageModels
         string _claimantInsurancePolicyNumber;
         string _claimantInsuranceClaimNumber;
 
-        public string PersonReportingLossType { set => _personReportingLossType = value; }
-        public string ClaimantInsuranceCarrier { set => _claimantInsuranceCarrier = value; }
-        public string ClaimantInsurancePolicyNumber { set => _claimantInsurancePolicyNumber = value; }
-        public string ClaimantInsuranceClaimNumber { set => _claimantInsuranceClaimNumber = value; }
+        public string PersonReportingLossType { get => _personReportingLossType; set => _personReportingLossType = value; }
+        public string ClaimantInsuranceCarrier { get => _claimantInsuranceCarrier; set => _claimantInsuranceCarrier = value; }
+        public string ClaimantInsurancePolicyNumber { get => _claimantInsurancePolicyNumber; set => _claimantInsurancePolicyNumber = value; }
+        public string ClaimantInsuranceClaimNumber { get => _claimantInsuranceClaimNumber; set => _claimantInsuranceClaimNumber = value; }
     }
 }

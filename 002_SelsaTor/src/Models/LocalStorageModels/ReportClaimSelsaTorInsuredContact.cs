@@ -12,10 +12,10 @@ namespace SelsaTor.Models.LocalStorageModels
         string _selsaTorVehicleDesc;
         string _selsaTorVehicleTitle;
 
-        public bool IsSelsaTorInsuredDriver { set => _isSelsaTorInsuredDriver = value; }
-        public int NumberOfSelsaTorPassengers { set => _numberOfSelsaTorPassengers = value; }
-        public string PolicyNumber { set => _policyNumber = value; }
-        public string SelsaTorVehicleDesc { set => _selsaTorVehicleDesc = value; }
-        public string SelsaTorVehicleTitle { set => _selsaTorVehicleTitle = value; }
+        public bool IsSelsaTorInsuredDriver { get => _isSelsaTorInsuredDriver; set => _isSelsaTorInsuredDriver = value; }
+        public int NumberOfSelsaTorPassengers { get => _numberOfSelsaTorPassengers; set => _numberOfSelsaTorPassengers = value; }
+        public string PolicyNumber { get => _policyNumber; set => _policyNumber = value; }
+        public string SelsaTorVehicleDesc { get => _selsaTorVehicleDesc; set => _selsaTorVehicleDesc = value; }
+        public string SelsaTorVehicleTitle { get => _selsaTorVehicleTitle; set => _selsaTorVehicleTitle = value; }
     }
 }

@@ -8,7 +8,7 @@ namespace SelsaTor.Models.LocalStorageModels
         int _hasWitness;
         int _numberOfWitnesses;
 
-        public int HasWitness { set => _hasWitness = value; }
-        public int NumberOfWitnesses { set => _numberOfWitnesses = value; }
+        public int HasWitness { get => _hasWitness; set => _hasWitness = value; }
+        public int NumberOfWitnesses { get => _numberOfWitnesses; set => _numberOfWitnesses = value; }
     }
 }

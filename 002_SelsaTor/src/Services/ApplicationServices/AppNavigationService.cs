@@ -6,21 +6,22 @@ using Xamarin.Forms;
 
 namespace SelsaTor.Services.ApplicationServices
 {
-    public class AppNavigationService : IAppNavigationService
+    public partial class AppNavigationService : IAppNavigationService
     {
         private static IAppNavigationService _instance;
+        public static IAppNavigationService Instance => _instance ?? (_instance = new AppNavigationService());
+
         public AppNavigationService()
         {
             
         }
 
         /// <summary>
-        /// Each overload needs Shell.Current to be set, so it only works after the Shell is
-        /// running.
+        /// Each overload shows its alert on the application's main page.
         /// </summary>
         public async Task ShowMessage(string title, string message)
         {
-            await Shell.Current.DisplayAlert(title, message, "Ok");
+            await Application.Current.MainPage.DisplayAlert(title, message, "Ok");
         }
 
         /// <summary>
@@ -28,7 +29,7 @@ namespace SelsaTor.Services.ApplicationServices
         /// </summary>
         public async Task<bool> ShowMessage(string title, string message, string acceptText, string cancelText)
         {
-            return await Shell.Current.DisplayAlert(title, message, acceptText, cancelText);
+            return await Application.Current.MainPage.DisplayAlert(title, message, acceptText, cancelText);
         }
 
         /// <summary>
@@ -37,7 +38,7 @@ namespace SelsaTor.Services.ApplicationServices
         /// </summary>
         public async Task<string> ShowMessage(string title, string cancel, string destructions, params string[] buttons)
         {
-            return await Shell.Current.DisplayActionSheet(title, cancel, destructions, buttons);
+            return await Application.Current.MainPage.DisplayActionSheet(title, cancel, destructions, buttons);
         }
 
         public void LaunchMap(double latitude, double longitude, string locationName)

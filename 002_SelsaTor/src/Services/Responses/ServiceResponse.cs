@@ -17,8 +17,8 @@ namespace SelsaTor.Services.Responses
         [JsonProperty(PropertyName = "returnObject")]
         public T ResponseData
         {
-            // Only a setter exists, so the value is filled during deserialization and never read
-            // here.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return responseData; }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { responseData = value; }
         }

@@ -4,8 +4,7 @@ using System.Runtime.CompilerServices;
 namespace SelsaTor.Services.Responses
 {
     /// <summary>
-    /// Error and result fields of every service reply; write-only, so they are only set when a
-    /// reply is deserialized.
+    /// Error and result fields of every service reply, filled when a reply is deserialized.
     /// </summary>
     public class ServiceResponseBase
     {
@@ -30,11 +29,15 @@ namespace SelsaTor.Services.Responses
         public int ErrorCode
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return errorCode; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set { errorCode = value; }
         }
 
         public string Message
         {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return message; }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { message = value; }
         }
@@ -43,12 +46,16 @@ namespace SelsaTor.Services.Responses
         public bool HasReturnError
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return hasReturnError; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set { hasReturnError = value; }
         }
 
         [JsonProperty("returnMessage")]
         public string ReturnMessage
         {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return returnMessage; }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { returnMessage = value; }
         }
@@ -57,6 +64,8 @@ namespace SelsaTor.Services.Responses
         public string ReturnInnerException
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return returnInnerException; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set { returnInnerException = value; }
         }
 
@@ -64,12 +73,16 @@ namespace SelsaTor.Services.Responses
         public string ReturnObject
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return returnObject; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set { returnObject = value; }
         }
 
         [JsonProperty("errorList")]
         public string[] ErrorList
         {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return errorList; }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { errorList = value; }
         }

@@ -6,8 +6,6 @@ using SelsaTor.Services.Interfaces;
 using SelsaTor.Models.LocalStorageModels;
 using SelsaTor.Models;
 using Xamarin.Essentials;
-using SelsaTor.Models.ServerModels;
-using SelsaTor.Constants;
 using SelsaTor.Services.Responses.Models;
 using SelsaTor.Common;
 
@@ -41,7 +39,7 @@ namespace SelsaTor.Services.ServiceProviders
         {
             // Credentials and callback are passed straight through; nothing is validated or
             // trimmed here.
-            this.soapService.APIAuthetication(UserName, Password, ApiAuthComplete);
+            this.soapService.ApiAuthetication(UserName, Password, ApiAuthComplete);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -118,20 +116,20 @@ namespace SelsaTor.Services.ServiceProviders
         {
             // The policy GUID comes back through the callback, and most policy calls below take it
             // as an argument.
-            this.soapService.GetPolicyGUIDAsync( ApiKey,  DeviceKey, PoliCyGUIDComplete);
+            this.soapService.GetPolicyGUID( ApiKey,  DeviceKey, PoliCyGUIDComplete);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetPolicyIdCard( string ApiKey,  string DeviceKey,  string PolicyGUID, Action<ServiceResponse<Documents>> PolicyIdCardComplete)
         {
             // The ID card comes back typed as Documents, the same shape as GetPolicyDocuments.
-            this.soapService.GetPolicyIdCardAsync(ApiKey, DeviceKey, PolicyGUID, PolicyIdCardComplete);
+            this.soapService.GetPolicyIdCard(ApiKey, DeviceKey, PolicyGUID, PolicyIdCardComplete);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetPolicyDocuments(string ApiKey,  string DeviceKey,  string PolicyGUID , Action<ServiceResponse <Documents> > PolicyDocumentsComplete)
         {
-            this.soapService.GetPolicyDocumentsAsync(ApiKey, DeviceKey, PolicyGUID, PolicyDocumentsComplete);
+            this.soapService.GetPolicyDocuments(ApiKey, DeviceKey, PolicyGUID, PolicyDocumentsComplete);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -157,13 +155,13 @@ namespace SelsaTor.Services.ServiceProviders
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetSecurityQuestions(Action<ServiceResponse<SecurityQuestions>> SecurityQuestionsComplete)
         {
-            soapService.GetSecurityQuestionsAsync(SecurityQuestionsComplete);
+            soapService.GetSecurityQuestions(SecurityQuestionsComplete);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetPreviouslyReportedClaims(Action<ServiceResponse<PreviouslyReportedClaimModel>> PreviousClaimsCompleted)
         {
-            soapService.GetPreviouslyReportedClaimsAsync(PreviousClaimsCompleted);
+            soapService.GetPreviouslyReportedClaims(PreviousClaimsCompleted);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -171,7 +169,7 @@ namespace SelsaTor.Services.ServiceProviders
         {
             // Details come back as ServiceResponseBase, so the caller reads ReturnObject instead
             // of typed data.
-            soapService.GetPreviouslyReportedClaimDetailsAsync(ClaimId, PreviousClaimsDetailsCompleted);
+            soapService.GetPreviouslyReportedClaimDetails(ClaimId, PreviousClaimsDetailsCompleted);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -262,13 +260,13 @@ namespace SelsaTor.Services.ServiceProviders
         public void UploadPolicyDocumentImageOne(string apiKey, string deviceKey, string policyGUID, string imageName, byte[] imageAsBytes, string imageDescription, Action<ServiceResponseBase> uploadPolicyDocumentImageOneCompleted)
         {
             // Document images map to the insurance card upload calls of the service.
-            soapService.UploadPolicyInsuranceCardImageOne(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription, uploadPolicyDocumentImageOneCompleted);
+            soapService.UploadPolicyDocumentImageOne(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription, uploadPolicyDocumentImageOneCompleted);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UploadPolicyDocumentImageTwo(string apiKey, string deviceKey, string policyGUID, string imageName, byte[] imageAsBytes, string imageDescription, Action<ServiceResponseBase> uploadPolicyDocumentImageTwoCompleted)
         {
-            soapService.UploadPolicyInsuranceCardImageTwo(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription, uploadPolicyDocumentImageTwoCompleted);
+            soapService.UploadPolicyDocumentImageTwo(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription, uploadPolicyDocumentImageTwoCompleted);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -276,7 +274,7 @@ namespace SelsaTor.Services.ServiceProviders
         {
             // Slot Three uses the same callback role as slot Two; the name of the parameter does
             // not change the target.
-            soapService.UploadPolicyInsuranceCardImageThree(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription, uploadPolicyDocumentImageTwoCompleted); 
+            soapService.UploadPolicyDocumentImageThree(apiKey, deviceKey, policyGUID, imageName, imageAsBytes, imageDescription, uploadPolicyDocumentImageTwoCompleted); 
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -289,13 +287,13 @@ namespace SelsaTor.Services.ServiceProviders
         public void IsOpenClaimFound(Action<ServiceResponseBase> IsOpenComplete)
         {
             // The answer comes back as ServiceResponseBase with no typed data.
-            soapService.IsOpenClaimFoundAsync(IsOpenComplete);
+            soapService.IsOpenClaimFound(IsOpenComplete);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetOpenClaims(Action<ServiceResponse<OpenClaimModel>> GetOpenClaimComplete)
         {
-            soapService.GetOpenClaimsAsync(GetOpenClaimComplete);
+            soapService.GetOpenClaims(GetOpenClaimComplete);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -321,7 +319,7 @@ namespace SelsaTor.Services.ServiceProviders
         public void GetMonthlyPaymentAmount(string apiKey, string deviceKey, string policyGUID, Action<ServiceResponseBase> responseCallback)
         {
             // The method name is shorter than the service call it forwards to.
-            this.soapService.GetPolicyPaymentMonthlyPaymentAmount(apiKey, deviceKey, policyGUID,
+            this.soapService.GetMonthlyPaymentAmount(apiKey, deviceKey, policyGUID,
                 responseCallback);
         }
 
@@ -409,25 +407,25 @@ namespace SelsaTor.Services.ServiceProviders
         {
             // Forwards to the renewal drivers-vehicles call, so the list reflects the renewal
             // data.
-            this.soapService.GetPolicyRenewalDriversVehicles(apiKey, deviceKey, policyGUID, responseCallback);
+            this.soapService.GetVehiclesInPolicy(apiKey, deviceKey, policyGUID, responseCallback);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetIncludedDriversInPolicy(string apiKey, string deviceKey, string policyGUID, Action<ServiceResponse<DriverInfoListResponse>> responseCallback)
         {
             // Included here means drivers that are not excluded.
-            this.soapService.GetPolicyRenewalNotExcludedDrivers(apiKey, deviceKey, policyGUID, responseCallback);
+            this.soapService.GetIncludedDriversInPolicy(apiKey, deviceKey, policyGUID, responseCallback);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetExcludedDriversInPolicy(string apiKey, string deviceKey, string policyGUID, Action<ServiceResponse<DriverInfoListResponse>> responseCallback)
         {
-            this.soapService.GetPolicyRenewalExcludedDrivers(apiKey, deviceKey, policyGUID, responseCallback);
+            this.soapService.GetExcludedDriversInPolicy(apiKey, deviceKey, policyGUID, responseCallback);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetExcludedDriversInPolicyForVehicle(string apiKey, string deviceKey, string policyGUID, Action<ServiceResponse<DriverInfoListResponse>> responseCallback)
         {
-            this.soapService.GetPolicyRenewalExcludedDriversForVehicle(apiKey, deviceKey, policyGUID, responseCallback);
+            this.soapService.GetExcludedDriversInPolicyForVehicle(apiKey, deviceKey, policyGUID, responseCallback);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -526,7 +524,7 @@ namespace SelsaTor.Services.ServiceProviders
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void GetMaxMonthlyPaymentAmount(string apiKey, string deviceKey, string policyGUID, Action<ServiceResponseBase> responseCallback)
         {
-            this.soapService.GetPolicyPaymentMaxMonthlyPaymentAmount(apiKey, deviceKey, policyGUID,
+            this.soapService.GetMaxMonthlyPaymentAmount(apiKey, deviceKey, policyGUID,
                 responseCallback);
         }
 
@@ -534,7 +532,7 @@ namespace SelsaTor.Services.ServiceProviders
         public void GetFinanaceStatus(string apiKey, string deviceKey, string policyGUID, Action<ServiceResponse<FinanceStatus>> responseCallback)
         {
             // The method name has a different spelling from the service call it forwards to.
-            this.soapService.GetFinanceStatus(apiKey, deviceKey, policyGUID, responseCallback);
+            this.soapService.GetFinanaceStatus(apiKey, deviceKey, policyGUID, responseCallback);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

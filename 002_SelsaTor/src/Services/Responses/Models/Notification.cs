@@ -2,6 +2,8 @@ using Newtonsoft.Json;
 
 using SelsaTor.Models;
 
+using SQLite;
+
 using System;
 
 namespace SelsaTor.Services.Responses.Models
@@ -30,48 +32,56 @@ namespace SelsaTor.Services.Responses.Models
         /// ID.
         /// </summary>
         [JsonProperty("ID")]
-        public string ID { set; private get; }
+        [PrimaryKey]
+        public string ID { set; get; }
 
         /// <summary>
         /// subject.
         /// </summary>
         [JsonProperty("NotificationSubject")]
-        public string Subject { set; private get; }
+        public string Subject { set; get; }
 
         /// <summary>
         /// body.
         /// </summary>
         [JsonProperty("NotificationBody")]
-        public string Body { set; private get; }
+        public string Body { set; get; }
         
         /// <summary>
         /// is alert flag
         /// </summary>
         [JsonProperty("isAlert")]
-        public bool IsAlert { set; private get; }
+        public bool IsAlert { set; get; }
 
         /// <summary>
         /// CreatedOn.
         /// </summary>
         [JsonProperty("CreatedOn")]
-        public DateTime CreatedOn { set; private get; }
+        public DateTime CreatedOn { set; get; }
 
         /// <summary>
         /// receivedOn.
         /// </summary>
         [JsonProperty("RecievedOn")]
-        public DateTime ReceivedOn { set; private get; }
+        public DateTime ReceivedOn { set; get; }
 
         /// <summary>
         /// OpenedOn.
         /// </summary>
         [JsonProperty("OpenedOn")]
-        public DateTime OpenedOn { set; private get; }
+        public DateTime OpenedOn { set; get; }
 
         /// <summary>
         /// Display Font of the notification.
         /// </summary>
         [JsonIgnore]
-        public string DisplayFont { set; private get; }
+        public string DisplayFont { set; get; }
+
+        /// <summary>
+        /// Set while a tap on the notification is being handled, so a second tap is ignored.
+        /// </summary>
+        [JsonIgnore]
+        [Ignore]
+        public bool IsShowPopup { set; get; }
     }
 }

@@ -13,6 +13,6 @@ namespace SelsaTor.Services.Responses.Models
         /// list of notifications.
         /// </summary>
         [JsonProperty("Table")]
-        public IList<Notification> Notifications { set; private get; }
+        public IList<Notification> Notifications { set; get; }
     }
 }

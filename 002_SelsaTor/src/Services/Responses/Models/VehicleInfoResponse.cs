@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using System.ComponentModel.DataAnnotations;
 using SelsaTor.Models;
 using SelsaTor.Services.Interfaces;
 using Newtonsoft.Json;
