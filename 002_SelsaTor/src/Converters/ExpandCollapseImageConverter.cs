@@ -1,14 +1,27 @@
+using System;
+using System.Globalization;
+using SelsaTor.Common;
 using Xamarin.Forms;
 
 namespace SelsaTor.Converters
 {
     public partial class ExpandCollapseImageConverter : IValueConverter
     {
-        /// <summary>
-        /// Only the constructor is declared in this part of the partial class.
-        /// </summary>
         public ExpandCollapseImageConverter()
         {
+        }
+
+        /// <summary>
+        /// An expanded section (true) shows the collapse arrow, a collapsed one the expand arrow.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return value is bool isExpanded && isExpanded ? Constants.COLLAPSE_IMAGE : Constants.EXPAND_IMAGE;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return value?.ToString() == Constants.COLLAPSE_IMAGE;
         }
     }
 }

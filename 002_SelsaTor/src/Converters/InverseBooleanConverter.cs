@@ -1,14 +1,26 @@
+using System;
+using System.Globalization;
 using Xamarin.Forms;
 
 namespace SelsaTor.Converters
 {
     public partial class InverseBooleanConverter : IValueConverter
     {
-        /// <summary>
-        /// Only the constructor is declared in this part of the partial class.
-        /// </summary>
         public InverseBooleanConverter()
         {
+        }
+
+        /// <summary>
+        /// The opposite of the value, both ways.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return !(value is bool flag && flag);
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return !(value is bool flag && flag);
         }
     }
 }
