@@ -224,7 +224,7 @@ namespace SelsaTor.iOS
                 MainPage mainView = Xamarin.Forms.Application.Current.MainPage as MainPage;
                 // Logs the screen shown when the app returns, and resets pages under a policy to
                 // the main content before OnActivated checks them.
-                if (mainView.CurrentPage.BindingContext is PageViewModelBase pageViewModelsetBase)
+                if (((mainView.CurrentPage as NavigationPage)?.CurrentPage ?? mainView.CurrentPage).BindingContext is PageViewModelBase pageViewModelsetBase)
                 {
                     Console.WriteLine($"LOG: APP_IOS_SCREEN {pageViewModelsetBase.DisplayName}");
                     if (pageViewModelsetBase.HasPolicy)
@@ -255,7 +255,7 @@ namespace SelsaTor.iOS
 
                 // Pages under a policy check terms and privacy first; updates are then checked
                 // only once both versions match.
-                if (mainView.CurrentPage.BindingContext is PageViewModelBase pageViewModelBase)
+                if (((mainView.CurrentPage as NavigationPage)?.CurrentPage ?? mainView.CurrentPage).BindingContext is PageViewModelBase pageViewModelBase)
                 {
                     if (pageViewModelBase.HasPolicy)
                         CheckPolicyStatus(pageViewModelBase);
@@ -263,7 +263,7 @@ namespace SelsaTor.iOS
                         CheckForUpdates();
                 }
             }
-            else if (Xamarin.Forms.Application.Current.MainPage is Views.Login)
+            else if ((Xamarin.Forms.Application.Current.MainPage as NavigationPage)?.RootPage is Views.Login)
             {
                 CheckForUpdates();
             }

@@ -100,6 +100,26 @@ namespace UIKit
             loop.Run();
         }
 
+        /// <summary>The user leaves the app: it resigns activation and goes to the background.</summary>
+        public void EnterBackground()
+        {
+            MainThread.Current.Post(_ =>
+            {
+                Delegate.OnResignActivation(this);
+                Delegate.DidEnterBackground(this);
+            }, null);
+        }
+
+        /// <summary>The user comes back to the app: it enters the foreground and is activated.</summary>
+        public void EnterForeground()
+        {
+            MainThread.Current.Post(_ =>
+            {
+                Delegate.WillEnterForeground(this);
+                Delegate.OnActivated(this);
+            }, null);
+        }
+
         /// <summary>Opens the address on the device: the stand-in prints "OPEN: address".</summary>
         public bool OpenUrl(NSUrl url)
         {

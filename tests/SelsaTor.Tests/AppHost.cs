@@ -29,24 +29,25 @@ namespace SelsaTor.Tests
         int _from;
 
         /// <param name="sameDevice">Keep what the app stored on the device, as after a restart; else the device starts empty.</param>
-        public AppHost(bool sameDevice = false)
+        /// <param name="seedPath">The web service's seed data, when not its own seed.json.</param>
+        public AppHost(bool sameDevice = false, string seedPath = null)
         {
             var library = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Library");
             if (!sameDevice && Directory.Exists(library))
                 Directory.Delete(library, true);
-            Server = StartServer();
+            Server = StartServer(seedPath);
             Server.Log = TextWriter.Synchronized(_serverLog);
         }
 
         /// <summary>Starts the stand-in web service, waiting while another run holds its port.</summary>
-        static SoapServer StartServer()
+        static SoapServer StartServer(string seedPath)
         {
             var deadline = DateTime.UtcNow + TimeSpan.FromMinutes(5);
             while (true)
             {
                 try
                 {
-                    return SoapServer.Start(ServerPort);
+                    return SoapServer.Start(ServerPort, seedPath);
                 }
                 catch (Exception ex) when ((ex is System.Net.Sockets.SocketException || ex is System.Net.HttpListenerException) && DateTime.UtcNow < deadline)
                 {
