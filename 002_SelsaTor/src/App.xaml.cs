@@ -45,12 +45,14 @@ namespace SelsaTor
                 await LoadingPage.Completion.Task;
             if (_appState != null)
                 _appState.State = AppState.States.OnStart;
+            SettingsService.Instance.IsAppForeground = true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void OnSleep()
         {
             _appState.State = AppState.States.OnSleep;
+            SettingsService.Instance.IsAppForeground = false;
 
 #if DEBUG
             var pushNotificationStatus = DependencyService.Get<IPushNotification>().CancelAllNotifications();
@@ -67,6 +69,7 @@ namespace SelsaTor
         protected override async void OnResume()
         {
             _appState.State = AppState.States.OnResume;
+            SettingsService.Instance.IsAppForeground = true;
 
 #if DEBUG
             var pushNotificationStatus = DependencyService.Get<IPushNotification>().CancelAllNotifications();
