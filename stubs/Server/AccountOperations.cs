@@ -132,7 +132,12 @@ namespace SelsaTor.Server
         private OperationResult DeleteCustomerAccount(SoapRequest r)
         {
             var caller = RequireK3(r);
+            // The account's login keys outlive it until the app signs out with them
+            // (JSON_DeleteLoginCredentialKey1), as it does right after deleting the account.
+            var loginKeys = State.LoginKeys.Where(p => p.Value == caller.Account).ToList();
             State.DeleteAccount(caller.Account);
+            foreach (var loginKey in loginKeys)
+                State.LoginKeys[loginKey.Key] = loginKey.Value;
             return OperationResult.Ok(true, "The account was deleted.");
         }
 

@@ -57,6 +57,12 @@ namespace SelsaTor.Server
             RegisterAccountOperations();
             RegisterLocationOperations(seed);
             RegisterNotificationOperations(seed);
+            RegisterPaymentOperations(seed);
+            RegisterDocumentOperations(seed);
+            RegisterRenewalOperations(seed);
+            RegisterClaimListOperations(seed);
+            RegisterPolicyOperations();
+            RegisterClaimOperations();
         }
 
         /// <summary>The seed file that ships beside the assembly.</summary>
@@ -294,6 +300,13 @@ namespace SelsaTor.Server
         {
             var e = Find(name);
             return e == null || IsNil(e) ? null : e.Value;
+        }
+
+        /// <summary>A complex parameter's element (such as a PersonContactInfo), or null when it is absent or xsi:nil.</summary>
+        public XElement Element(string name)
+        {
+            var e = Find(name);
+            return e == null || IsNil(e) ? null : e;
         }
 
         /// <summary>An xsd:int parameter; 0 when absent.</summary>

@@ -19,6 +19,10 @@ namespace SelsaTor.Server
         [JsonProperty("accounts")] public List<Account> Accounts { get; set; } = new List<Account>();
         [JsonProperty("offices")] public List<Office> Offices { get; set; } = new List<Office>();
         [JsonProperty("notifications")] public List<AccountNotification> Notifications { get; set; } = new List<AccountNotification>();
+        [JsonProperty("payments")] public List<PolicyPayments> Payments { get; set; } = new List<PolicyPayments>();
+        [JsonProperty("documents")] public List<PolicyDocument> Documents { get; set; } = new List<PolicyDocument>();
+        [JsonProperty("renewals")] public List<Renewal> Renewals { get; set; } = new List<Renewal>();
+        [JsonProperty("claims")] public List<ReportedClaim> Claims { get; set; } = new List<ReportedClaim>();
 
         public static Seed Load(string path)
         {
@@ -108,6 +112,64 @@ namespace SelsaTor.Server
         [JsonProperty("answer2")] public string Answer2 { get; set; }
     }
 
+    /// <summary>
+    /// A claim on a policy, as JSON_CreateReportedClaim stores it: everything the app sent, the
+    /// contacts of each kind, and the photos uploaded for it. Kept in <see cref="ServiceState.Claims"/>.
+    /// </summary>
+    public sealed class ReportedClaim
+    {
+        [JsonProperty("ID")] public int ID { get; set; }
+        [JsonProperty("policyNumber")] public string PolicyNumber { get; set; }
+        [JsonProperty("createdOn")] public DateTime CreatedOn { get; set; }
+        [JsonProperty("isInProgress")] public bool IsInProgress { get; set; }
+        /// <summary>Given when the claim is taken in (then it is no longer in progress); null before.</summary>
+        [JsonProperty("claimNumber")] public string ClaimNumber { get; set; }
+        [JsonProperty("reservesClosed")] public bool ReservesClosed { get; set; }
+        [JsonProperty("notes")] public string Notes { get; set; }
+        [JsonProperty("personReportingLossType")] public string PersonReportingLossType { get; set; }
+        [JsonProperty("didPoliceRespond")] public bool DidPoliceRespond { get; set; }
+        [JsonProperty("policeDept")] public string PoliceDept { get; set; }
+        [JsonProperty("policeReportNumber")] public string PoliceReportNumber { get; set; }
+        [JsonProperty("dateOfIncident")] public string DateOfIncident { get; set; }
+        [JsonProperty("timeOfIncident")] public string TimeOfIncident { get; set; }
+        [JsonProperty("incidentDesc")] public string IncidentDesc { get; set; }
+        [JsonProperty("incidentLocationDesc")] public string IncidentLocationDesc { get; set; }
+        [JsonProperty("selsaTorVehicleDesc")] public string SelsaTorVehicleDesc { get; set; }
+        [JsonProperty("otherVehicleDesc")] public string OtherVehicleDesc { get; set; }
+        [JsonProperty("claimantInsuranceCarrier")] public string ClaimantInsuranceCarrier { get; set; }
+        [JsonProperty("claimantInsurancePolicyNumber")] public string ClaimantInsurancePolicyNumber { get; set; }
+        [JsonProperty("claimantInsuranceClaimNumber")] public string ClaimantInsuranceClaimNumber { get; set; }
+        [JsonProperty("isSelsaTorInsuredTheDriver")] public bool IsSelsaTorInsuredTheDriver { get; set; }
+        [JsonProperty("isOtherDriverTheOwnerOption")] public int IsOtherDriverTheOwnerOption { get; set; }
+        [JsonProperty("latitude")] public string Latitude { get; set; }
+        [JsonProperty("longitude")] public string Longitude { get; set; }
+        [JsonProperty("contacts")] public List<ClaimContact> Contacts { get; set; } = new List<ClaimContact>();
+        [JsonProperty("photos")] public List<ClaimPhoto> Photos { get; set; } = new List<ClaimPhoto>();
+
+        /// <summary>The date and time of the incident as one moment (the minimum date when they do not read as one).</summary>
+        public DateTime DateTimeOfIncident =>
+            DateTime.TryParse((DateOfIncident + " " + TimeOfIncident).Trim(), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var when) ? when : DateTime.MinValue;
+    }
+
+    /// <summary>One person on a claim; Kind is the parameter it came in (PersonReportingLoss, SelsaTorPassenger, Witness…).</summary>
+    public sealed class ClaimContact
+    {
+        [JsonProperty("kind")] public string Kind { get; set; }
+        [JsonProperty("name")] public string Name { get; set; }
+        [JsonProperty("email")] public string Email { get; set; }
+        [JsonProperty("phone")] public string Phone { get; set; }
+        [JsonProperty("address")] public string Address { get; set; }
+        [JsonProperty("city")] public string City { get; set; }
+        [JsonProperty("zipcode")] public string Zipcode { get; set; }
+    }
+
+    /// <summary>A photo uploaded for a claim.</summary>
+    public sealed class ClaimPhoto
+    {
+        [JsonProperty("name")] public string Name { get; set; }
+        [JsonProperty("bytes")] public byte[] Bytes { get; set; }
+    }
+
     /// <summary>A device key: which account and which device it was issued to.</summary>
     public sealed class DeviceBinding
     {
@@ -140,6 +202,9 @@ namespace SelsaTor.Server
 
         /// <summary>The account that last logged in or was created; the next device key binds to it.</summary>
         public Account AwaitingDevice { get; set; }
+
+        /// <summary>Every policy's claims, reported ones and seeded ones alike; a claim's ID is unique here.</summary>
+        public List<ReportedClaim> Claims { get; } = new List<ReportedClaim>();
 
         /// <summary>Email (lower case) → activation codes sent and not yet used.</summary>
         public Dictionary<string, List<string>> ActivationCodes { get; } = new Dictionary<string, List<string>>(StringComparer.Ordinal);

@@ -105,6 +105,32 @@ namespace SelsaTor.Tests
 
         public string WaitForAlert() => WaitForLine(l => l.StartsWith("ALERT: "), "alert");
 
+        /// <summary>Waits until the condition, checked on the main thread, holds.</summary>
+        public void WaitUntil(Func<bool> condition, string what)
+        {
+            var deadline = DateTime.UtcNow + Timeout;
+            while (!OnMainThread(condition))
+            {
+                if (DateTime.UtcNow > deadline)
+                    throw new TimeoutException($"No {what} within {Timeout.TotalSeconds} s. Printed:\n{string.Join("\n", Lines)}");
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Logs the seeded account in from the login page and waits for the main tabs.</summary>
+        public AppHost SignIn()
+        {
+            var login = ViewModel<SelsaTor.ViewModels.LoginViewModel>();
+            OnMainThread(() =>
+            {
+                login.Email = "holder@example.com";
+                login.Zip = "70112";
+                login.Password = "Drive#2024";
+            });
+            Tap(login.LoginCommand, "Home");
+            return this;
+        }
+
         /// <summary>Runs on the app's main thread and returns what it returns.</summary>
         public T OnMainThread<T>(Func<T> func)
         {

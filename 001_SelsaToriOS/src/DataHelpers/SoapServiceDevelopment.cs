@@ -162,8 +162,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -227,8 +227,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<int>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -263,8 +263,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -321,8 +321,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -377,8 +377,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -410,8 +410,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<bool>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -441,8 +441,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<bool>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -475,8 +475,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<bool>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -508,8 +508,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 var _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
                 DeviceAuthComplete(_responseObj);
             }
@@ -562,8 +562,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -591,8 +591,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<SecurityQuestions>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -622,8 +622,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<NotificationsResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -652,8 +652,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -686,8 +686,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<global::SelsaTor.Models.Documents>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -715,8 +715,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<global::SelsaTor.Models.Documents>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -747,8 +747,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DocumentsTest>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -776,8 +776,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DocumentsTest>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -809,8 +809,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -839,8 +839,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PreviouslyReportedClaimModel>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -871,8 +871,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -938,8 +938,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -969,8 +969,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1000,8 +1000,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<InsuredVehicleInfoListResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1034,8 +1034,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1064,8 +1064,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1094,8 +1094,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1124,8 +1124,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1154,8 +1154,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1184,8 +1184,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1218,8 +1218,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1249,8 +1249,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1280,8 +1280,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1312,8 +1312,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1341,8 +1341,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1372,8 +1372,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<OpenClaimModel>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1402,8 +1402,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<NearestLocation>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1431,8 +1431,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<LocationModel>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1460,8 +1460,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<LocationsModel>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else
@@ -1495,8 +1495,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetMonthlyPaymentAmountCompleted(_responseObj);
             }
@@ -1509,8 +1509,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = "Call returned an unexpected null response",
-                    HasReturnError = true
+                    ResponseMessage = "Call returned an unexpected null response",
+                    isSuccessful = false
                 };
                 OnGetMonthlyPaymentAmountCompleted(_responseObj);
             }
@@ -1534,8 +1534,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetPolicyRenewalProcessIDCompleted(_responseObj);
             }
@@ -1548,8 +1548,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = "Call returned an unexpected null response",
-                    HasReturnError = true
+                    ResponseMessage = "Call returned an unexpected null response",
+                    isSuccessful = false
                 };
                 OnGetPolicyRenewalProcessIDCompleted(_responseObj);
             }
@@ -1577,8 +1577,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnStartPolicyRenewalCompleted(_responseObj);
             }
@@ -1608,8 +1608,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetPolicyRenewalPaymentPlansCompleted(_responseObj);
             }
@@ -1622,8 +1622,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ReturnMessage = "Error: Call returned an unexpected response",
-                    HasReturnError = true
+                    ResponseMessage = "Error: Call returned an unexpected response",
+                    isSuccessful = false
                 };
                 OnGetPolicyRenewalPaymentPlansCompleted(_responseObj);
             }
@@ -1648,8 +1648,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetDefaultPolicyRenewalPaymentPlanCompleted(_responseObj);
             }
@@ -1662,8 +1662,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = "Error: Call returned an unexpected response",
-                    HasReturnError = true
+                    ResponseMessage = "Error: Call returned an unexpected response",
+                    isSuccessful = false
                 };
                 OnGetDefaultPolicyRenewalPaymentPlanCompleted(_responseObj);
             }
@@ -1692,8 +1692,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -1723,8 +1723,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -1758,8 +1758,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -1793,8 +1793,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetPolicyRenewalPaymentPlanDetailsCompleted(_responseObj);
             }
@@ -1807,8 +1807,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ReturnMessage = "Error: Call returned an unexpected response",
-                    HasReturnError = true
+                    ResponseMessage = "Error: Call returned an unexpected response",
+                    isSuccessful = false
                 };
                 OnGetPolicyRenewalPaymentPlanDetailsCompleted(_responseObj);
             }
@@ -1834,8 +1834,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -1865,8 +1865,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<RenewPolicyChecklistResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetPolicyRenewalChecklistItemsCompleted(_responseObj);
             }
@@ -1879,8 +1879,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<RenewPolicyChecklistResponse>()
                 {
-                    ReturnMessage = "Error: Call returned an unexpected response",
-                    HasReturnError = true
+                    ResponseMessage = "Error: Call returned an unexpected response",
+                    isSuccessful = false
                 };
                 OnGetPolicyRenewalChecklistItemsCompleted(_responseObj);
             }
@@ -1905,8 +1905,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PhoneInfoListResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetPolicyRenewalPhoneNumbersCompleted(_responseObj);
             }
@@ -1919,8 +1919,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PhoneInfoListResponse>()
                 {
-                    ReturnMessage = "Error: Call returned an unexpected response",
-                    HasReturnError = true
+                    ResponseMessage = "Error: Call returned an unexpected response",
+                    isSuccessful = false
                 };
                 OnGetPolicyRenewalPhoneNumbersCompleted(_responseObj);
             }
@@ -1945,8 +1945,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<VehicleInfoListResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetVehiclesInPolicyCompleted(_responseObj);
             }
@@ -1959,8 +1959,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<VehicleInfoListResponse>()
                 {
-                    ReturnMessage = "Error: Call returned an unexpected response",
-                    HasReturnError = true
+                    ResponseMessage = "Error: Call returned an unexpected response",
+                    isSuccessful = false
                 };
                 OnGetVehiclesInPolicyCompleted(_responseObj);
             }
@@ -1985,8 +1985,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetIncludedDriversInPolicyCompleted(_responseObj);
             }
@@ -1999,8 +1999,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ReturnMessage = "Error: Call returned an unexpected response",
-                    HasReturnError = true
+                    ResponseMessage = "Error: Call returned an unexpected response",
+                    isSuccessful = false
                 };
                 OnGetIncludedDriversInPolicyCompleted(_responseObj);
             }
@@ -2025,8 +2025,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetExcludedDriversInPolicyCompleted(_responseObj);
             }
@@ -2039,8 +2039,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ReturnMessage = "Error: Call returned an unexpected response",
-                    HasReturnError = true
+                    ResponseMessage = "Error: Call returned an unexpected response",
+                    isSuccessful = false
                 };
                 OnGetExcludedDriversInPolicyCompleted(_responseObj);
             }
@@ -2065,8 +2065,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetExcludedDriversInPolicyForVehicleCompleted(_responseObj);
             }
@@ -2079,8 +2079,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<DriverInfoListResponse>()
                 {
-                    ReturnMessage = "Error: Call returned an unexpected response",
-                    HasReturnError = true
+                    ResponseMessage = "Error: Call returned an unexpected response",
+                    isSuccessful = false
                 };
                 OnGetExcludedDriversInPolicyForVehicleCompleted(_responseObj);
             }
@@ -2112,8 +2112,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -2182,8 +2182,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -2213,8 +2213,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<SavedPaymentListResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetSavedPaymentsCompleted(_responseObj);
             }
@@ -2227,8 +2227,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<SavedPaymentListResponse>()
                 {
-                    ReturnMessage = "Error: Call returned an unexpected response",
-                    HasReturnError = true
+                    ResponseMessage = "Error: Call returned an unexpected response",
+                    isSuccessful = false
                 };
                 OnGetSavedPaymentsCompleted(_responseObj);
             }
@@ -2253,8 +2253,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -2284,8 +2284,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -2318,8 +2318,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
             }
             else if (e.Result != null)
@@ -2330,8 +2330,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = "Call returned an unexpected null response",
-                    HasReturnError = true
+                    ResponseMessage = "Call returned an unexpected null response",
+                    isSuccessful = false
                 };
             }
 
@@ -2357,8 +2357,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -2388,8 +2388,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -2422,8 +2422,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false
                 };
                 OnGetPolicyRenewalPaymentPlansTestCompleted(_responseObj);
             }
@@ -2436,8 +2436,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ReturnMessage = "Call returned an unexpected null response",
-                    HasReturnError = true
+                    ResponseMessage = "Call returned an unexpected null response",
+                    isSuccessful = false
                 };
                 OnGetPolicyRenewalPaymentPlansTestCompleted(_responseObj);
             }
@@ -2462,8 +2462,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnGetPolicyRenewalPaymentPlanDetailsTestCompleted(_responseObj);
             }
@@ -2476,8 +2476,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<PaymentPlanListResponse>()
                 {
-                    ReturnMessage = "Call returned an unexpected null response",
-                    HasReturnError = true
+                    ResponseMessage = "Call returned an unexpected null response",
+                    isSuccessful = false
                 };
                 OnGetPolicyRenewalPaymentPlanDetailsTestCompleted(_responseObj);
             }
@@ -2506,8 +2506,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 OnSetPolicyRenewalIDforTESTINGCompleted(_responseObj);
             }
@@ -2537,8 +2537,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 MaximumMonthlyCompleted(_responseObj);
             }
@@ -2551,8 +2551,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = "Call returned an unexpected null response",
-                    HasReturnError = true
+                    ResponseMessage = "Call returned an unexpected null response",
+                    isSuccessful = false
                 };
                 MaximumMonthlyCompleted(_responseObj);
             }
@@ -2582,8 +2582,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<FinanceStatus>()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
                 FinanceStatusCompleted(_responseObj);
             }
@@ -2596,8 +2596,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponse<FinanceStatus>()
                 {
-                    ReturnMessage = "Call returned an unexpected null response",
-                    HasReturnError = true
+                    ResponseMessage = "Call returned an unexpected null response",
+                    isSuccessful = false
                 };
                 FinanceStatusCompleted(_responseObj);
             }
@@ -2626,8 +2626,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -2660,8 +2660,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -2691,8 +2691,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else
@@ -2724,8 +2724,8 @@ namespace SelsaTor.iOS.DataHelpers
             {
                 _responseObj = new ServiceResponseBase()
                 {
-                    ReturnMessage = e.Error.Message,
-                    HasReturnError = true,
+                    ResponseMessage = e.Error.Message,
+                    isSuccessful = false,
                 };
             }
             else

@@ -11,14 +11,20 @@ namespace SelsaTor.Behaviors
 
 		protected override void OnAttachedTo(Entry bindable)
 		{
+			base.OnAttachedTo(bindable);
+			bindable.TextChanged += OnTextChanged;
 		}
 
 		protected override void OnDetachingFrom(Entry bindable)
 		{
+			bindable.TextChanged -= OnTextChanged;
+			base.OnDetachingFrom(bindable);
 		}
 
 		private void OnTextChanged(object sender, TextChangedEventArgs e)
 		{
+			if (MaxLength > 0 && e.NewTextValue?.Length > MaxLength)
+				((Entry)sender).Text = e.NewTextValue.Substring(0, MaxLength);
 		}
 	}
 }

@@ -8,10 +8,14 @@ namespace SelsaTor.Behaviors
 
 		protected override void OnAttachedTo(Entry bindable)
 		{
+			base.OnAttachedTo(bindable);
+			bindable.Unfocused += OnTextChanged;
 		}
 
 		protected override void OnDetachingFrom(Entry bindable)
 		{
+			bindable.Unfocused -= OnTextChanged;
+			base.OnDetachingFrom(bindable);
 		}
 
 		/// <summary>
@@ -20,6 +24,7 @@ namespace SelsaTor.Behaviors
 		/// </summary>
 		private void OnTextChanged(object sender, FocusEventArgs e)
 		{
+			IsValid = !string.IsNullOrWhiteSpace(((Entry)sender).Text);
 		}
 	}
 }

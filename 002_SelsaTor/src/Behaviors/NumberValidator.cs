@@ -1,3 +1,4 @@
+using System.Linq;
 using Xamarin.Forms;
 
 namespace SelsaTor.Behaviors
@@ -11,14 +12,23 @@ namespace SelsaTor.Behaviors
 
 		protected override void OnAttachedTo(Entry bindable)
 		{
+			base.OnAttachedTo(bindable);
+			bindable.TextChanged += OnTextChanged;
 		}
 
 		protected override void OnDetachingFrom(Entry bindable)
 		{
+			bindable.TextChanged -= OnTextChanged;
+			base.OnDetachingFrom(bindable);
 		}
 
 		private void OnTextChanged(object sender, TextChangedEventArgs e)
 		{
+			// Anything but digits is taken out again as it is typed.
+			var digits = new string((e.NewTextValue ?? string.Empty).Where(char.IsDigit).ToArray());
+			IsValid = digits.Length > 0;
+			if (digits != (e.NewTextValue ?? string.Empty))
+				((Entry)sender).Text = digits;
 		}
 	}
 }

@@ -1,3 +1,5 @@
+using System.Text.RegularExpressions;
+using SelsaTor.Common;
 using Xamarin.Forms;
 
 namespace SelsaTor.Behaviors
@@ -11,14 +13,19 @@ namespace SelsaTor.Behaviors
 
 		protected override void OnAttachedTo(Entry bindable)
 		{
+			base.OnAttachedTo(bindable);
+			bindable.TextChanged += OnTextChanged;
 		}
 
 		protected override void OnDetachingFrom(Entry bindable)
 		{
+			bindable.TextChanged -= OnTextChanged;
+			base.OnDetachingFrom(bindable);
 		}
 
 		private void OnTextChanged(object sender, TextChangedEventArgs e)
 		{
+			IsValid = Regex.IsMatch(e.NewTextValue ?? string.Empty, Constants.ZIP_REGEX_PATTERN);
 		}
 	}
 }

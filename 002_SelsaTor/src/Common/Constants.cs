@@ -10,6 +10,10 @@ namespace SelsaTor.Common
         /// </summary>
         public const string BaseUrl = BaseIpAddress + "webapps/selfservicemobile/mobile-webservice.asmx";
         public const short IMAGE_UPLOAD_BATCH_COUNT = 3;
+        //Report CLAIM - how the incident's date and time are shown, kept and sent
+        public const string UI_DATE_FORMAT = "MM/dd/yyyy";
+        public const string UI_TIME_FORMAT = "hh:mm tt";
+        public const string SELF_SERVICE_ACTION_ID = "MakeChanges";
         public const int IPHONEX_NOTCH_HEIGHT = 20;
         //Report CLAIM - Page 4
         public const int MAX_PASSENGERS = 5;

@@ -1,7 +1,7 @@
 namespace SelsaTor.Common
 {
     /// <summary>
-    /// Name is 0 and the default. Zip, the last value, is 5.
+    /// Name is 0 and the default. Zip is 5; None, the last value, means no field is in error.
     /// </summary>
     public enum ContactField
     {
@@ -10,6 +10,7 @@ namespace SelsaTor.Common
         Email,
         StreetAddress,
         City,
-        Zip
+        Zip,
+        None
     }
 }

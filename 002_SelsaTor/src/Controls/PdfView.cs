@@ -6,14 +6,16 @@ namespace SelsaTor.Controls
     public class PdfView : WebView
     {
         /// <summary>
-        /// Bindable Uri for the document; the default is null until set.
+        /// Bindable Uri for the document; the default is null until set. Setting it loads the
+        /// document.
         /// </summary>
         public static readonly BindableProperty UriProperty =
             BindableProperty.Create(
                 propertyName: "Uri",
                 returnType: typeof(string),
                 declaringType: typeof(PdfView),
-                defaultValue: default(string));
+                defaultValue: default(string),
+                propertyChanged: (bindable, oldValue, newValue) => ((PdfView)bindable).Source = (string)newValue);
 
         /// <summary>
         /// ZoomLevel defaults to 10 when no value is bound.

@@ -13,6 +13,8 @@ namespace SelsaTor.Models
         /// </summary>
         public int HasAdditionalParties
         {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => _hasAdditionalParties;
             // NoInlining keeps the setter as its own method at runtime.
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _hasAdditionalParties = value;
@@ -21,6 +23,8 @@ namespace SelsaTor.Models
 
         public List<ContactInfo> Contacts
         {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => _contacts;
             [MethodImpl(MethodImplOptions.NoInlining)]
             set => _contacts = value;
         }

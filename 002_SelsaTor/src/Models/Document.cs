@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Input;
+using SelsaTor.Common;
 using Xamarin.Forms;
 
 namespace SelsaTor.Models
@@ -165,11 +166,24 @@ namespace SelsaTor.Models
 
     }
     /// <summary>
-    /// Row bound to a document list screen. The button texts and commands have getters only and no
-    /// constructor is shown, so they stay null unless set in a derived type.
+    /// Row bound to a document list screen. Its buttons send the row through MessagingCenter to
+    /// the page's view model.
     /// </summary>
     public class Document
     {
+        public Document()
+        {
+            ViewButtonText = AppResources.ViewButtonText;
+            EmailButtonText = AppResources.EmailButtonText;
+            DownloadButtonText = AppResources.DownloadButtonText;
+            PrintButtonText = AppResources.PrintButtonText;
+
+            ViewDocCommand = new Command(() => MessagingCenter.Send(this, Constants.VIEW_DOCUMENT_MESSAGE_CONTRACT));
+            EmailDocCommand = new Command(() => MessagingCenter.Send(this, Constants.EMAIL_DOCUMENT_MESSAGE_CONTRACT));
+            DownloadDocCommand = new Command(() => MessagingCenter.Send(this, Constants.DOWNLOAD_DOCUMENT_MESSAGE_CONTRACT));
+            PrintDocCommand = new Command(() => MessagingCenter.Send(this, Constants.PRINT_DOCUMENT_MESSAGE_CONTRACT));
+        }
+
         private string _DocumentID;
         public string DocumentID
         {

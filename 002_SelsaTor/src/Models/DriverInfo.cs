@@ -161,5 +161,13 @@ namespace SelsaTor.Models
             }
         }
 
+        /// <summary>
+        /// The driver as a claim contact; the fields have the same names, Address is StreetAddress.
+        /// </summary>
+        public ContactInfo AsContactInfo()
+        {
+            return new ContactInfo { Name = _name, Phone = _phone, Email = _email, StreetAddress = _address, City = _city, Zip = _zip };
+        }
+
     }
 }

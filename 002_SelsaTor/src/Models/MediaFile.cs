@@ -18,6 +18,7 @@ namespace SelsaTor.Models
         private int _imageID;
         private string _path;
         private string _previewPath;
+        private byte[] _imageData;
         /// <summary>
         /// MediaFileType comes from SelsaTor.Common.
         /// </summary>
@@ -41,6 +42,7 @@ namespace SelsaTor.Models
 
         public int ImageID
         {
+            get => _imageID;
             set
             {
                 _imageID = value;
@@ -49,6 +51,7 @@ namespace SelsaTor.Models
 
         public string Path
         {
+            get => _path;
             set
             {
                 _path = value;
@@ -57,6 +60,7 @@ namespace SelsaTor.Models
 
         public string PreviewPath
         {
+            get => _previewPath;
             set
             {
                 _previewPath = value;
@@ -71,8 +75,24 @@ namespace SelsaTor.Models
             }
         }
 
+        /// <summary>
+        /// The image's contents, read when it was picked; sent as they are when it is uploaded.
+        /// </summary>
+        public byte[] ImageData
+        {
+            get => _imageData;
+        }
+
         public MediaFile()
         {
+        }
+
+        public MediaFile(int imageID, string path, byte[] imageData)
+        {
+            _imageID = imageID;
+            _path = path;
+            _previewPath = path;
+            _imageData = imageData;
         }
     }
 }

@@ -11,6 +11,7 @@ namespace SelsaTor.Models
 
         public IList<OpenClaimTable> Table
         {
+            get => _table;
             set
             {
                 _table = value;

@@ -20,6 +20,7 @@ namespace SelsaTor.Models
         [JsonProperty("ID")]
         public int ClaimId
         {
+            get => _claimId;
             set
             {
                 _claimId = value;
@@ -29,6 +30,7 @@ namespace SelsaTor.Models
         [JsonProperty("ClaimNumber")]
         public string ClaimNumber
         {
+            get => _claimNumber;
             set
             {
                 _claimNumber = value;
@@ -42,6 +44,7 @@ namespace SelsaTor.Models
         [JsonProperty("ReservesClosed")]
         public int Status
         {
+            get => _status;
             set
             {
                 _status = value;
@@ -54,6 +57,7 @@ namespace SelsaTor.Models
         [JsonProperty("DateTimeOfIncident")]
         public string DateTimeOfIncident
         {
+            get => _dateTimeOfIncident;
             set
             {
                 _dateTimeOfIncident = value;
@@ -63,6 +67,7 @@ namespace SelsaTor.Models
         [JsonProperty("CreatedOn")]
         public string CreatedOn
         {
+            get => _createdOn;
             set
             {
                 _createdOn = value;
@@ -72,6 +77,7 @@ namespace SelsaTor.Models
         [JsonProperty("PolicyNumber")]
         public string PolicyNumber
         {
+            get => _policyNumber;
             set
             {
                 _policyNumber = value;

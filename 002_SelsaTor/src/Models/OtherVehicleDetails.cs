@@ -18,6 +18,11 @@ namespace SelsaTor.Models
 
         public int IsDriverOwner
         {
+            get
+            {
+                return _isDriverOwner;
+            }
+
             set
             {
                 _isDriverOwner = value;
@@ -26,6 +31,11 @@ namespace SelsaTor.Models
 
         public string OtherVehicleInfo
         {
+            get
+            {
+                return _otherVehicleInfo;
+            }
+
             set
             {
                 _otherVehicleInfo = value;
@@ -34,6 +44,11 @@ namespace SelsaTor.Models
 
         public ContactInfo DriverContact
         {
+            get
+            {
+                return _driverContact;
+            }
+
             set
             {
                 _driverContact = value;
@@ -42,6 +57,11 @@ namespace SelsaTor.Models
 
         public ContactInfo OwnerContact
         {
+            get
+            {
+                return _ownerContact;
+            }
+
             set
             {
                 _ownerContact = value;
@@ -53,6 +73,11 @@ namespace SelsaTor.Models
         /// </summary>
         public List<ContactInfo> Passengers
         {
+            get
+            {
+                return _passengers;
+            }
+
             set
             {
                 _passengers = value;

@@ -17,6 +17,7 @@ namespace SelsaTor.Models
 
         public IList<ReportedClaimObj> Table
         {
+            get => _table;
             set
             {
                 _table = value;
@@ -47,6 +48,7 @@ namespace SelsaTor.Models
 
         public int id
         {
+            get => _id;
             set
             {
                 _id = value;
@@ -55,6 +57,7 @@ namespace SelsaTor.Models
 
         public int TrackingID
         {
+            get => _trackingId;
             set
             {
                 _trackingId = value;
@@ -63,6 +66,7 @@ namespace SelsaTor.Models
 
         public int isInProgress
         {
+            get => _isInProgress;
             set
             {
                 _isInProgress = value;
@@ -71,6 +75,7 @@ namespace SelsaTor.Models
 
         public string ReportedByPersonType
         {
+            get => _reportedByPersonType;
             set
             {
                 _reportedByPersonType = value;
@@ -79,6 +84,7 @@ namespace SelsaTor.Models
 
         public DateTime DateTimeOfIncident
         {
+            get => _dateTimeOfIncident;
             set
             {
                 _dateTimeOfIncident = value;
@@ -87,6 +93,7 @@ namespace SelsaTor.Models
 
         public DateTime CreatedOn
         {
+            get => _createdOn;
             set
             {
                 _createdOn = value;

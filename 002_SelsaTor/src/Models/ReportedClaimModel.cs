@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using SelsaTor.Common;
 using Newtonsoft.Json;
 
@@ -23,6 +25,8 @@ namespace SelsaTor.Models
         private string _statusLabel;
         private ClaimStatus _claimNumberStatus;
         private ClaimStatus _claimStatus;
+        private string _notes;
+        private string _claimTrackingInformationMessage;
 
         [JsonProperty("ClaimId")]
         public int ClaimId
@@ -31,6 +35,7 @@ namespace SelsaTor.Models
             set
             {
                 _claimId = value;
+                OnPropertyChanged();
             }
         }
 
@@ -41,6 +46,7 @@ namespace SelsaTor.Models
             set
             {
                 _trackingId = value;
+                OnPropertyChanged();
             }
         }
 
@@ -51,6 +57,7 @@ namespace SelsaTor.Models
             set
             {
                 _claimNumber = value;
+                OnPropertyChanged();
             }
         }
 
@@ -65,6 +72,7 @@ namespace SelsaTor.Models
             set
             {
                 _status = value;
+                OnPropertyChanged();
             }
         }
 
@@ -78,6 +86,7 @@ namespace SelsaTor.Models
             set
             {
                 _dateTimeOfIncident = value;
+                OnPropertyChanged();
             }
         }
 
@@ -88,6 +97,7 @@ namespace SelsaTor.Models
             set
             {
                 _createdOn = value;
+                OnPropertyChanged();
             }
         }
 
@@ -98,6 +108,7 @@ namespace SelsaTor.Models
             set
             {
                 _policyNumber = value;
+                OnPropertyChanged();
             }
         }
 
@@ -112,6 +123,7 @@ namespace SelsaTor.Models
             set
             {
                 _claimNumberLabel = value;
+                OnPropertyChanged();
             }
         }
 
@@ -122,6 +134,7 @@ namespace SelsaTor.Models
             set
             {
                 _statusLabel = value;
+                OnPropertyChanged();
             }
         }
 
@@ -136,6 +149,7 @@ namespace SelsaTor.Models
             set
             {
                 _claimNumberStatus = value;
+                OnPropertyChanged();
             }
         }
 
@@ -146,7 +160,50 @@ namespace SelsaTor.Models
             set
             {
                 _claimStatus = value;
+                OnPropertyChanged();
             }
+        }
+
+        [JsonProperty("Notes")]
+        public string Notes
+        {
+            get => _notes;
+            set
+            {
+                _notes = value;
+                OnPropertyChanged();
+            }
+        }
+
+        [JsonIgnore]
+        public string ClaimTrackingInformationMessage
+        {
+            get => _claimTrackingInformationMessage;
+            set
+            {
+                _claimTrackingInformationMessage = value;
+                OnPropertyChanged();
+            }
+        }
+
+        [JsonIgnore]
+        public bool HasClaimTrackingInformationMessage => !String.IsNullOrEmpty(_claimTrackingInformationMessage);
+
+        /// <summary>
+        /// The raw date strings as the app shows them; text that does not read as a date is shown
+        /// as it is.
+        /// </summary>
+        [JsonIgnore]
+        public string FormattedCreatedOn => FormatDate(_createdOn);
+
+        [JsonIgnore]
+        public string FormattedDateOfLoss => FormatDate(_dateTimeOfIncident);
+
+        private static string FormatDate(string date)
+        {
+            return DateTime.TryParse(date, CultureInfo.InvariantCulture, DateTimeStyles.None, out var value)
+                ? value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)
+                : date;
         }
     }
 }

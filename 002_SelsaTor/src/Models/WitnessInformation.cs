@@ -10,8 +10,8 @@ namespace SelsaTor.Models
         int _hasWitness;
         List<ContactInfo> _contacts;
 
-        public int HasWitness { set => _hasWitness = value; }
-        public List<ContactInfo> Contacts { set => _contacts = value; }
+        public int HasWitness { get => _hasWitness; set => _hasWitness = value; }
+        public List<ContactInfo> Contacts { get => _contacts; set => _contacts = value; }
 
     }
 }

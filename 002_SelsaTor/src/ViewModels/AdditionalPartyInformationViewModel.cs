@@ -1,5 +1,4 @@
-using SelsaTor.Services.Interfaces;
-using SelsaTor.Services.ServiceProviders;
+using SelsaTor.Common;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -7,19 +6,13 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using SelsaTor.Models;
-using SelsaTor.Services.Common;
-using SelsaTor.Views;
-using Business;
-using SelsaTor.Business;
-using SelsaTor.Business.Tables;
 using Xamarin.Forms;
-using Xamarin.Essentials;
 
 namespace SelsaTor.ViewModels
 {
     /// <summary>
-    /// Collects optional driver and contact details for a claim; the first entry is the main
-    /// contact, the rest are additional parties.
+    /// Collects the additional parties of a claim: whether there were any (0 Yes, 1 No, 2 Unknown)
+    /// and, for Yes, their contacts.
     /// </summary>
     public class AdditionalPartyInformationViewModel : PageViewModelBase
     {
@@ -33,11 +26,11 @@ namespace SelsaTor.ViewModels
 
         Action<int> _onAdditionalPartyOptionsLoaded;
         Action<AdditionalPartyInformation> _submitted;
-        public bool IsContactsRefreshing { [MethodImpl(MethodImplOptions.NoInlining)] set { _isContactsRefreshing = value; OnPropertyChanged(); } }
+        public bool IsContactsRefreshing { [MethodImpl(MethodImplOptions.NoInlining)] get => _isContactsRefreshing; [MethodImpl(MethodImplOptions.NoInlining)] set { _isContactsRefreshing = value; OnPropertyChanged(); } }
         /// <summary>
-        /// -1 means not answered; Submit then derives the value from how many contacts exist.
+        /// -1 means not answered, which Submit does not accept.
         /// </summary>
-        public int HasAdditionalParties { [MethodImpl(MethodImplOptions.NoInlining)] set { _hasAdditionalParties = value; OnPropertyChanged(); } }
+        public int HasAdditionalParties { [MethodImpl(MethodImplOptions.NoInlining)] get => _hasAdditionalParties; [MethodImpl(MethodImplOptions.NoInlining)] set { _hasAdditionalParties = value; OnPropertyChanged(); } }
         public Action<int> OnAdditionalPartyOptionsLoaded { [MethodImpl(MethodImplOptions.NoInlining)] set => _onAdditionalPartyOptionsLoaded = value; }
         public Action<AdditionalPartyInformation> Submitted { [MethodImpl(MethodImplOptions.NoInlining)] set => _submitted = value; }
         public ObservableCollection<PickerItem> AdditionalPartyOptions { [MethodImpl(MethodImplOptions.NoInlining)] get => _additionalPartyOptions; [MethodImpl(MethodImplOptions.NoInlining)] set { _additionalPartyOptions = value; OnPropertyChanged(); } }
@@ -49,15 +42,29 @@ namespace SelsaTor.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         public AdditionalPartyInformationViewModel()
         {
+            _hasAdditionalParties = -1;
+            _additionalPartyOptions = new ObservableCollection<PickerItem>();
+            _contactInfoViewModels = new ObservableCollection<ContactInfoViewModel>();
+
             // Replaces the whole collection rather than adding to it, so bindings see a new
             // instance; the new entry's ID is the old count, e.g. two entries give ID 2.
-            AddContact = new Command((idObj) =>
+            AddContact = new Command(async (idObj) =>
             {
+                if (_contactInfoViewModels.Count >= Constants.MAX_ADDITIONAL_PARTIES)
+                {
+                    await NavigationService.ShowMessage(AppResources.ReportClaimStep5Heading, AppResources.MaximumAdditionalPartyLimit);
+                    return;
+                }
                 ContactInfoViewModels = new ObservableCollection<ContactInfoViewModel>(ContactInfoViewModels)
                 {
                     new ContactInfoViewModel
                     {
-                        ID = _contactInfoViewModels.Count
+                        ID = _contactInfoViewModels.Count,
+                        DisplayHeadingFormat = AppResources.AdditionalPartyContactHeadingFormat,
+                        ShowHeading = true,
+                        CanDelete = true,
+                        IsNameMandatory = true,
+                        OnDelete = Handle_DeleteContact
                     }
                 };
             });
@@ -70,7 +77,7 @@ namespace SelsaTor.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnPageAppearing()
         {
-            Title = "Optional Driver/Contact Info";
+            Title = AppResources.ReportClaimStep5Heading;
 
             LoadAdditionalPartyOptions();
 
@@ -83,8 +90,11 @@ namespace SelsaTor.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadAdditionalPartyOptions()
         {
-            // Passes 0 when the options list has not been set.
-            _onAdditionalPartyOptionsLoaded?.Invoke(_additionalPartyOptions?.Count ?? 0);
+            // The Yes/No/Unknown answers, filled once; a picked value is the answer's index.
+            if (_additionalPartyOptions.Count == 0)
+                foreach (var item in LocalData.YesNoUnknownOptions)
+                    _additionalPartyOptions.Add(item);
+            _onAdditionalPartyOptionsLoaded?.Invoke(_additionalPartyOptions.Count);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -102,60 +112,32 @@ namespace SelsaTor.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Load(AdditionalPartyInformation additionalPartyInformation, Action onComplete)
         {
-            if (_claimData == null)
-                _claimData = new ClaimData();
+            HasAdditionalParties = additionalPartyInformation.HasAdditionalParties;
 
-			// The first stored contact fills the claim's main contact fields; later ones become
-			// extra forms.
-			if (additionalPartyInformation.Contacts != null && additionalPartyInformation.Contacts.Count > 0)
+            // Clears forms left from an earlier load so the contacts below are not appended
+            // twice; with no stored contacts one empty form stays.
+            Handle_ResetContacts();
+
+            if (additionalPartyInformation.Contacts != null && additionalPartyInformation.Contacts.Count > 0)
             {
-                var firstInfo = additionalPartyInformation.Contacts[0];
-
-                _claimData.ContactName = firstInfo.ContactName;
-                _claimData.Phone = firstInfo.Phone;
-                _claimData.Email = firstInfo.Email;
-
-                // An address already on the claim is kept; the contact's address is used only when
-                // the claim has none.
-                if (string.IsNullOrEmpty(_claimData.StreetAddress))
-                {
-                    _claimData.StreetAddress = firstInfo.Address;
-                    _claimData.City = firstInfo.City;
-                    _claimData.PostCode = firstInfo.PostalCode;
-                }
-
-                // Clears forms left from an earlier load so the extra contacts below are not
-                // appended twice.
-                if (_additionalPartyOptions.Count == 0 || _contactInfoViewModels.Count > 0)
-                    Handle_ResetContacts();
-
-                // Starts at 1 because entry 0 went to the claim fields; IDs are shifted down by
-                // one to match.
-                for (int index = 1; index < additionalPartyInformation.Contacts.Count; index++)
+                ContactInfoViewModels = new ObservableCollection<ContactInfoViewModel>();
+                for (int index = 0; index < additionalPartyInformation.Contacts.Count; index++)
                 {
                     ContactInfo contactInfo = additionalPartyInformation.Contacts[index];
 
-                    ContactInfoViewModels.Add(new ContactInfoViewModel
-                    {
-                        ID = index - 1,
-                        IsNameMandatory = contactInfo.NameMandatory,
-                        IsPhoneMandatory = contactInfo.TelephoneMandatory,
-                        IsEmailMandatory = contactInfo.EmailAddressMandatory,
-                        IsAddressMandatory = contactInfo.AddressMandatory,
-                        IsCityMandatory = contactInfo.CityMandatory,
-                        IsZipCodeMandatory = contactInfo.PostcodeMandatory
-                    });
+                    AddContact.Execute(null);
+                    ContactInfoViewModel contactInfoViewModel = ContactInfoViewModels[index];
+                    contactInfoViewModel.Name = contactInfo.Name;
+                    contactInfoViewModel.Phone = contactInfo.Phone;
+                    contactInfoViewModel.Email = contactInfo.Email;
+                    contactInfoViewModel.StreetAddress = contactInfo.StreetAddress;
+                    contactInfoViewModel.City = contactInfo.City;
+                    contactInfoViewModel.Zip = contactInfo.Zip;
                 }
             }
-            else if (_contactInfoViewModels.Count == 0)
-                Handle_ResetContacts();
-
-            // Options are only requested if still empty after the reset above.
-            if (_additionalPartyOptions.Count == 0)
-                LoadAdditionalPartyOptions();
 
             // Called on every path, after all forms are built.
-            onComplete();
+            onComplete?.Invoke();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -173,6 +155,16 @@ namespace SelsaTor.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         private async Task<bool> Validate()
         {
+            if (_hasAdditionalParties < 0)
+            {
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep5Heading, AppResources.MandatoryAnyAdditionalPartyValidation);
+                return false;
+            }
+
+            // Without additional parties no contact is asked for.
+            if (IsSkipping)
+                return true;
+
             // Stops at the first contact with an error, so only one message and one focus happen
             // per submit.
             foreach (ContactInfoViewModel contactInfoViewModel in ContactInfoViewModels)
@@ -181,10 +173,7 @@ namespace SelsaTor.ViewModels
 
                 if (contactInfoViewModel.ErrorField != Common.ContactField.None)
                 {
-                    ErrorMessage = contactInfoViewModel.ValidationMessage;
-
-                    DependencyService.Get<IPushNotification>()
-                        .ShowNotification("Optional Driver/Contact Info Missing Attention", contactInfoViewModel.ValidationMessage);
+                    await NavigationService.ShowMessage(AppResources.ReportClaimStep5Heading, contactInfoViewModel.ValidationMessage);
 
                     // Moves input focus to the failing field through the form's OnFocused handler.
                     contactInfoViewModel.Focus(contactInfoViewModel.ErrorField);
@@ -196,83 +185,27 @@ namespace SelsaTor.ViewModels
             return true;
         }
 
+        /// <summary>
+        /// Any answer but Yes (0) means there is no one to add.
+        /// </summary>
+        private bool IsSkipping => _hasAdditionalParties != 0;
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private async Task Submit()
         {
-            // On success the first form is copied into the claim's main contact fields.
-            if (await Validate())
-            {
-                ContactInfoViewModel contactInfoViewModel = ContactInfoViewModels[0];
-
-                _claimData.ContactName = contactInfoViewModel.Name;
-                _claimData.Phone = contactInfoViewModel.Phone;
-                _claimData.Email = contactInfoViewModel.Email;
-
-                if (string.IsNullOrEmpty(_claimData.StreetAddress))
-                {
-                    _claimData.StreetAddress = contactInfoViewModel.StreetAddress;
-                    _claimData.City = contactInfoViewModel.City;
-                    _claimData.PostCode = contactInfoViewModel.Zip;
-                }
-
-            }
-            else if (!_isSkipping)
+            if (!await Validate())
                 return;
 
-            // When skipping, null is reported instead of any contact data.
-            _submitted?.Invoke(_isSkipping ? null : new AdditionalPartyInformation
+            // When skipping, the answer is reported with no contacts.
+            _submitted?.Invoke(new AdditionalPartyInformation
             {
-                IsAdditionalContactInfoAvailableForClaim = _hasAdditionalParties > -1 ? _hasAdditionalParties : ContactInfoViewModels.Count > 1 ? 1 : -1,
-                Contacts = _claimData
-                            .AdditionalPartyInformation
-                            .Contacts
-                            .Take(1)
-                            .Select(contactInfo =>
-                            {
-                                ContactInfoViewModel contactInfoViewModel = ContactInfoViewModels[0];
-
-                                return new ContactInfo
-                                {
-                                    ContactName = contactInfoViewModel.Name,
-                                    Phone = contactInfoViewModel.Phone,
-                                    Email = contactInfoViewModel.Email,
-                                    Address = contactInfoViewModel.StreetAddress,
-                                    City = contactInfoViewModel.City,
-                                    PostalCode = contactInfoViewModel.Zip
-                                };
-                            })
-                            .Concat
-                            (
-                                ContactInfoViewModels
-                                    .Skip(1)
-                                    .Select(contactInfoViewModel =>
-                                    {
-                                        // Extra forms with no name are dropped, whatever other
-                                        // fields they hold.
-                                        if (!string.IsNullOrEmpty(contactInfoViewModel.Name))
-                                        {
-                                            return new ContactInfo
-                                            {
-                                                ContactName = contactInfoViewModel.Name,
-                                                Phone = contactInfoViewModel.Phone,
-                                                Email = contactInfoViewModel.Email,
-                                                Address = contactInfoViewModel.StreetAddress,
-                                                City = contactInfoViewModel.City,
-                                                PostalCode = contactInfoViewModel.Zip,
-                                                NameMandatory = contactInfoViewModel.IsNameMandatory,
-                                                TelephoneMandatory = contactInfoViewModel.IsPhoneMandatory,
-                                                EmailAddressMandatory = contactInfoViewModel.IsEmailMandatory,
-                                                AddressMandatory = contactInfoViewModel.IsAddressMandatory,
-                                                CityMandatory = contactInfoViewModel.IsCityMandatory,
-                                                PostcodeMandatory = contactInfoViewModel.IsZipCodeMandatory
-                                            };
-                                        }
-
-                                        return null;
-                                    })
-                            )
-                            .Where(contactInfo => contactInfo != null)
-                            .ToList()
+                HasAdditionalParties = _hasAdditionalParties,
+                Contacts = IsSkipping ? new List<ContactInfo>() : ContactInfoViewModels
+                                    // Forms with no name are dropped, whatever other fields they
+                                    // hold.
+                                    .Where(contactInfoViewModel => !string.IsNullOrEmpty(contactInfoViewModel.Name))
+                                    .Select(contactInfoViewModel => contactInfoViewModel.ToContactInfo())
+                                    .ToList()
             });
         }
     }

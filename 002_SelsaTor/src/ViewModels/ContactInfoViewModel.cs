@@ -1,12 +1,10 @@
-using SelsaTor.Business;
-using SelsaTor.Services.Interfaces;
-using SelsaTor.Services.ServiceProviders;
+using SelsaTor.Common;
+using SelsaTor.Models;
 using System;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Xamarin.Forms;
 using System.Runtime.CompilerServices;
-using SelsaTor.Models.MailServices;
-using SelsaTor.Services.WebServices;
-using Xamarin.Essentials;
 
 namespace SelsaTor.ViewModels
 {
@@ -19,7 +17,7 @@ namespace SelsaTor.ViewModels
         private bool _showHeading;
         private bool _canDelete;
         private int _id;
-        private string _displayHeadingFormat;
+        private string _displayHeadingFormat = AppResources.ContactHeadingFormat;
         private string _name;
         private string _phone;
         private string _email;
@@ -41,13 +39,13 @@ namespace SelsaTor.ViewModels
         /// <summary>
         /// Also raises DisplayHeading because the heading text is computed, not stored.
         /// </summary>
-        public bool ShowHeading { [MethodImpl(MethodImplOptions.NoInlining)] set { _showHeading = value; OnPropertyChanged(); OnPropertyChanged("DisplayHeading"); } }
-        public bool CanDelete { [MethodImpl(MethodImplOptions.NoInlining)] set { _canDelete = value; OnPropertyChanged(); } }
-        public int ID { [MethodImpl(MethodImplOptions.NoInlining)] set { _id = value; OnPropertyChanged(); OnPropertyChanged("DisplayHeading"); } }
-        public string DisplayHeadingFormat { [MethodImpl(MethodImplOptions.NoInlining)] set { _displayHeadingFormat = value; OnPropertyChanged(); OnPropertyChanged("DisplayHeading"); } }
+        public bool ShowHeading { [MethodImpl(MethodImplOptions.NoInlining)] get => _showHeading; [MethodImpl(MethodImplOptions.NoInlining)] set { _showHeading = value; OnPropertyChanged(); OnPropertyChanged("DisplayHeading"); } }
+        public bool CanDelete { [MethodImpl(MethodImplOptions.NoInlining)] get => _canDelete; [MethodImpl(MethodImplOptions.NoInlining)] set { _canDelete = value; OnPropertyChanged(); } }
+        public int ID { [MethodImpl(MethodImplOptions.NoInlining)] get => _id; [MethodImpl(MethodImplOptions.NoInlining)] set { _id = value; OnPropertyChanged(); OnPropertyChanged("DisplayHeading"); } }
+        public string DisplayHeadingFormat { [MethodImpl(MethodImplOptions.NoInlining)] get => _displayHeadingFormat; [MethodImpl(MethodImplOptions.NoInlining)] set { _displayHeadingFormat = value; OnPropertyChanged(); OnPropertyChanged("DisplayHeading"); } }
         /// <summary>
         /// The ID is zero-based but the heading shows it one-based, e.g. ID 0 with format "Contact
-        /// {0}" gives "Contact 1". Throws if the format was never set.
+        /// {0}" gives "Contact 1". The format is ContactHeadingFormat until another is set.
         /// </summary>
         public string DisplayHeading { [MethodImpl(MethodImplOptions.NoInlining)] get => string.Format(_displayHeadingFormat, _id + 1); }
         /// <summary>
@@ -95,6 +93,79 @@ namespace SelsaTor.ViewModels
         {
             // Leaves focus handling to the view; does nothing if no handler is set.
             _onFocused?.Invoke(field);
+        }
+
+        /// <summary>
+        /// Checks the mandatory fields, then the phone, email and ZIP formats of the fields that are
+        /// filled, and keeps the first failure in ErrorField and ValidationMessage (None and null
+        /// when everything passes).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task SetErrorIfAny()
+        {
+            ErrorField = ContactField.None;
+            ValidationMessage = null;
+
+            if (_isNameMandatory && string.IsNullOrWhiteSpace(_name))
+                SetError(ContactField.Name, AppResources.MandatoryNameValidationFormatted);
+            else if (_isPhoneMandatory && string.IsNullOrWhiteSpace(_phone))
+                SetError(ContactField.Phone, AppResources.MandatoryPhoneValidationFormatted);
+            else if (!string.IsNullOrWhiteSpace(_phone) && !Regex.IsMatch(_phone.Trim(), Constants.PHONE_REGEX_PATTERN))
+                SetError(ContactField.Phone, AppResources.InvalidPhoneFormatted);
+            else if (_isEmailMandatory && string.IsNullOrWhiteSpace(_email))
+                SetError(ContactField.Email, AppResources.MandatoryEmailValidationFormatted);
+            else if (!string.IsNullOrWhiteSpace(_email) && !Regex.IsMatch(_email.Trim(), Constants.EMAIL_REGEX_PATTERN))
+                SetError(ContactField.Email, AppResources.InvalidEmailIDFormatted);
+            else if (_isAddressMandatory && string.IsNullOrWhiteSpace(_streetAddress))
+                SetError(ContactField.StreetAddress, AppResources.MandatoryAddressValidationFormatted);
+            else if (_isCityMandatory && string.IsNullOrWhiteSpace(_city))
+                SetError(ContactField.City, AppResources.MandatoryCityValidationFormatted);
+            else if (_isZipCodeMandatory && string.IsNullOrWhiteSpace(_zip))
+                SetError(ContactField.Zip, AppResources.MandatoryZipValidationFormatted);
+            else if (!string.IsNullOrWhiteSpace(_zip) && !Regex.IsMatch(_zip.Trim(), Constants.ZIP_REGEX_PATTERN))
+                SetError(ContactField.Zip, AppResources.InvalidZipFormatted);
+
+            return Task.CompletedTask;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void SetError(ContactField field, string message)
+        {
+            ErrorField = field;
+            ValidationMessage = string.Format(message, DisplayHeading);
+        }
+
+        /// <summary>
+        /// A form filled from a stored contact; the names of the fields are the same on both sides.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ContactInfoViewModel FromContactInfo(ContactInfo contactInfo)
+        {
+            return new ContactInfoViewModel
+            {
+                ID = contactInfo?.ID ?? 0,
+                Name = contactInfo?.Name,
+                Phone = contactInfo?.Phone,
+                Email = contactInfo?.Email,
+                StreetAddress = contactInfo?.StreetAddress,
+                City = contactInfo?.City,
+                Zip = contactInfo?.Zip
+            };
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ContactInfo ToContactInfo()
+        {
+            return new ContactInfo
+            {
+                ID = _id,
+                Name = _name,
+                Phone = _phone,
+                Email = _email,
+                StreetAddress = _streetAddress,
+                City = _city,
+                Zip = _zip
+            };
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -6,7 +6,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using static SelsaTor.Common.Constants;
 
 namespace SelsaTor.ViewModels
 {
@@ -35,27 +34,33 @@ namespace SelsaTor.ViewModels
 
         #region Properties
 
-        public int HasPoliceResponded { set { _hasPoliceResponded = value; } }
-        public string RespondedPoliceDepartment { set { _respondedPoliceDepartment = value; } }
-        public string PoliceReportNumber { set { _policeReportNumber = value; } }
-        public string IncidentSpotDescription { set { _incidentSpotDescription = value; } }
-        public string IncidentDescription { set { _incidentDescription = value; } }
-        public DateTime IncidentDate { set { _incidentDate = value; } }
-        public TimeSpan IncidentTime { set { _incidentTime = value; } }
+        /// <summary>
+        /// The picked police answer's index (0 Yes, 1 No, 2 Unknown); -1 until one is picked.
+        /// </summary>
+        public int HasPoliceResponded { get => _hasPoliceResponded; set { _hasPoliceResponded = value; OnPropertyChanged(); } }
+        public string RespondedPoliceDepartment { get => _respondedPoliceDepartment; set { _respondedPoliceDepartment = value; OnPropertyChanged(); } }
+        public string PoliceReportNumber { get => _policeReportNumber; set { _policeReportNumber = value; OnPropertyChanged(); } }
+        public string IncidentSpotDescription { get => _incidentSpotDescription; set { _incidentSpotDescription = value; OnPropertyChanged(); } }
+        public string IncidentDescription { get => _incidentDescription; set { _incidentDescription = value; OnPropertyChanged(); } }
+        public DateTime IncidentDate { get => _incidentDate; set { _incidentDate = value; OnPropertyChanged(); } }
+        public TimeSpan IncidentTime { get => _incidentTime; set { _incidentTime = value; OnPropertyChanged(); } }
         public Action<int> OnPoliceResponseOptionsLoaded { private get; set; }
         public ObservableCollection<PickerItem> PoliceResponseOptions
         {
-            set { _policeResponseOptions = value; }
+            get { return _policeResponseOptions; }
+            set { _policeResponseOptions = value; OnPropertyChanged(); }
         }
 
         public bool HasPickedIncidentDate
         {
-            set { _hasPickedIncidentDate = value; }
+            get { return _hasPickedIncidentDate; }
+            set { _hasPickedIncidentDate = value; OnPropertyChanged(); }
         }
 
         public bool HasPickedIncidentTime
         {
-            set { _hasPickedIncidentTime = value; }
+            get { return _hasPickedIncidentTime; }
+            set { _hasPickedIncidentTime = value; OnPropertyChanged(); }
         }
         public bool IsValidated { get; private set; }
         public Action<IncidentReportField> OnFocus { private get; set; }
@@ -72,6 +77,7 @@ namespace SelsaTor.ViewModels
             // The command awaits the save handler, so validation and Submitted run in order on
             // each execution.
             _saveAndNext = new Command(async () => await Handle_SaveAndNext());
+            _hasPoliceResponded = -1;
         }
 
         #endregion Constructor
@@ -87,37 +93,38 @@ namespace SelsaTor.ViewModels
         /// <summary>
         /// Picker items carry their position in _policeResponseOptionKeys as their value, so the
         /// selected value indexes straight back to the option ID: with three options, values are 0,
-        /// 1 and 2.
+        /// 1 and 2. The list is built once.
         /// </summary>
         private void LoadPoliceResponseOptions()
         {
-            _policeResponseOptions = new ObservableCollection<PickerItem>();
+            if (_policeResponseOptions != null)
+                return;
+            PoliceResponseOptions = new ObservableCollection<PickerItem>();
             _policeResponseOptionKeys = new List<string>();
 
             foreach (var item in LocalData.PoliceResponseOptions)
             {
-                _policeResponseOptionKeys.Add(item.PoliceResponseOptionID);
-                _policeResponseOptions.Add(new PickerItem(item.OptionContent, _policeResponseOptionKeys.Count - 1));
+                _policeResponseOptionKeys.Add(item.Text);
+                _policeResponseOptions.Add(new PickerItem(item.Text, _policeResponseOptionKeys.Count - 1));
             }
 
-            // OnPoliceResponseOptionsLoaded has no null check here, so it must be set before the
-            // page appears.
-            OnPoliceResponseOptionsLoaded(_policeResponseOptions.Count);
+            OnPoliceResponseOptionsLoaded?.Invoke(_policeResponseOptions.Count);
         }
 
         /// <summary>
-        /// Copies the stored report into the fields; the picked-date and picked-time flags are not
-        /// set here.
+        /// Copies the stored report into the form; a stored date or time counts as picked.
         /// </summary>
         public void Load(IncidentReport incidentReport)
         {
-            _hasPoliceResponded = incidentReport.HasPoliceResponded;
-            _respondedPoliceDepartment = incidentReport.RespondedPoliceDepartment;
-            _policeReportNumber = incidentReport.PoliceReportNumber;
-            _incidentSpotDescription = incidentReport.IncidentSpotDescription;
-            _incidentDescription = incidentReport.IncidentDescription;
-            _incidentDate = incidentReport.IncidentDate;
-            _incidentTime = incidentReport.IncidentTime;
+            HasPoliceResponded = incidentReport.HasPoliceResponded;
+            RespondedPoliceDepartment = incidentReport.RespondedPoliceDepartment;
+            PoliceReportNumber = incidentReport.PoliceReportNumber;
+            IncidentSpotDescription = incidentReport.IncidentSpotDescription;
+            IncidentDescription = incidentReport.IncidentDescription;
+            IncidentDate = incidentReport.IncidentDate;
+            IncidentTime = incidentReport.IncidentTime;
+            HasPickedIncidentDate = incidentReport.IncidentDate != default(DateTime);
+            HasPickedIncidentTime = incidentReport.IncidentTime != default(TimeSpan);
         }
 
         /// <summary>
@@ -126,11 +133,19 @@ namespace SelsaTor.ViewModels
         /// </summary>
         private async Task<bool> Validate()
         {
+            // An incident date must be picked; an unpicked one would be sent as the default date.
+            if (!_hasPickedIncidentDate)
+            {
+                OnFocus?.Invoke(IncidentReportField.IncidentDate);
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep2Heading, AppResources.MandatoryDateOfIncidentValidation);
+                return false;
+            }
+
             // -1 means no police response option has been chosen yet.
             if (_hasPoliceResponded == -1)
             {
-                OnFocus(IncidentReportField.HasPoliceResponded);
-                NotifyUser(Description.MS_MissingHasPoliceResponded);
+                OnFocus?.Invoke(IncidentReportField.HasPoliceResponded);
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep2Heading, AppResources.MandatoryPoliceResponseValidation);
                 return false;
             }
 
@@ -140,16 +155,16 @@ namespace SelsaTor.ViewModels
             {
                 if (string.IsNullOrWhiteSpace(_respondedPoliceDepartment))
                 {
-                    OnFocus(IncidentReportField.RespondedPoliceDepartment);
-                    NotifyUser(Description.MS_MissingPoliceDepartmentName);
+                    OnFocus?.Invoke(IncidentReportField.PoliceDepartment);
+                    await NavigationService.ShowMessage(AppResources.ReportClaimStep2Heading, AppResources.MandatoryPoliceDepartmentValidation);
                     return false;
                 }
             }
 
             if (string.IsNullOrWhiteSpace(_incidentSpotDescription))
             {
-                OnFocus(IncidentReportField.IncidentSpotDescription);
-                NotifyUser(Description.MS_MissingIncidentSpotDescription);
+                OnFocus?.Invoke(IncidentReportField.IncidentLocationDescription);
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep2Heading, AppResources.MandatoryIncidentLocationDescriptionValidation);
                 return false;
             }
 
@@ -164,9 +179,9 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            // An unpicked date or time is sent as the default DateTime or TimeSpan rather than
-            // whatever the picker last held.
-            Submitted(new IncidentReport
+            // An unpicked time is sent as the default TimeSpan rather than whatever the picker
+            // last held.
+            Submitted?.Invoke(new IncidentReport
             {
                 HasPoliceResponded = _hasPoliceResponded,
                 RespondedPoliceDepartment = _respondedPoliceDepartment,

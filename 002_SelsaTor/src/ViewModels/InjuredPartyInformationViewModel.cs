@@ -10,8 +10,8 @@ using Xamarin.Forms;
 namespace SelsaTor.ViewModels
 {
     /// <summary>
-    /// Collects the injured-party answer and a list of contact view models, then hands an
-    /// InjuredPartyInformation to Submitted after the license-state check passes.
+    /// Collects the injured-party answer (0 Yes, 1 No, 2 Unknown) and, for Yes, a list of contact
+    /// view models, then hands an InjuredPartyInformation to Submitted once they pass.
     /// </summary>
     public class InjuredPartyInformationViewModel : PageViewModelBase
     {
@@ -30,12 +30,15 @@ namespace SelsaTor.ViewModels
 
         #region Properties
 
-        public bool IsContactsRefreshing { set { _isContactsRefreshing = value; } }
-        public int HasInjuredParties { set { _hasInjuredParties = value; } }
+        public bool IsContactsRefreshing { get { return _isContactsRefreshing; } set { _isContactsRefreshing = value; OnPropertyChanged(); } }
+        /// <summary>
+        /// -1 means not answered, which Submit does not accept.
+        /// </summary>
+        public int HasInjuredParties { get { return _hasInjuredParties; } set { _hasInjuredParties = value; OnPropertyChanged(); } }
         public Action<int> OnInjuredPartyOptionsLoaded { set; private get; }
         public Action<InjuredPartyInformation> Submitted { private get; set; }
-        public ObservableCollection<PickerItem> InjuredPartyOptions { set { _injuredPartyOptions = value; } }
-        public ObservableCollection<ContactInfoViewModel> ContactInfoViewModels { set { _contactInfoViewModels = value; } }
+        public ObservableCollection<PickerItem> InjuredPartyOptions { get { return _injuredPartyOptions; } set { _injuredPartyOptions = value; OnPropertyChanged(); } }
+        public ObservableCollection<ContactInfoViewModel> ContactInfoViewModels { get { return _contactInfoViewModels; } set { _contactInfoViewModels = value; OnPropertyChanged(); } }
 
         public Command AddContact => _addContact;
         public Command SaveAndNext => _saveAndNext;
@@ -47,6 +50,9 @@ namespace SelsaTor.ViewModels
 
         public InjuredPartyInformationViewModel()
         {
+            _hasInjuredParties = -1;
+            _injuredPartyOptions = new ObservableCollection<PickerItem>();
+            _contactInfoViewModels = new ObservableCollection<ContactInfoViewModel>();
             _addContact = new Command(Handle_AddContact);
             _saveAndNext = new Command(async () => await Handle_SaveAndNext());
             _resetContacts = new Command(Handle_ResetContacts);
@@ -60,37 +66,41 @@ namespace SelsaTor.ViewModels
         {
             base.OnPageAppearing();
             LoadAdditionalPartyOptions();
+
+            // Guarantees at least one contact form is on screen.
+            if (_contactInfoViewModels.Count == 0)
+                Handle_AddContact();
         }
 
         /// <summary>
-        /// The options are built on a background thread, so OnInjuredPartyOptionsLoaded is also
-        /// invoked off the UI thread. Each picker value is its index in _injuredPartyOptionKeys.
+        /// The options are built once, on the calling (main) thread. Each picker value is its index
+        /// in _injuredPartyOptionKeys.
         /// </summary>
         private void LoadAdditionalPartyOptions()
         {
-            Task.Run(() =>
+            if (_injuredPartyOptions.Count > 0)
+                return;
+            _injuredPartyOptionKeys = new System.Collections.Generic.List<string>();
+
+            foreach (var item in LocalData.InjuredPartyOptions)
             {
-                _injuredPartyOptions = new ObservableCollection<PickerItem>();
-                _injuredPartyOptionKeys = new System.Collections.Generic.List<string>();
+                _injuredPartyOptionKeys.Add(item.Text);
+                _injuredPartyOptions.Add(new PickerItem(item.Text, _injuredPartyOptionKeys.Count - 1));
+            }
 
-                foreach (var item in LocalData.InjuredPartyOptions)
-                {
-                    _injuredPartyOptionKeys.Add(item.InjuredPartyOptionID);
-                    _injuredPartyOptions.Add(new PickerItem(item.OptionContent, _injuredPartyOptionKeys.Count - 1));
-                }
-
-                OnInjuredPartyOptionsLoaded(_injuredPartyOptions.Count);
-            });
+            OnInjuredPartyOptionsLoaded?.Invoke(_injuredPartyOptions.Count);
         }
 
         /// <summary>
-        /// The refreshing flag is raised around Clear so the list is marked busy while it empties.
+        /// The refreshing flag is raised around Clear so the list is marked busy while it empties;
+        /// one empty form stays.
         /// </summary>
         private void Handle_ResetContacts()
         {
-            _isContactsRefreshing = true;
+            IsContactsRefreshing = true;
             _contactInfoViewModels.Clear();
-            _isContactsRefreshing = false;
+            Handle_AddContact();
+            IsContactsRefreshing = false;
         }
 
         /// <summary>
@@ -100,39 +110,32 @@ namespace SelsaTor.ViewModels
         /// </summary>
         public void Load(InjuredPartyInformation injuredPartyInformation, Action onComplete)
         {
-            _hasInjuredParties = injuredPartyInformation.HasInjuredParties;
+            HasInjuredParties = injuredPartyInformation.HasInjuredParties;
 
-            if (injuredPartyInformation.InjuredPartyContacts == null || injuredPartyInformation.InjuredPartyContacts.Count == 0)
+            if (injuredPartyInformation.Contacts == null || injuredPartyInformation.Contacts.Count == 0)
             {
                 onComplete?.Invoke();
                 return;
             }
 
-            _isContactsRefreshing = true;
+            IsContactsRefreshing = true;
             _contactInfoViewModels.Clear();
 
-            foreach (var item in injuredPartyInformation.InjuredPartyContacts)
+            foreach (var item in injuredPartyInformation.Contacts)
             {
-                // Each contact's Index equals its position in the collection, which
+                // Each contact's ID equals its position in the collection, which
                 // Handle_DeleteContact relies on to remove the right entry.
-                var index = _contactInfoViewModels.Count;
-                _contactInfoViewModels.Add(new ContactInfoViewModel
-                {
-                    Index = index,
-                    LicenseNumber = item.LicenseNumber,
-                    LicenseStateID = item.LicenseStateID,
-                    DriverName = item.DriverName,
-                    CityStateZIP = item.CityStateZIP,
-                    EmailAddress = item.EmailAddress,
-                    Address = item.Address,
-                    CellPhone = item.CellPhone,
-                    HomePhone = item.HomePhone,
-                    VerifiedCode = item.Verified,
-                    OnDelete = Handle_DeleteContact
-                });
+                Handle_AddContact();
+                var contactInfoViewModel = _contactInfoViewModels[_contactInfoViewModels.Count - 1];
+                contactInfoViewModel.Name = item.Name;
+                contactInfoViewModel.Phone = item.Phone;
+                contactInfoViewModel.Email = item.Email;
+                contactInfoViewModel.StreetAddress = item.StreetAddress;
+                contactInfoViewModel.City = item.City;
+                contactInfoViewModel.Zip = item.Zip;
             }
 
-            _isContactsRefreshing = false;
+            IsContactsRefreshing = false;
             onComplete?.Invoke();
         }
 
@@ -147,41 +150,61 @@ namespace SelsaTor.ViewModels
             _contactInfoViewModels[contactIndex].OnPageDisappearing();
 
             _contactInfoViewModels.RemoveAt(contactIndex);
-            _isContactsRefreshing = true;
+            IsContactsRefreshing = true;
 
             var index = 0;
             foreach (var item in _contactInfoViewModels)
             {
-                item.Index = index;
+                item.ID = index;
                 index++;
             }
 
-            _isContactsRefreshing = false;
+            IsContactsRefreshing = false;
         }
 
-        private void Handle_AddContact()
+        private async void Handle_AddContact()
         {
-            // The new contact takes the next position, so its Index matches where Add puts it.
+            if (_contactInfoViewModels.Count >= Constants.MAX_INJURED_PARTIES)
+            {
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep6Heading, AppResources.MaximumInjuredPartyLimit);
+                return;
+            }
+
+            // The new contact takes the next position, so its ID matches where Add puts it.
             var index = _contactInfoViewModels.Count;
             _contactInfoViewModels.Add(new ContactInfoViewModel
             {
-                Index = index,
+                ID = index,
+                DisplayHeadingFormat = AppResources.InjuredPartyContactHeadingFormat,
+                ShowHeading = true,
+                CanDelete = true,
+                IsNameMandatory = true,
                 OnDelete = Handle_DeleteContact
             });
         }
 
         /// <summary>
-        /// Only one rule is checked: a contact with a license number must also have a license
-        /// state; -1 means none was chosen. Contacts without a license number pass whatever their
-        /// state.
+        /// The answer must be given; for Yes every contact must pass its own checks. The first
+        /// failure is focused and told to the user.
         /// </summary>
         private async Task<bool> Validate()
         {
+            if (_hasInjuredParties < 0)
+            {
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep6Heading, AppResources.MandatoryAnyInjuredPartyValidation);
+                return false;
+            }
+
+            if (_hasInjuredParties != 0)
+                return true;
+
             foreach (var item in _contactInfoViewModels)
             {
-                if (!string.IsNullOrWhiteSpace(item.LicenseNumber) && item.LicenseStateID == -1)
+                await item.SetErrorIfAny();
+                if (item.ErrorField != ContactField.None)
                 {
-                    NotifyUser(Constants.Description.MS_MissingLicenseState);
+                    item.Focus(item.ErrorField);
+                    await NavigationService.ShowMessage(AppResources.ReportClaimStep6Heading, item.ValidationMessage);
                     return false;
                 }
             }
@@ -197,22 +220,11 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            // Every contact in the list is sent, including ones left entirely blank.
-            Submitted(new InjuredPartyInformation
+            // The contacts are sent only for Yes (0).
+            Submitted?.Invoke(new InjuredPartyInformation
             {
                 HasInjuredParties = _hasInjuredParties,
-                InjuredPartyContacts = _contactInfoViewModels.Select(c => new InjureredPartyContact
-                {
-                    LicenseNumber = c.LicenseNumber,
-                    LicenseStateID = c.LicenseStateID,
-                    DriverName = c.DriverName,
-                    CityStateZIP = c.CityStateZIP,
-                    EmailAddress = c.EmailAddress,
-                    Address = c.Address,
-                    CellPhone = c.CellPhone,
-                    HomePhone = c.HomePhone,
-                    Verified = (int)c.VerifiedCode
-                }).ToList()
+                Contacts = _hasInjuredParties != 0 ? new List<ContactInfo>() : _contactInfoViewModels.Select(c => c.ToContactInfo()).ToList()
             });
         }
 

@@ -4,9 +4,7 @@ using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using SelsaTor.Common;
 using SelsaTor.Models;
-using SelsaTor.Services.Requests;
-using SelsaTor.Services;
-using SelsaTor.Services.Settings;
+using SelsaTor.Services.ApplicationServices;
 using System.Linq;
 using SelsaTor.Services.Responses.Models;
 using Xamarin.Forms;
@@ -14,8 +12,8 @@ using Xamarin.Forms;
 namespace SelsaTor.ViewModels
 {
     /// <summary>
-    /// Claim-contact screen state: owner, optional declared driver and passengers, plus the
-    /// policy's drivers and vehicles fetched from the survey endpoint.
+    /// Claim-contact screen state: owner, the driver (one of the policy's or another) and
+    /// passengers, plus the policy's drivers and vehicles fetched from the service.
     /// </summary>
     public class InsuredContactViewModel : PageViewModelBase
     {
@@ -34,8 +32,8 @@ namespace SelsaTor.ViewModels
         private string _vehicleInfo;
         private string _vehicleTitle;
         private ContactInfo _otherDriverContact;
-        private ContactInfoViewModel _policyContactInfoViewModel;
-        private ContactInfoViewModel _otherDriverContactInfoViewModel;
+        private ContactInfoViewModel _policyContactInfoViewModel = new ContactInfoViewModel { IsNameMandatory = true };
+        private ContactInfoViewModel _otherDriverContactInfoViewModel = new ContactInfoViewModel { IsNameMandatory = true };
         private ObservableCollection<DriverInfo> _includedDrivers;
         private ObservableCollection<InsuredVehicleInfo> _selsaTorVehicles;
         private ObservableCollection<ContactInfoViewModel> _passengerContactInfoViewModels;
@@ -53,17 +51,21 @@ namespace SelsaTor.ViewModels
             SelsaTorVehicles = new ObservableCollection<InsuredVehicleInfo>();
 
             //save & next button event
-            _saveAndNext = new Command(() =>
+            _saveAndNext = new Command(async () =>
             {
-                // Set before the record is built; the callers of ValidateOnSubmit are expected to
-                // run it first, since this command does no checks itself.
+                // Nothing is submitted until every contact passes.
+                if (!await ValidateOnSubmit())
+                    return;
                 IsValidated = true;
 
-                //defaults to policy owner from details blade details
+                //the insured drove unless "other driver" was picked
                 var insuredContact = new InsuredContact
                 {
-                    IsPolicyOwner = true,
-                    RegisteredOwner = _policyContactInfoViewModel.ToContactInfo()
+                    IsInsuredDriver = !_isOtherDriver,
+                    PolicyNumber = _policyNumber,
+                    VehicleInfo = _vehicleInfo,
+                    VehicleTitle = _vehicleTitle,
+                    PolicyContact = _policyContactInfoViewModel.ToContactInfo()
                 };
 
                 //passenger addition
@@ -73,21 +75,21 @@ namespace SelsaTor.ViewModels
                     insuredContact.Passengers.Add(passengerContactViewModel.ToContactInfo());
                 }
 
-                //others
-                if (_showOtherDriverContact)
-                {
-                    // Sent only while the form is shown; a pick from the included drivers leaves
-                    // DeclaredDriver unset.
-                    insuredContact.DeclaredDriver = _otherDriverContactInfoViewModel.ToContactInfo();
-                }
+                //the driver: the policy driver picked, or the other driver typed in
+                insuredContact.OtherDriverContact = _otherDriverContactInfoViewModel.ToContactInfo();
 
                 Submitted?.Invoke(insuredContact);
             });
 
             //add passenger event
-            _addPassenger = new Command(() =>
+            _addPassenger = new Command(async () =>
             {
-                _passengerContactInfoViewModels.Add(new ContactInfoViewModel());
+                if (_passengerContactInfoViewModels.Count >= Constants.MAX_PASSENGERS)
+                {
+                    await NavigationService.ShowMessage(AppResources.ReportClaimStep3Heading, AppResources.MaximumPassengerLimit);
+                    return;
+                }
+                _passengerContactInfoViewModels.Add(NewPassenger(_passengerContactInfoViewModels.Count));
                 HasPassengers = true;
             });
 
@@ -104,85 +106,85 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// async void: Load returns before this finishes, and errors never reach the caller; every
-        /// failure path must reset IsRefreshing itself.
+        /// Fetches the policy's drivers, then its vehicles, and selects the driver and vehicle of
+        /// the claim (the first ones for a new claim). The calls answer on the main thread;
+        /// IsBusy is cleared on every path.
         /// </summary>
-        async void LoadSelsaTorVehicleDetails()
+        void LoadSelsaTorVehicleDetails()
         {
-            try
+            IsBusy = true;
+            var settings = SettingsService.Instance;
+            App.AsmxManager.GetSelsaTorInsuredDrivers(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, async serviceResponse =>
             {
-                IsRefreshing = true;
-                var request = await Requests.CreateGetDriver(_policyNumber);
-                var serviceResponse = await ApiServices.PostAsync(ClientSettings.SURVEY_API_ENDPOINT, request);
-
-                if (serviceResponse.IsSucceeded)
+                if (!serviceResponse.HasReturnError)
                 {
                     //insured drivers
                     IncludedDrivers = new ObservableCollection<DriverInfo>();
-                    foreach (var driver in serviceResponse.Result.DriverInfoList.DriverInfo)
+                    foreach (var driverResponse in serviceResponse.ResponseData?.Drivers ?? new List<DriverInfoResponse>())
                     {
                         // IDs are 1-based positions in load order, so the first driver gets 1; 0
                         // stays free to mean "other driver" in Handle_SelectDriver.
-                        driver.ID = _includedDrivers.Count + 1;
-                        driver.FullName = $"{driver.FirstName} {driver.LastName}";
+                        var driver = new DriverInfo
+                        {
+                            ID = _includedDrivers.Count + 1,
+                            Name = $"{driverResponse.FirstName} {driverResponse.LastName}".Trim(),
+                            Phone = driverResponse.CellPhone ?? driverResponse.HomePhone,
+                            Email = driverResponse.Email,
+                            Address = driverResponse.AddressLine1,
+                            City = driverResponse.City,
+                            Zip = driverResponse.Zip,
+                            DOB = driverResponse.DateOfBirth
+                        };
                         _includedDrivers.Add(driver);
                     }
 
-                    int driversCount = serviceResponse.Result.DriverInfoList.DriverInfo.Count;
+                    int driversCount = _includedDrivers.Count;
                     HasInsuredDrivers = driversCount > 0;
-                    System.Diagnostics.Debug.WriteLine($"Driver count: {_hasInsuredDrivers}");
+                    // "Other driver" closes the list, under ID 0.
+                    _includedDrivers.Add(new DriverInfo { ID = 0, Name = AppResources.OtherCheckBoxLabel });
+
+                    // The insured is the policy's first driver, unless the claim already names one.
+                    if (string.IsNullOrEmpty(_policyContactInfoViewModel.Name) && driversCount > 0)
+                    {
+                        var insured = _includedDrivers[0].AsContactInfo();
+                        _policyContactInfoViewModel.Name = insured.Name;
+                        _policyContactInfoViewModel.Phone = insured.Phone;
+                        _policyContactInfoViewModel.Email = insured.Email;
+                        _policyContactInfoViewModel.StreetAddress = insured.StreetAddress;
+                        _policyContactInfoViewModel.City = insured.City;
+                        _policyContactInfoViewModel.Zip = insured.Zip;
+                    }
+
+                    // Raised after the driver list is built.
+                    InsuredFetched?.Invoke(serviceResponse.ResponseData?.Drivers?.FirstOrDefault());
+
+                    //on driver page contact refresh: the saved driver, else the first one
+                    var selectedDriverID = _isOtherDriver ? 0 : (_includedDrivers.FirstOrDefault(item => item.ID > 0 && item.Name == _otherDriverContact?.Name) ?? _includedDrivers.FirstOrDefault())?.ID ?? default(int);
+                    SelectDriver.Execute(selectedDriverID);
 
                     // vin
-                    var request2 = await Requests.CreateInsuredVehicleInfo(_policyNumber);
-                    var serviceResponse2 = await ApiServices.PostAsync(ClientSettings.SURVEY_API_ENDPOINT, request2);
-                    if (serviceResponse2.IsSucceeded)
+                    App.AsmxManager.GetSelsaTorVehicles(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, serviceResponse2 =>
                     {
-                        SelsaTorVehicles = new ObservableCollection<InsuredVehicleInfo>(serviceResponse2.Result.InsuredVehicles);
-                        // Throws when no vehicle has IsPrimary == 1; the catch below then shows
-                        // the network alert, so a policy without a primary vehicle reads as a load
-                        // failure.
-                        _vehicleInfo = _selsaTorVehicles.Where(x => x.IsPrimary == 1).FirstOrDefault().ToString();
-                        
-                        /*** set selsator vehicle list in the picker ***/
-                        string selsaTorVehicleTitle = _selsaTorVehicles.Where(x => x.IsPrimary == 1).FirstOrDefault().ToString();
-                        int selsaTorVehicleIndex = _selsaTorVehicles.Where(x => x.IsPrimary == 1).FirstOrDefault().Index;
-                        // Index is zero-based, so the title shows it plus one: Index 0 gives
-                        // "<vehicle> 1".
-                        VehicleTitle = $"{selsaTorVehicleTitle} {selsaTorVehicleIndex + 1}";
-                        // The picker gets the raw zero-based index, not the one shown in the
-                        // title.
-                        SetSelsaTorVehiclePickerIndex?.Invoke(selsaTorVehicleIndex);
-                        /*** /set selsator vehicle list in the picker ***/
+                        if (!serviceResponse2.HasReturnError)
+                        {
+                            SelsaTorVehicles = new ObservableCollection<InsuredVehicleInfo>(serviceResponse2.ResponseData?.VehicleList ?? new List<InsuredVehicleInfo>());
 
-                        System.Diagnostics.Debug.WriteLine($"Selsator vehicle count: {_selsaTorVehicles.Count}");
-                    }
-
-                    // Raised after the vehicle request, whether or not that request succeeded.
-                    InsuredFetched?.Invoke(serviceResponse.Result);
-
-                    //on driver page contact refresh
-                    if (driversCount > 0)
-                    {
-                        // With no primary driver this falls back to 0, which selects "other
-                        // driver" and shows the blank declared-driver form.
-                        var selectedDriverID = _includedDrivers.FirstOrDefault(item => item.IsPrimaryDriver == 1)?.ID ?? default(int);
-                        SelectDriver.Execute(selectedDriverID);
-                    }
+                            /*** set selsator vehicle list in the picker: the saved vehicle, else the first ***/
+                            int selsaTorVehicleIndex = Math.Max(0, _selsaTorVehicles.ToList().FindIndex(x => x.VehicleTitle == _vehicleTitle));
+                            _selsaTorSelectedVehicleIndex = -1;
+                            SelsaTorSelectedVehicleIndex = _selsaTorVehicles.Count > 0 ? selsaTorVehicleIndex : -1;
+                            SetSelsaTorVehiclePickerIndex?.Invoke(_selsaTorSelectedVehicleIndex);
+                            /*** /set selsator vehicle list in the picker ***/
+                        }
+                        IsBusy = false;
+                    });
                 }
                 else
                 {
-                    await Application.Current.MainPage.DisplayAlert(Language.t("reg_network_err_title"), Language.t("reg_network_err_body"), Language.t("close"));
+                    IsBusy = false;
+                    await NavigationService.ShowMessage(AppResources.ReportClaimStep3Heading, serviceResponse.ReturnMessage);
                 }
-                IsRefreshing = false;
-            }
-            catch (Exception ex)
-            {
-                await Application.Current.MainPage.DisplayAlert(Language.t("reg_network_err_title"), Language.t("reg_network_err_body"), Language.t("close"));
-                IsRefreshing = false;
-                // Logging runs off the UI thread and is not awaited, so a logging failure does not
-                // surface here.
-                Task.Factory.StartNew(() => App.Instance.LogError(ex));
-            }
+            });
         }
 
         /// <summary>
@@ -192,24 +194,37 @@ namespace SelsaTor.ViewModels
         public void Load(InsuredContact insuredContact)
         {
             _policyNumber = insuredContact.PolicyNumber;
+            _vehicleTitle = insuredContact.VehicleTitle;
+            _vehicleInfo = insuredContact.VehicleInfo;
 
             //clean 
             IncludedDrivers = new ObservableCollection<DriverInfo>();
             PassengerContactInfoViewModels = new ObservableCollection<ContactInfoViewModel>();
             SelsaTorVehicles = new ObservableCollection<InsuredVehicleInfo>();
 
-            _policyContactInfoViewModel = ContactInfoViewModel.FromContactInfo(insuredContact.RegisteredOwner);
+            PolicyContactInfoViewModel = ContactInfoViewModel.FromContactInfo(insuredContact.PolicyContact);
+            _policyContactInfoViewModel.IsNameMandatory = true;
             // Passengers must not be null; an empty list leaves the passenger section empty.
             foreach (ContactInfo passenger in insuredContact.Passengers)
             {
-                _passengerContactInfoViewModels.Add(ContactInfoViewModel.FromContactInfo(passenger));
+                var passengerContactInfoViewModel = NewPassenger(_passengerContactInfoViewModels.Count);
+                passengerContactInfoViewModel.Name = passenger.Name;
+                passengerContactInfoViewModel.Phone = passenger.Phone;
+                passengerContactInfoViewModel.Email = passenger.Email;
+                passengerContactInfoViewModel.StreetAddress = passenger.StreetAddress;
+                passengerContactInfoViewModel.City = passenger.City;
+                passengerContactInfoViewModel.Zip = passenger.Zip;
+                _passengerContactInfoViewModels.Add(passengerContactInfoViewModel);
             }
+            HasPassengers = _passengerContactInfoViewModels.Count > 0;
 
-            // Without a declared driver the previous other-driver view model is kept until a
-            // driver is selected.
-            if (insuredContact.DeclaredDriver != null)
+            // The saved driver is picked again once the policy's drivers are in.
+            _otherDriverContact = insuredContact.OtherDriverContact;
+            _isOtherDriver = insuredContact.OtherDriverContact != null && !insuredContact.IsInsuredDriver;
+            if (_isOtherDriver)
             {
-                _otherDriverContactInfoViewModel = ContactInfoViewModel.FromContactInfo(insuredContact.DeclaredDriver);
+                OtherDriverContactInfoViewModel = ContactInfoViewModel.FromContactInfo(insuredContact.OtherDriverContact);
+                _otherDriverContactInfoViewModel.IsNameMandatory = true;
             }
 
             LoadSelsaTorVehicleDetails();
@@ -221,124 +236,143 @@ namespace SelsaTor.ViewModels
         /// </summary>
         private void Handle_SelectDriver(int driverID)
         {
+            // Leaving a policy driver for "other driver" starts an empty form.
+            if (driverID == default(int) && _selectedDriverID != default(int))
+                OtherDriverContactInfoViewModel = new ContactInfoViewModel { IsNameMandatory = true };
+
             IsOtherDriver = driverID == default(int);
-            ShowOtherDriverContact = _isOtherDriver || _includedDrivers.Count < 1;
+            ShowOtherDriverContact = _isOtherDriver || _includedDrivers.Count(item => item.ID > 0) < 1;
 
             DriverInfo selectedDriver = _includedDrivers.FirstOrDefault(item => item.ID == driverID);
             _selectedDriverID = selectedDriver?.ID ?? 0;
+            OnPropertyChanged(nameof(SelectedDriverIndex));
             // For a real driver the matching ID must exist in the list, or selectedDriver.ID
             // throws.
             if (!_isOtherDriver)
             {
                 LoadSelectedDriver(selectedDriver.ID);
             }
+            DriverSelected?.Invoke(_isOtherDriver);
         }
 
         private void LoadSelectedDriver(int driverID)
         {
             // Replaces the form with a copy of the chosen driver's data, discarding anything typed
             // for another driver.
-            _otherDriverContactInfoViewModel = ContactInfoViewModel.FromContactInfo(_includedDrivers.FirstOrDefault(driver => driver.ID == driverID).AsContactInfo());
+            OtherDriverContactInfoViewModel = ContactInfoViewModel.FromContactInfo(_includedDrivers.FirstOrDefault(driver => driver.ID == driverID).AsContactInfo());
+            _otherDriverContactInfoViewModel.IsNameMandatory = true;
         }
 
         private void Handle_DeletePassenger(int passengerIndex)
         {
-            // The index comes from the "DeletePassenger" message and must be within the current
-            // list, or RemoveAt throws.
+            // The index is the passenger's ID, which is its position in the list, or RemoveAt
+            // throws; the rest are renumbered.
             _passengerContactInfoViewModels.RemoveAt(passengerIndex);
+            for (int index = 0; index < _passengerContactInfoViewModels.Count; index++)
+                _passengerContactInfoViewModels[index].ID = index;
             HasPassengers = _passengerContactInfoViewModels.Count > 0;
+        }
+
+        private ContactInfoViewModel NewPassenger(int index)
+        {
+            return new ContactInfoViewModel
+            {
+                ID = index,
+                DisplayHeadingFormat = AppResources.PassengerContactHeadingFormat,
+                ShowHeading = true,
+                CanDelete = true,
+                IsNameMandatory = true,
+                OnDelete = Handle_DeletePassenger
+            };
         }
 
         //contact data validation
         public async Task<bool> ValidateOnSubmit()
         {
-            bool isValid = true;
-
-            //Policy-Owner/Insured
-            var result = _policyContactInfoViewModel.ValidateContactInfoVM();
-            if (result._key != AC.ValidationStates.AllWaysGood.ToString())
+            //Vehicle
+            if (string.IsNullOrEmpty(_vehicleInfo))
             {
-                _policyContactInfoViewModel.First_Stack_Visibilty = false;
-                OnFocus?.Invoke(_policyContactInfoViewModel.Get_Focused_Field(result._val));
-                isValid = false;
+                OnFocus?.Invoke(SelsaTorInsuredContactField.VehicleDescription);
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep3Heading, AppResources.MandatorySelsaTorVehicleDetailsValidation);
+                return false;
             }
 
-            //Includeded Driver
-            if (_showOtherDriverContact)
+            //Policy-Owner/Insured, the driver, then the passengers; stops at the first bad contact
+            //so focus lands on a single entry.
+            var contacts = new List<ContactInfoViewModel> { _policyContactInfoViewModel, _otherDriverContactInfoViewModel };
+            contacts.AddRange(_passengerContactInfoViewModels);
+            foreach (var contact in contacts)
             {
-                result = _otherDriverContactInfoViewModel.ValidateContactInfoVM();
-                if (result._key != AC.ValidationStates.AllWaysGood.ToString())
+                await contact.SetErrorIfAny();
+                if (contact.ErrorField != ContactField.None)
                 {
-                    _otherDriverContactInfoViewModel.First_Stack_Visibilty = false;
-                    OnFocus?.Invoke(_otherDriverContactInfoViewModel.Get_Focused_Field(result._val));
-                    isValid = false;
+                    //focus on element
+                    contact.Focus(contact.ErrorField);
+                    await NavigationService.ShowMessage(AppResources.ReportClaimStep3Heading, contact == _otherDriverContactInfoViewModel && string.IsNullOrWhiteSpace(contact.Name) ? AppResources.MandatorySelsaTorSelectInsuredDriverValidation : contact.ValidationMessage);
+                    return false;
                 }
             }
 
-            //Passengers
-            if (_passengerContactInfoViewModels.Count > 0)
-            {
-                foreach (var passenger in _passengerContactInfoViewModels)
-                {
-                    result = passenger.ValidateContactInfoVM();
-
-                    if (result._key != AC.ValidationStates.AllWaysGood.ToString())
-                    {
-                        //expand if not yet expanded
-                        if (!passenger.Exracol_State)
-                        {
-                            passenger.On_Header_Tapped();
-                        }
-
-                        //focus on element
-                        await Task.Delay(150);
-                        OnFocus?.Invoke(passenger.Get_Focused_Field(result._val));
-
-                        isValid = false;
-                        // Stops at the first bad passenger so focus lands on a single entry.
-                        break;
-                    }
-                }
-            }
-
-            return isValid;
+            return true;
         }
 
 
         //************ Witness fields ****************//
 
+        /// <summary>
+        /// The vehicle picked in the list; its title and VIN become the claim's vehicle.
+        /// </summary>
         public int SelsaTorSelectedVehicleIndex
         {
-            set => SetProperty(ref _selsaTorSelectedVehicleIndex, value);
+            get => _selsaTorSelectedVehicleIndex;
+            set
+            {
+                if (SetProperty(ref _selsaTorSelectedVehicleIndex, value) && value >= 0 && value < _selsaTorVehicles.Count)
+                {
+                    VehicleTitle = _selsaTorVehicles[value].VehicleTitle;
+                    VehicleInfo = $"{_selsaTorVehicles[value].VehicleTitle} (VIN {_selsaTorVehicles[value].VIN})";
+                }
+            }
         }
+
+        /// <summary>
+        /// Where the picked driver is in IncludedDrivers, for the driver picker.
+        /// </summary>
+        public int SelectedDriverIndex => _includedDrivers.IndexOf(_includedDrivers.FirstOrDefault(item => item.ID == _selectedDriverID && (item.ID > 0 || _isOtherDriver)));
 
         public bool ShowOtherDriverContact
         {
+            get => _showOtherDriverContact;
             set { SetProperty(ref _showOtherDriverContact, value); }
         }
 
         public bool IsOtherDriver
         {
+            get => _isOtherDriver;
             set { SetProperty(ref _isOtherDriver, value); }
         }
 
         public bool IsIncludedDriversRefreshing
         {
+            get => _isIncludedDriversRefreshing;
             set { SetProperty(ref _isIncludedDriversRefreshing, value); }
         }
 
         public bool IsPassengersRefreshing
         {
+            get => _isPassengersRefreshing;
             set { SetProperty(ref _isPassengersRefreshing, value); }
         }
 
         public bool HasInsuredDrivers
         {
+            get => _hasInsuredDrivers;
             set { SetProperty(ref _hasInsuredDrivers, value); }
         }
 
         public bool HasPassengers
         {
+            get => _hasPassengers;
             set { SetProperty(ref _hasPassengers, value); }
         }
 
@@ -346,31 +380,37 @@ namespace SelsaTor.ViewModels
 
         public string PolicyNumber
         {
+            get => _policyNumber;
             set { SetProperty(ref _policyNumber, value); }
         }
 
         public ContactInfoViewModel PolicyContactInfoViewModel
         {
+            get => _policyContactInfoViewModel;
             set { SetProperty(ref _policyContactInfoViewModel, value); }
         }
 
         public ContactInfoViewModel OtherDriverContactInfoViewModel
         {
+            get => _otherDriverContactInfoViewModel;
             set { SetProperty(ref _otherDriverContactInfoViewModel, value); }
         }
 
         public string VehicleInfo
         {
+            get => _vehicleInfo;
             set { SetProperty(ref _vehicleInfo, value); }
         }
 
         public string VehicleTitle
         {
+            get => _vehicleTitle;
             set { SetProperty(ref _vehicleTitle, value); }
         }
 
         public ObservableCollection<DriverInfo> IncludedDrivers
         {
+            get => _includedDrivers;
             set
             {
                 SetProperty(ref _includedDrivers, value);
@@ -380,11 +420,13 @@ namespace SelsaTor.ViewModels
 
         public ObservableCollection<InsuredVehicleInfo> SelsaTorVehicles
         {
+            get => _selsaTorVehicles;
             set { SetProperty(ref _selsaTorVehicles, value); }
         }
 
         public ObservableCollection<ContactInfoViewModel> PassengerContactInfoViewModels
         {
+            get => _passengerContactInfoViewModels;
             set { SetProperty(ref _passengerContactInfoViewModels, value); }
         }
 

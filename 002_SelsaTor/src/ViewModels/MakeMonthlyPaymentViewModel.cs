@@ -1,13 +1,17 @@
 using System;
+using SelsaTor.Behaviors;
 using SelsaTor.Common;
-using SelsaTor.Helpers;
 using SelsaTor.Models;
 using SelsaTor.Services;
+using SelsaTor.Services.ApplicationServices;
+using SelsaTor.Services.Interfaces;
 using SelsaTor.Services.Responses;
 using SelsaTor.Services.Responses.Models;
 using SelsaTor.Views;
 using System.Threading.Tasks;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using Xamarin.Forms;
 
@@ -19,181 +23,217 @@ namespace SelsaTor.ViewModels
 
         public bool ShowPaymentButton
         {
+            get => _showPaymentButton;
             set => SetProperty(ref _showPaymentButton, value);
         }
 
         public bool HasAuthorizedAutoDebit
         {
+            get => _hasAuthorizedAutoDebit;
             set => SetProperty(ref _hasAuthorizedAutoDebit, value);
         }
 
         public bool ShouldSavePayment
         {
+            get => _shouldSavePayment;
             set => SetProperty(ref _shouldSavePayment, value);
         }
 
         public bool IsCreditCardNumberValid
         {
-            set => SetProperty(ref _isCreditCardValidationEnabled, value);
+            get => _isCreditCardNumberValid;
+            set => SetProperty(ref _isCreditCardNumberValid, value);
         }
 
         public bool IsSavedAccount
         {
+            get => _isSavedAccount;
             set => SetProperty(ref _isSavedAccount, value);
         }
 
         public bool PayOnSpecificDayChecked
         {
+            get => _payOnSpecificDayChecked;
             set => SetProperty(ref _payOnSpecificDayChecked, value);
         }
 
         public bool HasFetchedDueDate
         {
+            get => _hasFetchedDueDate;
             set => SetProperty(ref _hasFetchedDueDate, value);
         }
 
         public short PaymentUI
         {
+            get => _paymentUI;
             set => SetProperty(ref _paymentUI, value);
         }
 
         public short PaymentOption
         {
+            get => _paymentOption;
             set => SetProperty(ref _paymentOption, value);
         }
 
         public string CreditCardType
         {
+            get => _creditCardType;
             set => SetProperty(ref _creditCardType, value);
         }
 
         public string AccountType
         {
+            get => _accountType;
             set => SetProperty(ref _accountType, value);
         }
 
         public string SelectedPaymentSectionTitle
         {
+            get => _selectedPaymentSectionTitle;
             set => SetProperty(ref _selectedPaymentSectionTitle, value);
         }
 
         public string PaymentAmount
         {
+            get => _paymentAmount;
             set => SetProperty(ref _paymentAmount, value);
         }
 
         public float TotalPaymentAmount
         {
+            get => _totalPaymentAmount;
             set => SetProperty(ref _totalPaymentAmount, value);
         }
 
         public float MaximumPaymentAmount
         {
+            get => _maximumPaymentAmount;
             set => SetProperty(ref _maximumPaymentAmount, value);
         }
 
         public string MaximumPaymentAmountDisplay
         {
+            get => _maximumPaymentAmountDisplay;
             set => SetProperty(ref _maximumPaymentAmountDisplay, value);
         }
 
         public string DisplayAmount
         {
+            get => _displayAmount;
             set => SetProperty(ref _displayAmount, value);
         }
 
         public string CardOwnerName
         {
+            get => _cardOwnerName;
             set => SetProperty(ref _cardOwnerName, value);
         }
 
         public string CardNumber
         {
+            get => _cardNumber;
             set => SetProperty(ref _cardNumber, value);
         }
 
         public string CardExpiry
         {
+            get => _cardExpiry;
             set => SetProperty(ref _cardExpiry, value);
         }
 
         public string CardCvv
         {
+            get => _cardCvv;
             set => SetProperty(ref _cardCvv, value);
         }
 
         public string CardBillingZip
         {
+            get => _cardBillingZip;
             set => SetProperty(ref _cardBillingZip, value);
         }
 
         public string AccountOwnerName
         {
+            get => _accountOwnerName;
             set => SetProperty(ref _accountOwnerName, value);
         }
 
         public string BankName
         {
+            get => _bankName;
             set => SetProperty(ref _bankName, value);
         }
 
         public string RoutingNumber
         {
+            get => _routingNumber;
             set => SetProperty(ref _routingNumber, value);
         }
 
         public string AccountNumber
         {
+            get => _accountNumber;
             set => SetProperty(ref _accountNumber, value);
         }
 
         public ObservableCollection<SavedPaymentResponse> SavedPayments
         {
+            get => _savedPayments;
             set => SetProperty(ref _savedPayments, value);
         }
 
         public bool IsSavedVisible
         {
+            get => _isSavedVisible;
             set => SetProperty(ref _isSavedVisible, value);
         }
 
         public bool AmountVisible
         {
+            get => _amountVisible;
             set => SetProperty(ref _amountVisible, value);
         }
 
         public bool IsCreditCardValidationEnabled
         {
+            get => _isCreditCardValidationEnabled;
             set => SetProperty(ref _isCreditCardValidationEnabled, value);
         }
 
         public FinanceTable FinanceStatusValues
         {
+            get => _financeStatusValues;
             set => SetProperty(ref _financeStatusValues, value);
         }
 
         public string DueDate
         {
+            get => _dueDate;
             set => SetProperty(ref _dueDate, value);
         }
 
         public string CreditAmount
         {
+            get => _creditAmount;
             set => SetProperty(ref _creditAmount, value);
         }
 
         public string LateFeesDue
         {
+            get => _lateFeesDue;
             set => SetProperty(ref _lateFeesDue, value);
         }
 
         public string CancelFeesDue
         {
+            get => _cancelFeesDue;
             set => SetProperty(ref _cancelFeesDue, value);
         }
 
         public string PayOnSpecificDayMessage
         {
+            get => _payOnSpecificDayMessage;
             set => SetProperty(ref _payOnSpecificDayMessage, value);
         }
 
@@ -233,6 +273,7 @@ namespace SelsaTor.ViewModels
         private bool _isSavedAccount;
         private bool _amountVisible;
         private bool _isCreditCardValidationEnabled;
+        private bool _isCreditCardNumberValid;
         private bool _payOnSpecificDayChecked;
         private bool _hasFetchedDueDate;
 
@@ -281,6 +322,8 @@ namespace SelsaTor.ViewModels
 
         private bool _isProcessing;
 
+        private const string AmountDisplayFormat = "0.00";
+
         private System.Action<CreditCardIssuer> _onCreditCardTypeSelected;
         private System.Action<bool> _onPaymentOptionChanged;
         private System.Action _onSavedPaymentListUpdated;
@@ -290,7 +333,7 @@ namespace SelsaTor.ViewModels
         #region Constructor
 
         /// <summary>
-        /// Defaults open the card form (UI 1) with payment option 1, issuer OTHERS and a checking
+        /// Defaults open the card form (UI 1) with payment option 1, no issuer chosen and a checking
         /// account type. The saved-payment list starts empty, and the finance values start as a
         /// fresh FinanceTable until the server fills them.
         /// </summary>
@@ -312,8 +355,8 @@ namespace SelsaTor.ViewModels
             _hasFetchedDueDate = false;
             _payOnSpecificDayChecked = false;
 
-            _creditCardType = CreditCardUtils.GetIssuerForType(CreditCardIssuer.OTHERS);
-            _accountType = AccountUtils.GetTypeForValue(SelsaTor.Common.AccountType.CHECKING);
+            _creditCardType = string.Empty;
+            _accountType = Constants.ACH_CHECK;
 
             _savedPayments = new ObservableCollection<SavedPaymentResponse>();
             _financeStatusValues = new FinanceTable();
@@ -332,27 +375,29 @@ namespace SelsaTor.ViewModels
         #region Methods
 
         /// <summary>
-        /// Each time the page appears it reloads saved payments and resets the amount fields for
-        /// the current UI. It fetches the pay-on-specific-day flag only when the customer has
-        /// accepted the terms and services.
+        /// Each time the page appears it reloads saved payments, the finance status, the amount due
+        /// and the maximum, resets the amount fields for the current UI, and fetches the
+        /// pay-on-specific-day flag.
         /// </summary>
         public override void OnPageAppearing()
         {
             LoadSavedPayments();
 
+            LoadFinanceStatus();
+
             UpdatePaymentUI(_paymentUI, shouldUpdateTitle: true);
 
-            if (AppPreferences.PersonTermsAndServices)
-            {
-                FetchPaymentOptionOnSpecificDateOptionAsync();
-            }
+            FetchPaymentOptionOnSpecificDateOptionAsync();
         }
 
         private void UpdatePaymentUI(short paymentInterface, bool shouldUpdateTitle)
         {
+            PaymentUI = paymentInterface;
+
             // PaymentUI 1 is the card form, 2 is the account form and 3 is the saved-payment list.
-            // Only 1 and 2 show the amount entry.
+            // Only 1 and 2 show the amount entry and the pay button; each saved payment has its own.
             AmountVisible = paymentInterface < 3;
+            ShowPaymentButton = paymentInterface < 3;
             IsSavedVisible = paymentInterface == 3;
 
             // In saved-list mode the entered amount and the title are left as they are.
@@ -361,44 +406,121 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            DisplayAmount = string.Empty;
-            PaymentAmount = string.Empty;
+            // The amount to pay starts as the amount due.
+            DisplayAmount = _paymentAmount;
 
             // The title is only replaced while it still shows the generic "select payment method"
             // text, so a title already set from a chosen card or account type is kept.
-            if (!shouldUpdateTitle || PageTitle != LocalizationHelper.SelectPaymentMethod)
+            if (!shouldUpdateTitle || Title != AppResources.PaymentModeTitle)
             {
                 return;
             }
 
-            PageTitle = paymentInterface switch
+            Title = paymentInterface switch
             {
                 1 => _creditCardType,
                 2 => _accountType,
-                _ => LocalizationHelper.SelectPaymentMethod
+                _ => AppResources.PaymentModeTitle
             };
         }
 
         /// <summary>
-        /// Caching state decides the source of the list. Valid shows the cached list, marks the
-        /// cache Idle and refreshes in the background. Idle fetches from the server. Any other
-        /// state leaves the list untouched.
+        /// The saved payments come from the server each time.
         /// </summary>
         private void LoadSavedPayments()
         {
-            if (AccountDataService.GetCachingState(CachingType.Payment) == PreferenceResults.Valid)
-            {
-                UpdateSavedPaymentList(PreferenceObjectsTransporter.SavedPayments);
+            var settings = SettingsService.Instance;
 
-                // Marking Idle before the refresh means the next appearance fetches again instead
-                // of reusing this cache.
-                AccountDataService.UpdateCachingState(CachingType.Payment, PreferenceResults.Idle);
-                _ = AccountDataService.RefreshSavedPaymentsAsync();
-            }
-            else if (AccountDataService.GetCachingState(CachingType.Payment) == PreferenceResults.Idle)
+            App.AsmxManager.GetSavedPayments(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, serviceResponse =>
             {
-                _ = AccountDataService.GetSavedPaymentsAsync(UpdateSavedPaymentList);
+                if (!serviceResponse.HasReturnError)
+                {
+                    UpdateSavedPaymentList(serviceResponse.ResponseData?.SavedPayments);
+                }
+            });
+        }
+
+        /// <summary>
+        /// Each saved payment gets its pay and delete commands before the list is shown.
+        /// </summary>
+        private void UpdateSavedPaymentList(IList<SavedPaymentResponse> savedPayments)
+        {
+            savedPayments = savedPayments ?? new List<SavedPaymentResponse>();
+
+            foreach (var savedPayment in savedPayments)
+            {
+                savedPayment.PayCommand = PayBySavedPayment;
+                savedPayment.DeleteCommand = DeleteSavedPayment;
             }
+
+            SavedPayments = new ObservableCollection<SavedPaymentResponse>(savedPayments);
+
+            _onSavedPaymentListUpdated?.Invoke();
+        }
+
+        /// <summary>
+        /// The finance status (due date, credits, fees), the amount due and the most one payment may
+        /// be, from the server. On success the finance values are refreshed and focus moves to the
+        /// amount field.
+        /// </summary>
+        private void LoadFinanceStatus()
+        {
+            var settings = SettingsService.Instance;
+
+            App.AsmxManager.GetFinanaceStatus(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, async serviceResponse =>
+            {
+                if (!serviceResponse.HasReturnError)
+                {
+                    SetFinanceStatusValues(serviceResponse.ResponseData);
+
+                    _onFocusToPaymentAmount?.Invoke();
+                }
+                else
+                {
+                    await NavigationService.ShowMessage(AppResources.MakePaymentHeading, serviceResponse.ReturnMessage);
+                }
+            });
+
+            App.AsmxManager.GetMonthlyPaymentAmount(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, serviceResponse =>
+            {
+                if (!serviceResponse.HasReturnError)
+                {
+                    TotalPaymentAmount = ParseAmount(serviceResponse.ReturnObject);
+
+                    PaymentAmount = DisplayAmount = _totalPaymentAmount.ToString(AmountDisplayFormat, CultureInfo.InvariantCulture);
+                }
+            });
+
+            App.AsmxManager.GetMaxMonthlyPaymentAmount(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, serviceResponse =>
+            {
+                if (!serviceResponse.HasReturnError)
+                {
+                    MaximumPaymentAmount = ParseAmount(serviceResponse.ReturnObject);
+
+                    MaximumPaymentAmountDisplay = _maximumPaymentAmount.ToString(AmountDisplayFormat, CultureInfo.InvariantCulture);
+                }
+            });
+        }
+
+        /// <summary>
+        /// The first finance row gives the due date (and its day, month and year), the credits and
+        /// the fees.
+        /// </summary>
+        private void SetFinanceStatusValues(FinanceStatus financeStatus)
+        {
+            FinanceStatusValues = financeStatus?.Table?.FirstOrDefault() ?? new FinanceTable();
+
+            _dueDay = _financeStatusValues.DueDate?.Day;
+            _dueMonth = _financeStatusValues.DueDate?.Month;
+            _dueYear = _financeStatusValues.DueDate?.Year;
+
+            DueDate = _financeStatusValues.DueDate?.ToString("d");
+            CreditAmount = _financeStatusValues.AccountCredits.ToString(AmountDisplayFormat, CultureInfo.InvariantCulture);
+            LateFeesDue = _financeStatusValues.LateFeesDue.ToString(AmountDisplayFormat, CultureInfo.InvariantCulture);
+            CancelFeesDue = _financeStatusValues.CancelFeesDue.ToString(AmountDisplayFormat, CultureInfo.InvariantCulture);
+            PayOnSpecificDayMessage = AppResources.MakePaymentOnSpecificDay + ": " + _dueDay;
+
+            HasFetchedDueDate = _financeStatusValues.DueDate != null;
         }
 
         /// <summary>
@@ -406,7 +528,7 @@ namespace SelsaTor.ViewModels
         /// </summary>
         private void FetchPaymentOptionOnSpecificDateOptionAsync()
         {
-            if (WebService.IsOffline)
+            if (!ConnectivityManager.IsConnected)
             {
                 return;
             }
@@ -415,7 +537,7 @@ namespace SelsaTor.ViewModels
 
             // Only the first non-null answer is applied. A null answer neither changes the
             // checkbox nor uses up the one allowed response, so a later callback can still set it.
-            async void handlerAction(bool? info)
+            void handlerAction(bool? info)
             {
                 if (hasReceivedResponse || info == null)
                 {
@@ -430,19 +552,22 @@ namespace SelsaTor.ViewModels
                 }
             }
 
-            _ = WebService.GetPaymentOptionOnSpecificDateOptionAsync(AppPreferences.ActiveCustomerId, handlerAction);
+            var settings = SettingsService.Instance;
+
+            App.AsmxManager.GetPolicyPaymentOnSpecificDateOption(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID,
+                serviceResponse => handlerAction(!serviceResponse.HasReturnError && bool.TryParse(serviceResponse.ReturnObject, out var info) ? info : (bool?)null));
         }
 
         private void UpdatePaymentOptionOnSpecificDateOptionAsync()
         {
-            if (WebService.IsOffline)
+            if (!ConnectivityManager.IsConnected)
             {
                 return;
             }
 
             async void handlerAction(ServiceResponseBase serviceResponse)
             {
-                await ApplicationService.IndicateWorkEndedAsync();
+                IsBusy = false;
                 await ProcessPaymentOnSpecificDateOptionUpdateResponseAsync(serviceResponse);
             }
 
@@ -450,7 +575,10 @@ namespace SelsaTor.ViewModels
             // value. The response handler only ends the busy indicator and reports errors; the
             // local value is not changed back here.
             PayOnSpecificDayChecked = !_payOnSpecificDayChecked;
-            _ = WebService.UpdatePaymentOptionOnSpecificDateOptionAsync(_payOnSpecificDayChecked, AppPreferences.ActiveCustomerId, handlerAction);
+
+            var settings = SettingsService.Instance;
+
+            App.AsmxManager.SetPolicyPaymentOnSpecificDateOption(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, _payOnSpecificDayChecked, handlerAction);
         }
 
         private void ResetPaymentUI()
@@ -462,36 +590,44 @@ namespace SelsaTor.ViewModels
 
         #region Command Handlers
 
+        /// <summary>
+        /// Option 0 is the saved payments (UI 3), 1 the card form and 2 the account form.
+        /// </summary>
         private void Handle_SelectPaymentOption(string paymentOption)
         {
             // Any text that is not a short number falls back to option 1. For example, "0" gives
             // 0, while "abc" or null gives 1.
             PaymentOption = short.TryParse(paymentOption, out var parsedOption) ? parsedOption : (short)1;
+
+            UpdatePaymentUI(_paymentOption == Constants.SAVED_PAYMENT ? (short)3 : _paymentOption, shouldUpdateTitle: true);
+
+            // The callback receives true only for a checking account.
+            _onPaymentOptionChanged?.Invoke(_paymentOption == Constants.ACH_PAYMENT);
         }
 
         private void Handle_SelectCreditCardType(string creditCardType)
         {
-            SelectedPaymentSectionTitle = LocalizationHelper.CardDetails;
+            SelectedPaymentSectionTitle = AppResources.CreditCardSectionTitle;
 
             // The page title and the card type show the same issuer label.
-            PageTitle = CreditCardType = CreditCardUtils.GetIssuerForType(creditCardType);
+            Title = CreditCardType = creditCardType;
+
+            _onCreditCardTypeSelected?.Invoke(SelectedCreditCardIssuer);
         }
 
         private void Handle_SelectAccountType(string accountType)
         {
-            SelectedPaymentSectionTitle = LocalizationHelper.AccountDetails;
+            SelectedPaymentSectionTitle = AppResources.CheckOrACHSectionTitle;
 
-            PageTitle = AccountType = AccountUtils.GetTypeForValue(accountType);
+            AccountType = accountType;
+            Title = accountType == Constants.ACH_SAVINGS ? AppResources.SavingsAccountOptionLabel : AppResources.CheckingAccountOptionLabel;
         }
 
         private async void HandleAsync_PayByCreditCardOrAccount()
         {
-            // In saved-list mode the pay button hands off to the saved-payment command instead of
-            // the card or account path.
+            // In saved-list mode each saved payment has its own pay button, and this one is hidden.
             if (_paymentUI == 3)
             {
-                PayBySavedPayment.Execute(null);
-
                 return;
             }
 
@@ -507,27 +643,45 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            await ApplicationService.IndicateWorkStartedAsync();
+            IsBusy = true;
 
             // The limit is checked against the parsed display amount, not PaymentAmount. For
             // example, with a maximum of 1000, an entry of "1200.00" is rejected before any dialog
             // appears.
-            var amount = _displayAmount.ParseToFloat();
+            var amount = ParseAmount(_displayAmount);
 
             if (amount > _maximumPaymentAmount)
             {
-                await ApplicationService.IndicateWorkEndedAsync();
+                IsBusy = false;
 
-                ApplicationService.DisplayAlert("You are not permitted to pay more than $" + _maximumPaymentAmountDisplay + " on your loan at a time with your omniAccess app.");
+                await NavigationService.ShowMessage(AppResources.MakePaymentHeading, AppResources.MaxPaymentAmountMessage + " ($" + _maximumPaymentAmountDisplay + ")");
+
+                return;
+            }
+
+            // A card's number, expiry and CVV are checked on the page before anything is sent.
+            var validationMessage = _paymentUI == 1 && _isCreditCardValidationEnabled
+                ? CreditCardFieldValidator.Validate(CreditCardField.Number, SelectedCreditCardIssuer, _cardNumber)
+                    ?? CreditCardFieldValidator.Validate(CreditCardField.Expiry, SelectedCreditCardIssuer, _cardExpiry)
+                    ?? CreditCardFieldValidator.Validate(CreditCardField.CVV, SelectedCreditCardIssuer, _cardCvv)
+                : null;
+
+            IsCreditCardNumberValid = validationMessage == null;
+
+            if (!_isCreditCardNumberValid)
+            {
+                IsBusy = false;
+
+                await NavigationService.ShowMessage(AppResources.MakePaymentHeading, validationMessage);
 
                 return;
             }
 
             var hasReceivedResponse = false;
 
-            var messageContent = string.Empty;
-
-            async void handlerAction(ServiceResponse<FinanceStatus> serviceResponse)
+            // The confirmation shows only once the server has taken the payment; a refused payment
+            // shows the server's reason and leaves the form as it is.
+            async void handlerAction(ServiceResponseBase serviceResponse)
             {
                 if (hasReceivedResponse)
                 {
@@ -536,92 +690,75 @@ namespace SelsaTor.ViewModels
 
                 hasReceivedResponse = true;
 
-                await ApplicationService.IndicateWorkEndedAsync();
+                IsBusy = false;
 
-                if (_financeStatusValues.HasProcessedPayment)
+                if (serviceResponse.HasReturnError)
                 {
-                    messageContent += "\n" + LocalizationHelper.NoAdditionalPaymentsWhileProcessingMessage;
-
-                    ApplicationService.DisplayAlert(LocalizationHelper.NoAdditionalPaymentsWhileProcessing, messageContent);
+                    await NavigationService.ShowMessage(AppResources.MakePaymentHeading, serviceResponse.ReturnMessage);
 
                     return;
                 }
-            }
 
-            // Card details are masked through CreditCardUtils and account numbers through
-            // AccountUtils. The routing number is shown as entered.
-            var detailsMessage = _paymentUI == 1 ?
-                $"\n\nCard: {CreditCardUtils.MaskCardNumber(_cardNumber)}\nCard Type: {_creditCardType}\nCard Owner: {_cardOwnerName}\nCard Expiry: {_cardExpiry}" :
-                $"\n\nBank: {_bankName}\nAccount: {AccountUtils.MaskAccountNumber(_accountNumber)}\nAccount Owner: {_accountOwnerName}\nRouting Number: {_routingNumber}\nAccount Type: {_accountType}";
+                // The amounts and the saved payments (a card or account may have been saved) are
+                // fetched again, then the pay-on-specific-day choice is saved.
+                LoadFinanceStatus();
+                LoadSavedPayments();
 
-            // Option 0 shows the minimum due from the finance values; any other option shows the
-            // amount that was typed.
-            var amountMessage = _paymentOption == 0
-                ? $"Pay the minimum payment of ${_financeStatusValues.PaymentDue.ToString(AppConstant.AmountDisplayFormat)}?"
-                : $"Pay the maximum payment of ${amount.ToString(AppConstant.AmountDisplayFormat)}?";
+                await SavePaymentDetailsAsync();
 
-            var makeMonthlyPaymentResponse = await ApplicationService.DisplayDialogAsync(
-                _paymentUI == 1 ? "Authorize Credit Card Payment" : "Authorize Account Payment",
-                amountMessage + detailsMessage, true);
+                string paymentStatus = AppResources.MonthlyPaymentDoneMessage + " " + serviceResponse.ReturnObject;
 
-            // Cancelling here only stops the busy indicator; nothing is sent.
-            if (!makeMonthlyPaymentResponse.HasConfirmed)
-            {
-                await ApplicationService.IndicateWorkEndedAsync();
-                return;
-            }
+                var response = await NavigationService.ShowMessage(paymentStatus, AppResources.MonthlyPaymentPayMoreConfirm, AppResources.YesOption, AppResources.CancelText);
 
-            var dayOfMonth = DateTime.Now.Day;
-
-            // Cancellation fees are added only for recently auto-enrolled contracts with fees
-            // above zero, from the 8th of the month on, judged by the device's local date. For
-            // example, on the 7th this is false and on the 8th it is true.
-            var isIncludeCancellationfees = _financeStatusValues.IsRecentAutoEnrolled && _financeStatusValues.CancellationFeesDue > 0 && dayOfMonth >= 8;
-
-            var isAuthorizedByCard = false;
-            var isAuthorizedByAccount = false;
-
-            if (_paymentUI == 1)
-            {
-                var ccIssuer = CreditCardUtils.GetIssuer(_cardNumber);
-
-                await WebService.MakeMonthlyPaymentWithCreditCardAsync(amount, _cardBillingZip, _cardNumber, _cardOwnerName, _cardExpiry, _cardCvv, ccIssuer, _paymentOption, isIncludeCancellationfees , handlerAction);
-
-                isAuthorizedByCard = true;
-            }
-            else
-            {
-                await WebService.MakeMonthlyPaymentWithAccountAsync(amount, _accountType, _accountOwnerName, _accountNumber, _routingNumber, _bankName, _paymentOption, isIncludeCancellationfees, handlerAction);
-
-                isAuthorizedByAccount = true;
-            }
-
-            // Scheduling runs after the payment call, and only when pay-on-specific-day is
-            // checked.
-            var hasSavedPayment = await SavePaymentDetailsAsync();
-
-            var isAuthorized = isAuthorizedByCard || isAuthorizedByAccount;
-
-            string paymentStatus = _paymentOption == 0
-                ? LocalizationHelper.YourPaymentOfMessage3 + _financeStatusValues.PaymentDue.ToString(AppConstant.AmountDisplayFormat) + LocalizationHelper.WasReceived
-                : LocalizationHelper.YourPaymentOfMessage + amount.ToString(AppConstant.AmountDisplayFormat) + LocalizationHelper.WasReceived;
-
-            // The follow-up dialog appears only when the payment call was made and the
-            // day-of-month schedule was saved. Otherwise the page stays open with no dialog.
-            if (isAuthorized && hasSavedPayment && paymentStatus.Contains("$"))
-            {
-                var response = await ApplicationService.DisplayDialogAsync(paymentStatus, LocalizationHelper.WouldYouLikeToAddAnotherPayment, false);
-
-                if (response != null && response.HasConfirmed)
+                if (response)
                 {
                     // Confirming returns to the payment-request view so another payment can be
                     // entered; declining leaves the page.
-                    SelectPaymentOption.Execute(ApplicationView.RequestPaymentViewId);
+                    ResetPaymentUI();
                 }
                 else
                 {
-                    Navigation.GoBack();
+                    await NavigationService.GoBackAsync();
                 }
+            }
+
+            // Card numbers are masked; the routing number is shown as entered.
+            var detailsMessage = _paymentUI == 1 ?
+                $"\n\nCard: {MaskNumber(_cardNumber)}\nCard Type: {_creditCardType}\nCard Owner: {_cardOwnerName}\nCard Expiry: {_cardExpiry}" :
+                $"\n\nBank: {_bankName}\nAccount: {MaskNumber(_accountNumber)}\nAccount Owner: {_accountOwnerName}\nRouting Number: {_routingNumber}\nAccount Type: {_accountType}";
+
+            var amountMessage = $"Pay ${amount.ToString(AmountDisplayFormat, CultureInfo.InvariantCulture)}?";
+
+            var makeMonthlyPaymentResponse = await NavigationService.ShowMessage(
+                _paymentUI == 1 ? "Authorize Credit Card Payment" : "Authorize Account Payment",
+                amountMessage + detailsMessage, AppResources.AuthorizeButtonLabel, AppResources.CancelText);
+
+            // Cancelling here only stops the busy indicator; nothing is sent.
+            if (!makeMonthlyPaymentResponse)
+            {
+                IsBusy = false;
+                return;
+            }
+
+            var settings = SettingsService.Instance;
+            var paymentAmount = amount.ToString(AmountDisplayFormat, CultureInfo.InvariantCulture);
+
+            if (_paymentUI == 1)
+            {
+                // The card type is sent by the name of its issuer ("MASTER CARD" as MasterCard).
+                App.AsmxManager.ValidateAndProcessPaymentNew(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID,
+                    PaymentType.Monthly, paymentAmount, PaymentMethod.CreditCard, SelectedCreditCardIssuer.ToString(),
+                    _cardOwnerName, _cardNumber, _cardExpiry, _cardCvv, _cardBillingZip,
+                    null, null, null, null, null, _shouldSavePayment, handlerAction);
+            }
+            else
+            {
+                // Only the savings type is sent as Savings; every other value is sent as Checking.
+                var accountType = _accountType == Constants.ACH_SAVINGS ? CheckingAccountType.Savings : CheckingAccountType.Checking;
+
+                App.AsmxManager.ValidateAndProcessPaymentNew(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID,
+                    PaymentType.Monthly, paymentAmount, PaymentMethod.Check, null, null, null, null, null, null,
+                    _bankName, _accountOwnerName, _accountNumber, _routingNumber, accountType.ToString(), _shouldSavePayment, handlerAction);
             }
         }
 
@@ -656,50 +793,48 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            await ApplicationService.IndicateWorkStartedAsync();
+            IsBusy = true;
 
-            var amount = _displayAmount.ParseToFloat();
+            var amount = ParseAmount(_displayAmount);
 
             if (amount > _maximumPaymentAmount)
             {
-                await ApplicationService.IndicateWorkEndedAsync();
+                IsBusy = false;
 
-                ApplicationService.DisplayAlert("You are not permitted to pay more than $" + _maximumPaymentAmountDisplay + " on your loan at a time with your omniAccess app.");
+                await NavigationService.ShowMessage(AppResources.MakePaymentHeading, AppResources.MaxPaymentAmountMessage + " ($" + _maximumPaymentAmountDisplay + ")");
 
                 return;
             }
 
-            // Saved entries of type "A" are accounts. Any other type is treated as a card.
-            var forAccount = payment.PaymentType == "A";
-            var inputMessage = "Enter CVV for Card: " + CreditCardUtils.MaskCardNumber(payment.Number);
+            // Saved entries paid by ACH are accounts. Any other method is treated as a card.
+            var forAccount = payment.PaymentMethod == Constants.SAVED_ACCOUNT_ACH;
+            var inputMessage = "Enter CVV for Card: " + payment.MaskedAccountNumber;
 
             if (forAccount)
             {
-                // Accounts ask for the routing number and cards for the CVV. The text typed here
-                // is sent as the security value.
-                inputMessage = "Enter Routing Number for Account: " + AccountUtils.MaskAccountNumber(payment.Number);
+                // Accounts ask for the routing number and cards for the CVV, as a confirmation of
+                // the payment.
+                inputMessage = "Enter Routing Number for Account: " + payment.MaskedAccountNumber;
             }
 
-            var securityResponse = await ApplicationService.DisplaySecurityDialogAsync(
-                forAccount ? "Authorize Account Payment" : "Authorize Card Payment", inputMessage, forAccount);
+            var securityResponse = await Application.Current.MainPage.DisplayPromptAsync(
+                forAccount ? "Authorize Account Payment" : "Authorize Card Payment", inputMessage, keyboard: Keyboard.Numeric);
 
-            // A cancelled or empty security dialog gives null text, which ends the busy indicator
-            // and stops.
-            if (securityResponse?.Text == null)
+            // A cancelled security dialog gives null text, which ends the busy indicator and
+            // stops.
+            if (securityResponse == null)
             {
-                await ApplicationService.IndicateWorkEndedAsync();
+                IsBusy = false;
                 return;
             }
 
             var hasReceivedResponse = false;
 
-            var isAuthorized = false;
-
-            // The busy indicator ends on every callback, but the success dialog and list refresh
-            // run only once, and only when the call has been marked authorised.
+            // The success dialog and list refresh run only once, and only when the server has
+            // taken the payment; a refused payment shows the server's reason.
             async void confirmedHandlerAction(ServiceResponseBase serviceResponse)
             {
-                await ApplicationService.IndicateWorkEndedAsync();
+                IsBusy = false;
 
                 if (hasReceivedResponse)
                 {
@@ -708,59 +843,44 @@ namespace SelsaTor.ViewModels
 
                 hasReceivedResponse = true;
 
-                if (isAuthorized)
+                if (serviceResponse.HasReturnError)
                 {
-                    _onSavedPaymentListUpdated?.Invoke();
+                    await NavigationService.ShowMessage(AppResources.MakePaymentHeading, serviceResponse.ReturnMessage);
 
-                    var response = await ApplicationService.DisplayDialogAsync(LocalizationHelper.YourPaymentWasReceived,
-                        LocalizationHelper.WouldYouLikeToAddAnotherPayment, showCancelOption: false);
+                    return;
+                }
 
-                    if (response != null && response.HasConfirmed)
-                    {
-                        SelectPaymentOption.Execute(ApplicationView.RequestPaymentViewId);
-                    }
-                    else
-                    {
-                        Navigation.GoBack();
-                    }
+                LoadFinanceStatus();
+                LoadSavedPayments();
+
+                var response = await NavigationService.ShowMessage(AppResources.MonthlyPaymentDoneMessage + " " + serviceResponse.ReturnObject,
+                    AppResources.MonthlyPaymentPayMoreConfirm, AppResources.YesOption, AppResources.CancelText);
+
+                if (response)
+                {
+                    ResetPaymentUI();
+                }
+                else
+                {
+                    await NavigationService.GoBackAsync();
                 }
             }
 
-            var makeMonthlyPaymentResponse = await ApplicationService.DisplayDialogAsync(
+            var makeMonthlyPaymentResponse = await NavigationService.ShowMessage(
                    forAccount ? "Authorize Account Payment" : "Authorize Card Payment",
-                   $"\n\n{(forAccount ? $"Routing: {AccountUtils.MaskAccountNumber(payment.Number)}" : CreditCardUtils.MaskCardNumber(payment.Number))}\n\nAmount: ${amount.ToString(AppConstant.AmountDisplayFormat)}",
-                   true);
+                   $"\n\n{(forAccount ? $"Account: {payment.MaskedAccountNumber}" : payment.MaskedAccountNumber)}\n\nAmount: ${amount.ToString(AmountDisplayFormat, CultureInfo.InvariantCulture)}",
+                   AppResources.AuthorizeButtonLabel, AppResources.CancelText);
 
-            if (!makeMonthlyPaymentResponse.HasConfirmed)
+            if (!makeMonthlyPaymentResponse)
             {
-                await ApplicationService.IndicateWorkEndedAsync();
+                IsBusy = false;
                 return;
             }
 
-            var dayOfMonth = DateTime.Now.Day;
+            var settings = SettingsService.Instance;
 
-            // The same cancellation-fee rule as the card/account path applies here.
-            var isIncludeCancellationfees = _financeStatusValues.IsRecentAutoEnrolled && _financeStatusValues.CancellationFeesDue > 0 && dayOfMonth >= 8;
-
-            if (forAccount)
-            {
-                var accountType = payment.PaymentObject.AccountType.ToEnum<AccountType>();
-
-                // For saved accounts the payment option is sent as 2 when cancellation fees are
-                // included and 1 otherwise, instead of the selected payment option.
-                var paymentOption = isIncludeCancellationfees ? 2 : 1;
-
-                await WebService.MakeMonthlyPaymentWithSavedAccountIdAsync(amount, paymentOption, payment.Id, accountType, securityResponse.Text, confirmedHandlerAction);
-
-                isAuthorized = true;
-            }
-            else
-            {
-                // For saved cards the selected payment option is passed unchanged.
-                await WebService.MakeMonthlyPaymentWithSavedCardIdAsync(amount, _paymentOption, payment.PaymentObject.Pan, payment.Id, false, securityResponse.Text, confirmedHandlerAction);
-
-                isAuthorized = true;
-            }
+            App.AsmxManager.ValidateAndProcessSavedPayment(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID,
+                PaymentType.Monthly, payment.PaymentID, amount.ToString(AmountDisplayFormat, CultureInfo.InvariantCulture), confirmedHandlerAction);
         }
 
         private async void HandleAsync_DeletePayment(string paymentID)
@@ -776,18 +896,20 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            var response = await ApplicationService.DisplayDialogAsync(LocalizationHelper.AreYouSureWantToRemoveThisPayment, LocalizationHelper.RemovePayment);
+            var response = await NavigationService.ShowMessage(AppResources.SavedPaymentsSectionTitle, AppResources.ConfirmSavedPaymentDelete, AppResources.YesOption, AppResources.CancelText);
 
-            if (!response.HasConfirmed)
+            if (!response)
             {
                 return;
             }
 
-            await ApplicationService.IndicateWorkStartedAsync();
+            IsBusy = true;
 
             var hasReceivedResponse = false;
 
-            await WebService.DeleteSavedPaymentInformation(paymentID, async (ServiceResponseBase serviceResponse) =>
+            var settings = SettingsService.Instance;
+
+            App.AsmxManager.DeleteSavedPayment(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, int.Parse(paymentID), async (ServiceResponseBase serviceResponse) =>
             {
                 if (hasReceivedResponse)
                 {
@@ -796,16 +918,15 @@ namespace SelsaTor.ViewModels
 
                 hasReceivedResponse = true;
 
-                await ApplicationService.IndicateWorkEndedAsync();
+                IsBusy = false;
 
-                if (!serviceResponse.HasSucceded)
+                if (serviceResponse.HasReturnError)
                 {
-                    ApplicationService.DisplayNoConnectionError();
+                    await NavigationService.ShowMessage(AppResources.MakePaymentHeading, serviceResponse.ReturnMessage);
                 }
                 else
                 {
-                    // The list is reloaded through the caching state, so the deletion shows only
-                    // if that state is Valid or Idle.
+                    // The list is fetched again, without the deleted payment.
                     LoadSavedPayments();
                 }
             });
@@ -815,8 +936,8 @@ namespace SelsaTor.ViewModels
         #region Helpers
 
         /// <summary>
-        /// Returns true only when pay-on-specific-day is checked and scheduling returned no errors.
-        /// If the due day was never fetched, day 0 is sent.
+        /// Returns true only when pay-on-specific-day is checked and the server kept it. There is
+        /// no scheduling by card or account: the choice is saved as the pay-on-the-same-date flag.
         /// </summary>
         private async Task<bool> SavePaymentDetailsAsync()
         {
@@ -825,439 +946,90 @@ namespace SelsaTor.ViewModels
                 return false;
             }
 
-            if (_paymentUI == 1)
+            var monthlyServiceResponse = new TaskCompletionSource<ServiceResponseBase>();
+
+            var settings = SettingsService.Instance;
+
+            App.AsmxManager.SetPolicyPaymentOnSpecificDateOption(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, true, monthlyServiceResponse.SetResult);
+
+            if ((await monthlyServiceResponse.Task).HasReturnError)
             {
-                var ccIssuer = CreditCardUtils.GetIssuer(_cardNumber);
+                await NavigationService.ShowMessage(AppResources.MakePaymentHeading, monthlyServiceResponse.Task.Result.ReturnMessage);
 
-                var monthlyServiceResponse = await WebService.ScheduleDayOfMonthbyCardAsync(_dueDay.GetValueOrDefault(), ccIssuer, _cardNumber, _cardOwnerName, _cardExpiry, _cardCvv);
-
-                if (monthlyServiceResponse.HasErrors)
-                {
-                    await HandleInvalidServiceResponse(monthlyServiceResponse);
-
-                    return false;
-                }
-
-                await ProcessMonthlyPaymentServiceResponseAsync(monthlyServiceResponse);
-            }
-            else
-            {
-                // Only the localized Savings label maps to "SAVINGS"; every other value is sent as
-                // "CHECKING".
-                var accountType = _accountType == LocalizationHelper.Savings ? "SAVINGS" : "CHECKING";
-
-                var monthlyServiceResponse = await WebService.ScheduleDayOfMonthbyAccountAsync(_dueDay.GetValueOrDefault(), accountType, _accountOwnerName, _accountNumber, _routingNumber, _bankName);
-
-                if (monthlyServiceResponse.HasErrors)
-                {
-                    await HandleInvalidServiceResponse(monthlyServiceResponse);
-
-                    return false;
-                }
-
-                await ProcessMonthlyPaymentServiceResponseAsync(monthlyServiceResponse);
+                return false;
             }
 
             return _payOnSpecificDayChecked;
         }
 
         /// <summary>
-        /// Returns true when the device is secured. Otherwise the user is asked whether to
-        /// continue, and a null answer also counts as continuing.
+        /// Returns true when the device owner is confirmed (Touch ID / Face ID). Otherwise the user
+        /// is asked whether to continue.
         /// </summary>
         private async Task<bool> WarnWhenHasNoSecurityAsync()
         {
-            var hasSecurity = await ApplicationService.HasDevicePassAuthenticationAsync(FingerprintAuthenticationReason.HasNoDeviceSecurity);
+            var authentication = new TaskCompletionSource<bool>();
+
+            DependencyService.Get<IDeviceHelper>().Authenticate(() => authentication.SetResult(true), () => authentication.SetResult(false));
+
+            var hasSecurity = await authentication.Task;
 
             if (!hasSecurity)
             {
-                var response = await ApplicationService.DisplayDialogAsync(LocalizationHelper.Continue, LocalizationHelper.CompleteYourTransaction, false);
-
-                return response == null || response.HasConfirmed;
+                return await NavigationService.ShowMessage(AppResources.ContinueText, AppResources.AuthorizeMessageLabel, AppResources.ContinueText, AppResources.CancelText);
             }
 
             return true;
         }
 
         /// <summary>
-        /// A cancelled contract blocks payment without an alert. Other blocks show a message built
-        /// from the impound flag, the remaining days and the latest due status.
+        /// A cancelled contract (one with a cancel date) blocks payment without an alert.
         /// </summary>
         private bool ShouldAllowToMakeMonthlyPayment()
         {
-            if (_financeStatusValues.CancellationDate != null)
+            if (!string.IsNullOrEmpty(_financeStatusValues.CancelDate))
             {
-                return false;
-            }
-
-            // When impounded, the four cases cover every value: remaining days split at 30, and
-            // due status split between 15 and 16. When not impounded, only a due status above 15
-            // blocks. For example, not impounded with status 10 is allowed, while impounded with
-            // status 10 and 20 remaining days is blocked.
-            string financeStatusMessage = _financeStatusValues.ImpoundFlag switch
-            {
-                true when _financeStatusValues.RemainingDays < 30 && _financeStatusValues.LatestDueStatus > 15 => string.Format("This contract's outstanding balance is due in full as it is recent or non-compliant and the following vehicle is imounded. Please contact customer support at {0} as soon as possible.", BuildConfig.ServicePhoneNumber),
-                true when _financeStatusValues.RemainingDays >= 30 && _financeStatusValues.LatestDueStatus > 15 => string.Format("This contract is now recent and non-complaint and the following vehicle is imounded. Please contact customer support at {0} as soon as possible.", BuildConfig.ServicePhoneNumber),
-                true when _financeStatusValues.RemainingDays < 30 && _financeStatusValues.LatestDueStatus < 16 => string.Format("This contract's outstanding balance is due in full as it is recent or non-compliant.\nThis vehicle may be eligible for recovery. Please contact the dealership for further assistance."),
-                true when _financeStatusValues.RemainingDays >= 30 && _financeStatusValues.LatestDueStatus < 16 => string.Format("This contract is now recent and non-complaint and the following vehicle may be eligible for recovery. Please contact the dealership for further assistance."),
-                false when _financeStatusValues.RemainingDays < 30 && _financeStatusValues.LatestDueStatus > 15 => string.Format("This contract's outstanding balance is due in full as it is recent or non-compliant.\nThis vehicle may be eligible for recovery. Please contact the dealership for further assistance."),
-                false when _financeStatusValues.RemainingDays >= 30 && _financeStatusValues.LatestDueStatus > 15 => string.Format("This contract is now recent and non-complaint and the following vehicle may be eligible for recovery. Please contact the dealership for further assistance."),
-                _ => null
-            };
-
-            if (!string.IsNullOrEmpty(financeStatusMessage))
-            {
-                _ = ApplicationService.DisplayAlert(financeStatusMessage);
                 return false;
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// The issuer of the chosen card type, e.g. MasterCard for "MASTER CARD"; Undefined when
+        /// none is chosen.
+        /// </summary>
+        private CreditCardIssuer SelectedCreditCardIssuer =>
+            Enum.TryParse(_creditCardType?.Replace(" ", string.Empty), true, out CreditCardIssuer issuer) ? issuer : CreditCardIssuer.Undefined;
+
+        /// <summary>
+        /// An amount written with a decimal point, whatever the app language; 0 when it is not one.
+        /// </summary>
+        private static float ParseAmount(string amount)
+        {
+            return float.TryParse(amount?.Trim().TrimStart('$'), NumberStyles.Number, CultureInfo.InvariantCulture, out var value) ? value : 0;
+        }
+
+        /// <summary>
+        /// All but the last four digits as X.
+        /// </summary>
+        private static string MaskNumber(string number)
+        {
+            number = number ?? string.Empty;
+
+            return number.Length <= 4 ? number : new string('X', number.Length - 4) + number.Substring(number.Length - 4);
         }
         #endregion
         #endregion
 
         #region Asynchronous Handler Methods
 
-        private async Task ProcessSavedPaymentListServiceResponseAsync(ServiceResponse<SavedPaymentListResponse> serviceResponse)
-        {
-            var hasReceivedResponse = false;
-
-            // This handler and the decrypt error handler share the one-shot flag, so only the
-            // first completion ends the busy indicator and shows an error.
-            async void handlerAction(ServiceResponseBase sresponse)
-            {
-                if (hasReceivedResponse)
-                {
-                    return;
-                }
-
-                hasReceivedResponse = true;
-
-                await ApplicationService.IndicateWorkEndedAsync();
-
-                // On iOS the popup is closed here as well, since the flow ends in this handler.
-                if (Platform.iOS == Device.RuntimePlatform)
-                {
-                    await ApplicationService.RemovePopupPageAsync();
-                }
-
-                if (!sresponse.HasSucceded)
-                {
-                    ApplicationService.DisplayDescriptiveError(sresponse);
-                }
-            }
-
-            // An invalid response stops the flow before the cache is touched. The iOS popup is
-            // still closed.
-            if (await HandleInvalidServiceResponse(serviceResponse))
-            {
-                if (Platform.iOS == Device.RuntimePlatform)
-                {
-                    await ApplicationService.RemovePopupPageAsync();
-                }
-
-                return;
-            }
-
-            // The cache is written and marked Success before the UI update, so later appearances
-            // can find it.
-            PreferenceObjectsTransporter.SavedPayments = serviceResponse.Result.SavedPayments;
-            AccountDataService.UpdateCachingState(CachingType.Payment, PreferenceResults.Success);
-
-            UpdateSavedPaymentList(serviceResponse.Result.SavedPayments);
-
-            ResetPaymentUI();
-
-            // When there is no security token there is nothing to decrypt, so the flow finishes at
-            // once through the shared handler.
-            if (string.IsNullOrEmpty(serviceResponse.Result.Security))
-            {
-                handlerAction(serviceResponse);
-
-                return;
-            }
-
-            _ = WebService.GetSavedPaymentEncryptionKeyAsync(serviceResponse.Result.Security, (ServiceResponse<SavedPaymentEncryptionKeyResponse> response) =>
-            {
-                async void inlineHandlerAction(ServiceResponseBase sresponse)
-                {
-                    if (hasReceivedResponse)
-                    {
-                        return;
-                    }
-
-                    hasReceivedResponse = true;
-
-                    await ApplicationService.IndicateWorkEndedAsync();
-
-                    ApplicationService.DisplayDescriptiveError(sresponse);
-
-                    if (Platform.iOS == Device.RuntimePlatform)
-                    {
-                        await ApplicationService.RemovePopupPageAsync();
-                    }
-                }
-
-                Task inlineAction()
-                {
-                    return ApplicationService.IndicateWorkEndedAsync();
-                }
-
-                // Decryption reports success through the list-updated delegate, ends the busy
-                // indicator through inlineAction, and reports failure through the shared one-shot
-                // handler.
-                _ = ApplicationService.DescryptSavedPaymentsAsync(serviceResponse, response, _onSavedPaymentListUpdated, inlineAction, (ServiceResponseBase sresponse) => inlineHandlerAction(sresponse));
-            });
-        }
-
         private async Task ProcessPaymentOnSpecificDateOptionUpdateResponseAsync(ServiceResponseBase serviceResponse)
         {
-            if (await HandleInvalidServiceResponse(serviceResponse))
+            if (serviceResponse.HasReturnError)
             {
-                return;
+                await NavigationService.ShowMessage(AppResources.MakePaymentHeading, serviceResponse.ReturnMessage);
             }
-        }
-
-        private Task ProcessCreditCardServiceResponseAsync(ServiceResponseBase serviceResponse)
-        {
-            return ProcessOperationResponseInfoAsync(serviceResponse, LocalizationHelper.UpdateCardPaymentInformation);
-        }
-
-        private async void ProcessMonthlyPaymentInformationServiceResponse(ServiceResponseBase monthlyServiceResponse)
-        {
-            await ProcessMonthlyPaymentInformationServiceResponseAsync(monthlyServiceResponse);
-        }
-
-        /// <summary>
-        /// An invalid scheduling response stops the flow before payment info is requested.
-        /// </summary>
-        private async Task ProcessMonthlyPaymentInformationServiceResponseAsync(ServiceResponseBase monthlyServiceResponse)
-        {
-            if (await HandleInvalidServiceResponse(monthlyServiceResponse))
-            {
-                return;
-            }
-
-            var hasReceivedResponse = false;
-
-            async void handlerAction(ServiceResponse<FinanceStatus> serviceResponse)
-            {
-                if (hasReceivedResponse)
-                {
-                    return;
-                }
-
-                hasReceivedResponse = true;
-
-                await ApplicationService.IndicateWorkEndedAsync();
-
-                // On success the finance values are refreshed and focus moves to the amount field.
-                if (serviceResponse.HasSucceded)
-                {
-                    SetFinanceStatusValues(serviceResponse.Result);
-
-                    _onFocusToPaymentAmount?.Invoke();
-                }
-                else
-                {
-                    ApplicationService.DisplayNoConnectionError();
-                }
-            }
-
-            if (_paymentUI == 1)
-            {
-                var ccIssuer = CreditCardUtils.GetIssuer(_cardNumber);
-
-                await WebService.GetPaymentRequiredInfoForCardAsync(ccIssuer, _cardOwnerName, _cardNumber, _cardExpiry, _cardCvv, _paymentOption, handlerAction);
-            }
-            else
-            {
-                var type = AccountUtils.GetTypeForValue(_accountType);
-
-                // The account type is sent to the server as "S" for savings and "C" for anything
-                // else.
-                var response = type == "SAVINGS" ? "S" : "C";
-
-                await WebService.GetPaymentRequiredInfoForAccountAsync(response, _accountOwnerName, _accountNumber, _routingNumber, _bankName, _paymentOption, handlerAction);
-            }
-        }
-
-        private async Task ProcessPaymentRequiredServiceResponseAsync(ServiceResponseBase serviceResponse)
-        {
-            var hasReceivedResponse = false;
-
-            var messageContent = string.Empty;
-
-            async void handlerAction(ServiceResponse<FinanceStatus> serviceResponse)
-            {
-                if (hasReceivedResponse)
-                {
-                    return;
-                }
-
-                hasReceivedResponse = true;
-
-                await ApplicationService.IndicateWorkEndedAsync();
-
-                if (_financeStatusValues.HasProcessedPayment)
-                {
-                    messageContent += "\n" + LocalizationHelper.NoAdditionalPaymentsWhileProcessingMessage;
-
-                    ApplicationService.DisplayAlert(LocalizationHelper.NoAdditionalPaymentsWhileProcessing, messageContent);
-                }
-                else if (_financeStatusValues.CancellationDate != null)
-                {
-                    messageContent += "\n" + LocalizationHelper.FinanceCancelled;
-
-                    ApplicationService.DisplayAlert(LocalizationHelper.FinanceCancelled, messageContent);
-                }
-                else
-                {
-                    // This branch runs only when no payment is processing and the contract is not
-                    // cancelled.
-                    IsSavedAccount = false;
-
-                    await ApplicationService.IndicateWorkEndedAsync();
-
-                    if (await HandleInvalidServiceResponse(serviceResponse))
-                    {
-                        return;
-                    }
-
-                    // The total is payment due plus past-due amount plus repossession fees. For
-                    // example, 300 + 50 + 25 gives 375.
-                    var totalPaymentAmount = _financeStatusValues.PaymentDue + _financeStatusValues.PastDueAmount + _financeStatusValues.RePossessionFees;
-
-                    // With auto-debit active, the amount is filled in and the method returns
-                    // without the minimum check or scheduling.
-                    if (serviceResponse.Result.HasAutodebitActivated)
-                    {
-                        IsCreditCardValidationEnabled = false;
-
-                        if (_paymentOption == 0)
-                        {
-                            TotalPaymentAmount = _financeStatusValues.PaymentDue;
-
-                            PaymentAmount = _financeStatusValues.PaymentDue.ToString(AppConstant.AmountDisplayFormat);
-                        }
-                        else
-                        {
-                            TotalPaymentAmount = totalPaymentAmount;
-
-                            PaymentAmount = totalPaymentAmount.ToString(AppConstant.AmountDisplayFormat);
-                        }
-                        return;
-                    }
-
-                    IsCreditCardValidationEnabled = true;
-
-                    // Option 1 takes the full total; any other option takes only the payment due.
-                    var amount = _paymentOption == 1 ? totalPaymentAmount : _financeStatusValues.PaymentDue;
-
-                    TotalPaymentAmount = amount;
-
-                    PaymentAmount = amount.ToString(AppConstant.AmountDisplayFormat);
-
-                    // Amounts under the app minimum only raise an alert; nothing is scheduled.
-                    if (amount < AppConstant.MinPaymentOption)
-                    {
-                        await ApplicationService.DisplayAlertAsync("You need to pay at least $" + AppConstant.MinPaymentOption + " through your app");
-                    }
-                    else
-                    {
-                        var hasSavedPayment = await SavePaymentDetailsAsync();
-
-                        if (hasSavedPayment)
-                        {
-                            string paymentStatus = _paymentOption == 0
-                                ? LocalizationHelper.YourDueAmountOfMessage + _financeStatusValues.PaymentDue.ToString(AppConstant.AmountDisplayFormat) + LocalizationHelper.WasScheduled
-                                : LocalizationHelper.YourPaymentOfMessage + amount.ToString(AppConstant.AmountDisplayFormat) + LocalizationHelper.WasScheduled;
-
-                            var response = await ApplicationService.DisplayDialogAsync(paymentStatus, LocalizationHelper.WouldYouLikeToAddAnotherPayment, false);
-
-                            if (response != null && response.HasConfirmed)
-                            {
-                                SelectPaymentOption.Execute(ApplicationView.RequestPaymentViewId);
-                            }
-                            else
-                            {
-                                Navigation.GoBack();
-                            }
-                        }
-                    }
-                }
-            }
-
-            // The finance status is fetched first, and all of the checks above run in its
-            // callback.
-            await WebService.GetFinanceStatusInformationAsync(true, handlerAction);
-        }
-
-        private async Task ProcessMonthlyPaymentServiceResponseAsync(ServiceResponseBase serviceResponse)
-        {
-            var hasProcessedPayment = false;
-            var hasReceivedResponse = false;
-
-            var messageContent = string.Empty;
-
-            async void handlerAction(ServiceResponseBase resp)
-            {
-                if (hasReceivedResponse)
-                {
-                    return;
-                }
-
-                hasReceivedResponse = true;
-
-                await ApplicationService.IndicateWorkEndedAsync();
-
-                if (_financeStatusValues.HasProcessedPayment)
-                {
-                    messageContent += "\n" + LocalizationHelper.NoAdditionalPaymentsWhileProcessingMessage;
-
-                    ApplicationService.DisplayAlert(LocalizationHelper.NoAdditionalPaymentsWhileProcessing, messageContent);
-                }
-                else if (_financeStatusValues.CancellationDate != null)
-                {
-                    messageContent += "\n" + LocalizationHelper.FinanceCancelled;
-
-                    ApplicationService.DisplayAlert(LocalizationHelper.FinanceCancelled, messageContent);
-                }
-            }
-
-            // Scheduling results go through the shared operation handler. The callback only warns
-            // when a payment is processing or the contract is cancelled.
-            await ProcessOperationResponseInfoAsync(serviceResponse, LocalizationHelper.ScheduleMonthlyPayment, successOperationAction: handlerAction);
-        }
-
-        private async Task ProcessSavedPaymentServiceResponseAsync(ServiceResponseBase serviceResponse)
-        {
-            var hasReceivedResponse = false;
-
-            var messageContent = string.Empty;
-
-            async void handlerAction(ServiceResponseBase serviceResponse)
-            {
-                if (hasReceivedResponse)
-                {
-                    return;
-                }
-
-                hasReceivedResponse = true;
-
-                await ApplicationService.IndicateWorkEndedAsync();
-
-                if (_financeStatusValues.HasProcessedPayment)
-                {
-                    messageContent += "\n" + LocalizationHelper.NoAdditionalPaymentsWhileProcessingMessage;
-
-                    ApplicationService.DisplayAlert(LocalizationHelper.NoAdditionalPaymentsWhileProcessing, messageContent);
-
-                    return;
-                }
-            }
-
-            await ProcessOperationResponseInfoAsync(serviceResponse, LocalizationHelper.ScheduleMonthlyPayment, successOperationAction: handlerAction);
         }
         #endregion
     }

@@ -2,9 +2,12 @@ using System;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
+using SelsaTor.Common;
+using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Responses;
 using SelsaTor.Views;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
 
 namespace SelsaTor.ViewModels
 {
@@ -24,25 +27,51 @@ namespace SelsaTor.ViewModels
         /// </summary>
         public Command ManagePolicyCommand => _managePolicyCommand ??= new Command(async () =>
         {
-            // The loading popup covers the quote check and the push; if either throws, Close is
-            // never reached and the popup stays open.
-            PopupLoadingViewModel.Display();
-            await NavigationService.CheckConnectedQuotesRetrieved();
-            await NavigationFacade.PushAsync(new ManageMyPolicyForm());
-            PopupLoadingViewModel.Close();
+            // The busy state covers the address request and the push; finally clears it even if
+            // either throws.
+            IsBusy = true;
+            try
+            {
+                if (await CheckConnectedQuotesRetrieved())
+                    await NavigationService.NavigateToAsync<ManagePolicyWebView>(null);
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         });
 
         public Command UploadPolicyVehicleImagesCommand => _uploadPolicyVehicleImagesCommand ??= new Command(async () =>
         {
-            // Each upload page gets its own page identifier, so the two pages share nothing but
-            // this navigation call.
-            await NavigationFacade.PushAsync(new UploadPolicyVehicleImages(PageIdentifier.UploadVehiclePhotos));
+            await NavigationService.NavigateToAsync<UploadPolicyVehicleImages>(null);
         });
 
         public Command UploadPolicyDocumentImagesCommand => _uploadPolicyDocumentImagesCommand ??= new Command(async () =>
         {
-            await NavigationFacade.PushAsync(new UploadPolicyDocumentation(PageIdentifier.UploadPolicyDocuments));
+            await NavigationService.NavigateToAsync<UploadPolicyDocumentImages>(null);
         });
+
+        /// <summary>
+        /// Asks the service for the self-service address of the policy and keeps it in
+        /// SettingsService.ManagePolicyURL for the web page; false (after telling the user) when the
+        /// service refuses.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private async Task<bool> CheckConnectedQuotesRetrieved()
+        {
+            var completion = new TaskCompletionSource<ServiceResponseBase>();
+            App.AsmxManager.GetPolicyURL(Constants.SELF_SERVICE_ACTION_ID, completion.SetResult);
+            var response = await completion.Task;
+
+            if (response.HasReturnError)
+            {
+                await NavigationService.ShowMessage(AppResources.ManagePolicyMenuHeading, response.ReturnMessage);
+                return false;
+            }
+
+            SettingsService.Instance.ManagePolicyURL = response.ReturnObject;
+            return true;
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnPageAppearing()

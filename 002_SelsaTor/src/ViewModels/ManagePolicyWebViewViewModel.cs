@@ -7,8 +7,8 @@ using System.Runtime.CompilerServices;
 namespace SelsaTor.ViewModels
 {
     /// <summary>
-    /// Web page view model that closes leftover popups on appearing and hands back-button and
-    /// language events to callbacks set by the view.
+    /// Web page view model that hands back-button and language events to callbacks set by the
+    /// view.
     /// </summary>
     public class ManagePolicyWebViewViewModel : PageViewModelBase, IWebViewPage
     {
@@ -20,7 +20,7 @@ namespace SelsaTor.ViewModels
         public Command BackToPrevious => _backToPrevious ??= new Command(() =>
         {
             // The pop is not awaited, so the command returns before navigation finishes.
-            NavigationFacade.PopAsync();
+            NavigationService.GoBackAsync();
         });
 
         public Action OnBackButtonPressed
@@ -37,12 +37,6 @@ namespace SelsaTor.ViewModels
         public override void OnPageAppearing()
         {
 
-            // A popup still open from an earlier screen would sit on top of the web page, so it is
-            // closed here.
-            if (PageNavigation.HasPopupOpen())
-            {
-                PageNavigation.ClosePopupPage();
-            }
         }
 
 
@@ -61,7 +55,7 @@ namespace SelsaTor.ViewModels
             if (_currentAppLanguage == null || _currentAppLanguage == CultureInfo.CurrentCulture.TwoLetterISOLanguageName)
                 return;
 
-            await PageNavigation.PopToRootPage();
+            await NavigationService.PopToRootAsync();
 
             // Runs after returning to the root page; unlike the back handler it is called without
             // a null check, so it throws if OnLanguageChanged was never set.

@@ -4,11 +4,8 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 
+using SelsaTor.Common;
 using SelsaTor.Models;
-using SelsaTor.Services;
-using SelsaTor.Services.Requests;
-using SelsaTor.Services.Responses;
-using SelsaTor.Utils;
 using Xamarin.Forms;
 
 namespace SelsaTor.ViewModels
@@ -21,6 +18,11 @@ namespace SelsaTor.ViewModels
         bool _isDriverOwnerYes;
         public bool IsDriverOwnerYes
         {
+            get
+            {
+                return _isDriverOwnerYes;
+            }
+
             set
             {
                 _isDriverOwnerYes = value;
@@ -31,6 +33,11 @@ namespace SelsaTor.ViewModels
         bool _isDriverOwnerNo;
         public bool IsDriverOwnerNo
         {
+            get
+            {
+                return _isDriverOwnerNo;
+            }
+
             set
             {
                 _isDriverOwnerNo = value;
@@ -41,6 +48,11 @@ namespace SelsaTor.ViewModels
         bool _isDriverOwnerUnknown;
         public bool IsDriverOwnerUnknown
         {
+            get
+            {
+                return _isDriverOwnerUnknown;
+            }
+
             set
             {
                 _isDriverOwnerUnknown = value;
@@ -51,6 +63,11 @@ namespace SelsaTor.ViewModels
         bool _isPassengersRefreshing;
         public bool IsPassengersRefreshing
         {
+            get
+            {
+                return _isPassengersRefreshing;
+            }
+
             set
             {
                 _isPassengersRefreshing = value;
@@ -60,6 +77,11 @@ namespace SelsaTor.ViewModels
 
         public bool HasPassengers
         {
+            get
+            {
+                return _hasPassengers;
+            }
+
             set
             {
                 _hasPassengers = value;
@@ -70,6 +92,11 @@ namespace SelsaTor.ViewModels
         int _isDriverOwner;
         public int IsDriverOwner
         {
+            get
+            {
+                return _isDriverOwner;
+            }
+
             set
             {
                 _isDriverOwner = value;
@@ -80,6 +107,11 @@ namespace SelsaTor.ViewModels
         string _otherVehicleInfo;
         public string OtherVehicleInfo
         {
+            get
+            {
+                return _otherVehicleInfo;
+            }
+
             set
             {
                 _otherVehicleInfo = value;
@@ -90,6 +122,11 @@ namespace SelsaTor.ViewModels
         ContactInfoViewModel _driverContactInfoViewModel;
         public ContactInfoViewModel DriverContactInfoViewModel
         {
+            get
+            {
+                return _driverContactInfoViewModel;
+            }
+
             set
             {
                 _driverContactInfoViewModel = value;
@@ -100,6 +137,11 @@ namespace SelsaTor.ViewModels
         ContactInfoViewModel _ownerContactInfoViewModel;
         public ContactInfoViewModel OwnerContactInfoViewModel
         {
+            get
+            {
+                return _ownerContactInfoViewModel;
+            }
+
             set
             {
                 _ownerContactInfoViewModel = value;
@@ -110,9 +152,15 @@ namespace SelsaTor.ViewModels
         ObservableCollection<ContactInfoViewModel> _passengerContactInfoViewModels;
         public ObservableCollection<ContactInfoViewModel> PassengerContactInfoViewModels
         {
+            get
+            {
+                return _passengerContactInfoViewModels;
+            }
+
             set
             {
                 _passengerContactInfoViewModels = value;
+                OnPropertyChanged(nameof(PassengerContactInfoViewModels));
             }
         }
 
@@ -200,57 +248,27 @@ namespace SelsaTor.ViewModels
         #region Methods
 
         /// <summary>
-        /// Fills the form from saved details, writing backing fields directly so no property-change
-        /// notifications fire during load.
+        /// Fills the form from saved details through the properties, so the form shows them.
         /// </summary>
         public void Load(OtherVehicleDetails otherVehicleDetails)
         {
-            _isDriverOwnerYes = false;
-            _isDriverOwnerNo = false;
-            _isDriverOwnerUnknown = false;
-
-            _isDriverOwner = otherVehicleDetails.IsDriverOwner;
-
             // IsDriverOwner codes: 1 yes, 0 no, 3 unknown. Any other value leaves all three radio
-            // flags false while _isDriverOwner still keeps the raw code.
-            switch (otherVehicleDetails.IsDriverOwner)
-            {
-                case 1:
-                    {
-                        _isDriverOwnerYes = true;
-                        break;
-                    }
-                case 0:
-                    {
-                        _isDriverOwnerNo = true;
-                        break;
-                    }
-                case 3:
-                    {
-                        _isDriverOwnerUnknown = true;
-                        break;
-                    }
-            }
+            // flags false while IsDriverOwner still keeps the raw code.
+            Handle_CheckDriverOwner((short)otherVehicleDetails.IsDriverOwner);
+            IsDriverOwner = otherVehicleDetails.IsDriverOwner;
 
-            _otherVehicleInfo = otherVehicleDetails.VehicleDescription;
+            OtherVehicleInfo = otherVehicleDetails.OtherVehicleInfo;
 
-            // Driver is dereferenced without a null check, so the saved details must always carry
-            // a Driver.
-            _driverContactInfoViewModel.Name = otherVehicleDetails.Driver.Name;
-            _driverContactInfoViewModel.Mobile = otherVehicleDetails.Driver.Mobile;
-            _driverContactInfoViewModel.Email = otherVehicleDetails.Driver.Email;
-            _driverContactInfoViewModel.SetLicenseNumber(otherVehicleDetails.Driver.LicenseNumber);
+            DriverContactInfoViewModel = ContactInfoViewModel.FromContactInfo(otherVehicleDetails.DriverContact);
 
-            if (otherVehicleDetails.Owner == null)
+            if (otherVehicleDetails.OwnerContact == null)
             {
                 _ownerContactInfoViewModel.Clear();
             }
             else
             {
-                _ownerContactInfoViewModel.Name = otherVehicleDetails.Owner.Name;
-                _ownerContactInfoViewModel.Mobile = otherVehicleDetails.Owner.Mobile;
-                _ownerContactInfoViewModel.Email = otherVehicleDetails.Owner.Email;
-                _ownerContactInfoViewModel.SetLicenseNumber(otherVehicleDetails.Owner.LicenseNumber);
+                OwnerContactInfoViewModel = ContactInfoViewModel.FromContactInfo(otherVehicleDetails.OwnerContact);
+                _ownerContactInfoViewModel.IsNameMandatory = _isDriverOwner == 0;
             }
 
             _passengerContactInfoViewModels.Clear();
@@ -259,8 +277,8 @@ namespace SelsaTor.ViewModels
             // passengers below are indexed from 0.
             if (otherVehicleDetails.Passengers == null)
             {
-                var empytOwnerContactInfoViewModel = new ContactInfoViewModel();
-                empytOwnerContactInfoViewModel.Index = 1;
+                var empytOwnerContactInfoViewModel = NewPassenger();
+                empytOwnerContactInfoViewModel.ID = 1;
 
                 _passengerContactInfoViewModels.Add(empytOwnerContactInfoViewModel);
             }
@@ -272,48 +290,53 @@ namespace SelsaTor.ViewModels
                      i < passengersCount;
                      i++)
                 {
-                    var passengerContactInfoViewModel = new ContactInfoViewModel();
+                    var passengerContactInfoViewModel = NewPassenger();
 
-                    passengerContactInfoViewModel.Index = i;
+                    passengerContactInfoViewModel.ID = i;
                     // ElementAtOrDefault within the Count bound never yields default, but a null
                     // entry in the list would throw here.
                     passengerContactInfoViewModel.Name = otherVehicleDetails.Passengers.ElementAtOrDefault(i).Name;
-                    passengerContactInfoViewModel.Mobile = otherVehicleDetails.Passengers.ElementAtOrDefault(i).Mobile;
+                    passengerContactInfoViewModel.Phone = otherVehicleDetails.Passengers.ElementAtOrDefault(i).Phone;
                     passengerContactInfoViewModel.Email = otherVehicleDetails.Passengers.ElementAtOrDefault(i).Email;
-                    passengerContactInfoViewModel.SetLicenseNumber(otherVehicleDetails.Passengers.ElementAtOrDefault(i).LicenseNumber);
-                    passengerContactInfoViewModel.IsShowPrivacy = false;
+                    passengerContactInfoViewModel.StreetAddress = otherVehicleDetails.Passengers.ElementAtOrDefault(i).StreetAddress;
+                    passengerContactInfoViewModel.City = otherVehicleDetails.Passengers.ElementAtOrDefault(i).City;
+                    passengerContactInfoViewModel.Zip = otherVehicleDetails.Passengers.ElementAtOrDefault(i).Zip;
 
                     _passengerContactInfoViewModels.Add(passengerContactInfoViewModel);
                 }
             }
+            HasPassengers = _passengerContactInfoViewModels.Count > 0;
         }
 
         /// <summary>
         /// Resets all three flags so exactly one of yes, no or unknown is set for a recognised
-        /// code. Only the no branch calls OwnerSelected, which must be assigned or it throws.
+        /// code, and keeps the code. Only the no branch asks for the owner, whose name is then
+        /// required, and calls OwnerSelected when it is set.
         /// </summary>
         void Handle_CheckDriverOwner(short isOwner)
         {
-            _isDriverOwnerYes = false;
-            _isDriverOwnerNo = false;
-            _isDriverOwnerUnknown = false;
+            IsDriverOwnerYes = false;
+            IsDriverOwnerNo = false;
+            IsDriverOwnerUnknown = false;
+            IsDriverOwner = isOwner;
+            _ownerContactInfoViewModel.IsNameMandatory = isOwner == 0;
 
             switch (isOwner)
             {
                 case 1:
                     {
-                        _isDriverOwnerYes = true;
+                        IsDriverOwnerYes = true;
                         break;
                     }
                 case 0:
                     {
-                        _isDriverOwnerNo = true;
-                        OwnerSelected();
+                        IsDriverOwnerNo = true;
+                        OwnerSelected?.Invoke();
                         break;
                     }
                 case 3:
                     {
-                        _isDriverOwnerUnknown = true;
+                        IsDriverOwnerUnknown = true;
                         break;
                     }
             }
@@ -325,7 +348,7 @@ namespace SelsaTor.ViewModels
         /// </summary>
         void Handle_DeletePassenger(int passengerIndex)
         {
-            var passengerContactInfoViewModel = _passengerContactInfoViewModels.FirstOrDefault(n => n.Index == passengerIndex);
+            var passengerContactInfoViewModel = _passengerContactInfoViewModels.FirstOrDefault(n => n.ID == passengerIndex);
 
             if (passengerContactInfoViewModel != null)
             {
@@ -337,7 +360,7 @@ namespace SelsaTor.ViewModels
                      i < _passengerContactInfoViewModels.Count;
                      i++)
                 {
-                    _passengerContactInfoViewModels[i].Index = i;
+                    _passengerContactInfoViewModels[i].ID = i;
                 }
 
                 IsPassengersRefreshing = false;
@@ -345,8 +368,8 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// Validates, then submits changed details. Unchanged data skips the service entirely and
-        /// reports Submitted(null).
+        /// Validates, then submits the details: the driver, the owner when the driver is not the
+        /// owner, and the passengers that have a name.
         /// </summary>
         async void Handle_SaveAndNext()
         {
@@ -355,178 +378,94 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            if (IsDataChanged())
+            IsBusy = true;
+
+            bool isValidated = await IsValidatedAsync(false);
+
+            IsValidated = isValidated;
+
+            if (isValidated)
             {
-                IsBusy = true;
+                var viewModel = new OtherVehicleDetails();
 
-                // Alert state is cleared before validation so only messages from this attempt are
-                // shown.
-                AlertCount = 0;
-                AlertMessageContainer.Instance.Messages = new List<AlertControlBase.AlertData>();
-                bool isValidated = await IsValidatedAsync(false);
+                viewModel.IsDriverOwner = _isDriverOwner;
+                viewModel.OtherVehicleInfo = _otherVehicleInfo;
 
-                IsValidated = isValidated;
+                viewModel.DriverContact = _driverContactInfoViewModel.ToContactInfo();
 
-                if (isValidated)
+                // An owner is sent only when the driver is not the owner (code 0); for yes and
+                // unknown OwnerContact is null.
+                if (_isDriverOwner == 0)
                 {
-                    var passengerAsyncTasks = new List<Task>();
-
-                    // When the driver is, or may be, the owner and the owner form is marked the
-                    // same as the driver, the owner takes the driver's licence number.
-                    if (_isDriverOwner != 0 &&
-                        _ownerContactInfoViewModel.IsSameAsDriver)
-                    {
-                        _ownerContactInfoViewModel.SetLicenseNumber(_driverContactInfoViewModel.LicenseNumber);
-                    }
-
-                    RequestService.Instance
-                                  .FetchOtherVehicleDetails(async (msg, repos) =>
-                                  {
-                                      // A general error is detected by comparing the message text
-                                      // against each localised variant, so a new language needs
-                                      // its own constant here.
-                                      if (msg == Constants.GENERAL_ERROR_EN ||
-                                          msg == Constants.GENERAL_ERROR_MS ||
-                                          msg == Constants.GENERAL_ERROR_ZH_HANS)
-                                      {
-                                          SendAlert(Constants.GENERAL_ERROR,
-                                                    LocalizationResourceManager.Current[nameof(Constants.GENERAL_ERROR)]);
-                                      }
-                                      else
-                                      {
-                                          // Only SUCCESS is handled; any other code leaves IsBusy
-                                          // set.
-                                          switch (repos.ServiceResponseCode)
-                                          {
-                                              case ServiceResponseCode.SUCCESS:
-                                                  {
-                                                      var viewModel = new OtherVehicleDetails();
-
-                                                      viewModel.IsDriverOwner = _isDriverOwner;
-                                                      viewModel.VehicleDescription = _otherVehicleInfo;
-
-                                                      viewModel.Driver = new Driver();
-
-                                                      viewModel.Driver.Name = _driverContactInfoViewModel.Name;
-                                                      viewModel.Driver.Mobile = _driverContactInfoViewModel.Mobile;
-                                                      viewModel.Driver.Email = _driverContactInfoViewModel.Email;
-                                                      viewModel.Driver.LicenseNumber = _driverContactInfoViewModel.LicenseNumber;
-
-                                                      // An owner is sent only when the driver is not the
-                                                      // owner (code 0); for yes and unknown Owner is null.
-                                                      if (_isDriverOwner == 0)
-                                                      {
-                                                          viewModel.Owner = new Owner();
-
-                                                          viewModel.Owner.Name = _ownerContactInfoViewModel.Name?.TrimStart()
-                                                                                                                 .TrimEnd();
-                                                          viewModel.Owner.Mobile = _ownerContactInfoViewModel.Mobile?.TrimStart()
-                                                                                                                     .TrimEnd();
-                                                          viewModel.Owner.Email = _ownerContactInfoViewModel.Email?.TrimStart()
-                                                                                                                   .TrimEnd();
-                                                          viewModel.Owner.LicenseNumber = _ownerContactInfoViewModel.LicenseNumber;
-                                                      }
-                                                      else
-                                                      {
-                                                          viewModel.Owner = null;
-                                                      }
-
-                                                      viewModel.Passengers = new List<Passenger>();
-                                                      for (int i = 0;
-                                                           i < _passengerContactInfoViewModels.Count;
-                                                           i++)
-                                                      {
-                                                          // Rows with a blank name are skipped, so empty
-                                                          // passenger forms are never submitted.
-                                                          if (!string.IsNullOrWhiteSpace(_passengerContactInfoViewModels[i].Name))
-                                                          {
-                                                              // The index is copied per iteration so each task
-                                                              // reads its own row rather than the loop variable's
-                                                              // final value.
-                                                              int passengerIndex = i;
-
-                                                              passengerAsyncTasks.Add(new Task(() =>
-                                                              {
-                                                                  var passenger = new Passenger();
-
-                                                                  passenger.Name = _passengerContactInfoViewModels[passengerIndex].Name?.TrimStart()
-                                                                                                                                    .TrimEnd();
-                                                                  passenger.Mobile = _passengerContactInfoViewModels[passengerIndex].Mobile?.TrimStart()
-                                                                                                                                        .TrimEnd();
-                                                                  passenger.Email = _passengerContactInfoViewModels[passengerIndex].Email?.TrimStart()
-                                                                                                                                        .TrimEnd();
-                                                                  passenger.LicenseNumber = _passengerContactInfoViewModels[passengerIndex].LicenseNumber;
-
-                                                                  // Tasks run in parallel and add to a shared List,
-                                                                  // which is not thread-safe, hence the lock.
-                                                                  // Passenger order in the result is therefore not
-                                                                  // guaranteed to match the form.
-                                                                  lock (viewModel.Passengers)
-                                                                  {
-                                                                      viewModel.Passengers.Add(passenger);
-                                                                  }
-                                                              }));
-                                                          }
-                                                      }
-
-                                                      // Tasks are created cold with new Task and must be
-                                                      // started explicitly, otherwise WhenAll would never
-                                                      // complete.
-                                                      foreach (var task in passengerAsyncTasks)
-                                                      {
-                                                          task.Start();
-                                                      }
-
-                                                      await Task.WhenAll(passengerAsyncTasks.ToArray());
-
-                                                      ClaimService.Instance
-                                                                  .SaveOtherVehicleDetails(AppSettings.Instance.AccountId,
-                                                                                           AppSettings.Instance.IsDebugMode ? AppSettings.Instance.DebugClaimId : AppParameters.Instance.ClaimId,
-                                                                                           viewModel,
-                                                                                           async serviceResponse =>
-                                                                                           {
-                                                                                               ServiceHelper.ProcessServiceResponse(serviceResponse);
-
-                                                                                               if (serviceResponse.IsSucceed)
-                                                                                               {
-                                                                                                   // After a successful save the claim data source is
-                                                                                                   // reloaded, and Submitted fires only if that reload
-                                                                                                   // succeeds; IsBusy is not cleared on that path.
-                                                                                                   RequestService.Instance
-                                                                                                                 .FetchClaimDataSource(AppSettings.Instance.AccountId,
-                                                                                                                                       AppSettings.Instance.IsDebugMode ? AppSettings.Instance.DebugClaimId : AppParameters.Instance.ClaimId,
-                                                                                                                                       async (msg1, repos1) =>
-                                                                                                                                       {
-                                                                                                                                           if (repos1.ServiceResponseCode == ServiceResponseCode.SUCCESS)
-                                                                                                                                           {
-                                                                                                                                               Submitted(viewModel);
-                                                                                                                                           }
-                                                                                                                                       });
-                                                                                               }
-                                                                                               else
-                                                                                               {
-                                                                                                   IsBusy = false;
-                                                                                               }
-                                                                                           });
-                                                      break;
-                                                  }
-                                          }
-                                      }
-                                  });
+                    viewModel.OwnerContact = _ownerContactInfoViewModel.ToContactInfo();
                 }
                 else
                 {
-                    // On failed validation the collected messages are shown on the alert page and
-                    // the form is unlocked.
-                    AppParameters.Instance.Action = (int)FormAction.SUBMIT;
-                    App.NavigationService.Navigate<AlertMessageContainerPage, AlertMessageContainer>(viewModel => viewModel.Messages = AlertMessageContainer.Instance.Messages);
-                    IsBusy = false;
+                    viewModel.OwnerContact = null;
                 }
+
+                viewModel.Passengers = new List<ContactInfo>();
+                for (int i = 0;
+                     i < _passengerContactInfoViewModels.Count;
+                     i++)
+                {
+                    // Rows with a blank name are skipped, so empty passenger forms are never
+                    // submitted.
+                    if (!string.IsNullOrWhiteSpace(_passengerContactInfoViewModels[i].Name))
+                    {
+                        viewModel.Passengers.Add(_passengerContactInfoViewModels[i].ToContactInfo());
+                    }
+                }
+
+                IsBusy = false;
+                Submitted?.Invoke(viewModel);
             }
             else
             {
-                Submitted(null);
+                IsBusy = false;
             }
+        }
+
+        /// <summary>
+        /// The other vehicle must be described and the owner question answered; each contact must
+        /// pass its own checks. The first failure is focused and, unless silent, told to the user.
+        /// </summary>
+        async Task<bool> IsValidatedAsync(bool isSilent)
+        {
+            string message = null;
+
+            if (string.IsNullOrWhiteSpace(_otherVehicleInfo))
+            {
+                OnFocusVehicleDescription?.Invoke();
+                message = AppResources.MandatoryOtherVehicleDetailsValidation;
+            }
+            else if (_isDriverOwner != 0 && _isDriverOwner != 1 && _isDriverOwner != 3)
+            {
+                message = AppResources.MandatoryDriverIsOwnerValidation;
+            }
+            else
+            {
+                var contacts = new List<ContactInfoViewModel> { _driverContactInfoViewModel };
+                if (_isDriverOwner == 0)
+                    contacts.Add(_ownerContactInfoViewModel);
+                contacts.AddRange(_passengerContactInfoViewModels);
+
+                foreach (var contact in contacts)
+                {
+                    await contact.SetErrorIfAny();
+                    if (contact.ErrorField != ContactField.None)
+                    {
+                        contact.Focus(contact.ErrorField);
+                        message = contact.ValidationMessage;
+                        break;
+                    }
+                }
+            }
+
+            if (message != null && !isSilent)
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep4Heading, message);
+
+            return message == null;
         }
 
         void Handle_AddPassenger()
@@ -538,18 +477,30 @@ namespace SelsaTor.ViewModels
 
             IsPassengersRefreshing = true;
 
-            // The new passenger gets the highest existing Index plus one, so the first row added
-            // to an empty list gets 1. Indices can leave gaps until a delete renumbers them.
+            // The new passenger gets the highest existing ID plus one, so the first row added
+            // to an empty list gets 1. IDs can leave gaps until a delete renumbers them.
             int lastIndex = _passengerContactInfoViewModels.Count == 0 ?
                             0 :
-                            _passengerContactInfoViewModels.Max(n => n.Index);
+                            _passengerContactInfoViewModels.Max(n => n.ID);
 
-            var empytOwnerContactInfoViewModel = new ContactInfoViewModel();
-            empytOwnerContactInfoViewModel.Index = lastIndex + 1;
+            var empytOwnerContactInfoViewModel = NewPassenger();
+            empytOwnerContactInfoViewModel.ID = lastIndex + 1;
 
             _passengerContactInfoViewModels.Add(empytOwnerContactInfoViewModel);
+            HasPassengers = true;
 
             IsPassengersRefreshing = false;
+        }
+
+        ContactInfoViewModel NewPassenger()
+        {
+            return new ContactInfoViewModel
+            {
+                DisplayHeadingFormat = AppResources.PassengerContactHeadingFormat,
+                ShowHeading = true,
+                CanDelete = true,
+                OnDelete = Handle_DeletePassenger
+            };
         }
 
         void Handle_DriverOwnerChecked(short isOwner)

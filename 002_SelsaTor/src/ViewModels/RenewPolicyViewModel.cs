@@ -1,20 +1,19 @@
 using SelsaTor.Common;
-using SelsaTor.Common.Constants;
-using SelsaTor.Common.Messages;
+using SelsaTor.Models;
 using SelsaTor.Services;
 using SelsaTor.Services.Helper;
-using SelsaTor.Services.Requests.RenewPolicy;
+using SelsaTor.Views;
 using SelsaTor.Services.Responses;
 using SelsaTor.Services.Responses.Models;
-using Plugin.Connectivity;
+using SelsaTor.Services.ApplicationServices;
 using Plugin.Geolocator;
 using Plugin.Geolocator.Abstractions;
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
-using Rg.Plugins.Popup.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -51,7 +50,6 @@ namespace SelsaTor.ViewModels
         private string _payOnSpecificDayMessage;
 
         private StepState _step1State, _step2State, _step3State;
-        private Lazy<GeoLocation> _geoLocation;
         private Action _paymentPlanSelected;
 
         private ObservableCollection<RenewPolicyChecklistItemResponse> _policyRenewChecklist;
@@ -77,177 +75,227 @@ namespace SelsaTor.ViewModels
         #region Constructor
         public RenewPolicyViewModel()
         {
+            // No plan is chosen until the plans are loaded, so the default plan, even the first,
+            // is a change that loads its details.
+            _selectedPaymentPlanIndex = -1;
+            _policyRenewChecklist = new ObservableCollection<RenewPolicyChecklistItemResponse>();
+            _policyRenewVehiclesChecklist = new ObservableCollection<VehicleInfoResponse>();
+            _policyRenewIncludedDriversChecklist = new ObservableCollection<DriverInfoResponse>();
+            _policyRenewExcludedDriversChecklist = new ObservableCollection<DriverInfoResponse>();
+            _policyRenewVehicleSpecificExcludedDriversChecklist = new ObservableCollection<DriverInfoResponse>();
+            _savedPayments = new ObservableCollection<SavedPaymentResponse>();
+            _paymentPlans = new List<PaymentPlanResponse>();
         }
         #endregion
 
         #region Data Binding
         public bool ShowStep1Index
         {
+            get => _showStep1Index;
             set => SetProperty(ref _showStep1Index, value);
         }
 
         public bool ShowStep2Index
         {
+            get => _showStep2Index;
             set => SetProperty(ref _showStep2Index, value);
         }
 
         public bool ShowStep3Index
         {
+            get => _showStep3Index;
             set => SetProperty(ref _showStep3Index, value);
         }
 
         public bool HasAuthorizedAutoDebit
         {
+            get => _hasAuthorizedAutoDebit;
             set => SetProperty(ref _hasAuthorizedAutoDebit, value);
         }
 
         public bool ShouldSavePayment
         {
+            get => _shouldSavePayment;
             set => SetProperty(ref _shouldSavePayment, value);
         }
 
         public bool ShowPaymentButton
         {
+            get => _showPaymentButton;
             set => SetProperty(ref _showPaymentButton, value);
         }
 
         public bool HasAnyContactNumbers
         {
+            get => _hasAnyContactNumbers;
             set => SetProperty(ref _hasAnyContactNumbers, value);
         }
 
         public bool HasHomePhone
         {
+            get => _hasHomePhone;
             set => SetProperty(ref _hasHomePhone, value);
         }
 
         public bool HasBusinessPhone
         {
+            get => _hasBusinessPhone;
             set => SetProperty(ref _hasBusinessPhone, value);
         }
 
         public bool HasWorkPhone
         {
+            get => _hasWorkPhone;
             set => SetProperty(ref _hasWorkPhone, value);
         }
 
         public bool HasCellPhone
         {
+            get => _hasCellPhone;
             set => SetProperty(ref _hasCellPhone, value);
         }
 
         public bool HasVehiclesChecklistItems
         {
+            get => _hasVehiclesChecklistItems;
             set => SetProperty(ref _hasVehiclesChecklistItems, value);
         }
 
         public bool HasIncludedDriversChecklistItems
         {
+            get => _hasIncludedDriversChecklistItems;
             set => SetProperty(ref _hasIncludedDriversChecklistItems, value);
         }
 
         public bool HasExcludedDriversChecklistItems
         {
+            get => _hasExcludedDriversChecklistItems;
             set => SetProperty(ref _hasExcludedDriversChecklistItems, value);
         }
 
         public bool HasExcludedDriversFromSpecificVehicleChecklistItems
         {
+            get => _hasExcludedDriversFromSpecificVehicleChecklistItems;
             set => SetProperty(ref _hasExcludedDriversFromSpecificVehicleChecklistItems, value);
         }
 
         public bool HasCheckedPhoneNumbersChecklist
         {
+            get => _hasCheckedPhoneNumbersChecklist;
             set => SetProperty(ref _hasCheckedPhoneNumbersChecklist, value);
         }
 
         public bool HasCheckedVehiclesChecklist
         {
+            get => _hasCheckedVehiclesChecklist;
             set => SetProperty(ref _hasCheckedVehiclesChecklist, value);
         }
 
         public bool HasCheckedIncludedDriversChecklist
         {
+            get => _hasCheckedIncludedDriversChecklist;
             set => SetProperty(ref _hasCheckedIncludedDriversChecklist, value);
         }
 
         public bool HasCheckedExcludedDriversChecklist
         {
+            get => _hasCheckedExcludedDriversChecklist;
             set => SetProperty(ref _hasCheckedExcludedDriversChecklist, value);
         }
 
         public bool HasCheckedExcludedDriversFromSpecificVehicleChecklist
         {
+            get => _hasCheckedExcludedDriversFromSpecificVehicleChecklist;
             set => SetProperty(ref _hasCheckedExcludedDriversFromSpecificVehicleChecklist, value);
         }
 
         public bool IsSavedAccount
         {
+            get => _isSavedAccount;
             set => SetProperty(ref _isSavedAccount, value);
         }
 
         public bool HasFetchedFirstPaymentDate
         {
+            get => _hasFetchedFirstPaymentDate;
             set => SetProperty(ref _hasFetchedFirstPaymentDate, value);
         }
 
         public bool PayOnSpecificDayChecked
         {
+            get => _payOnSpecificDayChecked;
             set => SetProperty(ref _payOnSpecificDayChecked, value);
         }
 
         public int CurrentStep
         {
+            get => _currentStep;
             set => SetProperty(ref _currentStep, value);
         }
 
         public short PaymentUI
         {
+            get => _paymentUI;
             set => SetProperty(ref _paymentUI, value);
         }
 
         public short PaymentOption
         {
+            get => _paymentOption;
             set => SetProperty(ref _paymentOption, value);
         }
 
         public string CreditCardType
         {
+            get => _creditCardType;
             set => SetProperty(ref _creditCardType, value);
         }
 
         public string AccountType
         {
+            get => _accountType;
             set => SetProperty(ref _accountType, value);
         }
 
         public short ViewMode
         {
+            get => _viewMode;
             set => SetProperty(ref _viewMode, value);
         }
 
         public int SelectedPaymentPlanIndex
         {
-            set => SetProperty(ref _selectedPaymentPlanIndex, value);
+            get => _selectedPaymentPlanIndex;
+            set
+            {
+                // Choosing a plan shows its details; -1 (no plan, while the picker's list is
+                // replaced) shows none.
+                if (SetProperty(ref _selectedPaymentPlanIndex, value))
+                    LoadSelectedPaymentPlanDetailsAsync();
+            }
         }
 
         public string EmailID
         {
+            get => _emailID;
             set => SetProperty(ref _emailID, value);
         }
 
         public string MessageBoxText
         {
+            get => _messageBoxText;
             set => SetProperty(ref _messageBoxText, value);
         }
 
         public string MessageBoxButtonText
         {
+            get => _messageBoxButtonText;
             set => SetProperty(ref _messageBoxButtonText, value);
         }
 
         public string SelectedPaymentSectionTitle
         {
+            get => _selectedPaymentSectionTitle;
             set => SetProperty(ref _selectedPaymentSectionTitle, value);
         }
 
@@ -258,220 +306,259 @@ namespace SelsaTor.ViewModels
 
         public string AccountOwnerName
         {
+            get => _accountOwnerName;
             set => SetProperty(ref _accountOwnerName, value);
         }
 
         public string BankName
         {
+            get => _bankName;
             set => SetProperty(ref _bankName, value);
         }
 
         public string RoutingNumber
         {
+            get => _routingNumber;
             set => SetProperty(ref _routingNumber, value);
         }
 
         public string AccountNumber
         {
+            get => _accountNumber;
             set => SetProperty(ref _accountNumber, value);
         }
 
         public StepState Step1State
         {
+            get => _step1State;
             set => SetProperty(ref _step1State, value);
         }
 
         public StepState Step2State
         {
+            get => _step2State;
             set => SetProperty(ref _step2State, value);
         }
 
         public StepState Step3State
         {
+            get => _step3State;
             set => SetProperty(ref _step3State, value);
         }
 
         public string DownPayment
         {
+            get => _downPayment;
             set => SetProperty(ref _downPayment, value);
         }
 
         public string AmountFinanced
         {
+            get => _amountFinanced;
             set => SetProperty(ref _amountFinanced, value);
         }
 
         public string NumberOfPayments
         {
+            get => _numberOfPayments;
             set => SetProperty(ref _numberOfPayments, value);
         }
 
         public string MonthlyPayment
         {
+            get => _monthlyPayment;
             set => SetProperty(ref _monthlyPayment, value);
         }
 
         public string FirstMonthPaymentDue
         {
+            get => _firstMonthPaymentDue;
             set => SetProperty(ref _firstMonthPaymentDue, value);
         }
 
         public string LastMonthPayment
         {
+            get => _lastMonthPayment;
             set => SetProperty(ref _lastMonthPayment, value);
         }
 
         public string CurrentLatitude
         {
+            get => _currentLatitude;
             set => SetProperty(ref _currentLatitude, value);
         }
 
         public string CurrentLongitude
         {
+            get => _currentLongitude;
             set => SetProperty(ref _currentLongitude, value);
         }
 
         public string QuoteNumber
         {
+            get => _quoteNumber;
             set => SetProperty(ref _quoteNumber, value);
         }
 
         public string NearestOffice
         {
+            get => _nearestOffice;
             set => SetProperty(ref _nearestOffice, value);
         }
 
         public string NearestOfficeAddress
         {
+            get => _nearestOfficeAddress;
             set => SetProperty(ref _nearestOfficeAddress, value);
         }
 
         public string NearestOfficePhoneNumber
         {
+            get => _nearestOfficePhoneNumber;
             set => SetProperty(ref _nearestOfficePhoneNumber, value);
         }
 
         public string ContactNumberText
         {
+            get => _contactNumberText;
             set => SetProperty(ref _contactNumberText, value);
         }
 
         public string HomePhoneText
         {
+            get => _homePhoneText;
             set => SetProperty(ref _homePhoneText, value);
         }
 
         public string BusinessPhoneText
         {
+            get => _businessPhoneText;
             set => SetProperty(ref _businessPhoneText, value);
         }
 
         public string WorkPhoneText
         {
+            get => _workPhoneText;
             set => SetProperty(ref _workPhoneText, value);
         }
 
         public string CellPhoneText
         {
+            get => _cellPhoneText;
             set => SetProperty(ref _cellPhoneText, value);
         }
 
         public string PaymentAmount
         {
+            get => _paymentAmount;
             set => SetProperty(ref _paymentAmount, value);
         }
 
         public string DisplayAmount
         {
+            get => _displayAmount;
             set => SetProperty(ref _displayAmount, value);
         }
 
         public string CardOwnerName
         {
+            get => _cardOwnerName;
             set => SetProperty(ref _cardOwnerName, value);
         }
 
         public string CardNumber
         {
+            get => _cardNumber;
             set => SetProperty(ref _cardNumber, value);
         }
 
         public string CardExpiry
         {
+            get => _cardExpiry;
             set => SetProperty(ref _cardExpiry, value);
         }
 
         public string CardCvv
         {
+            get => _cardCvv;
             set => SetProperty(ref _cardCvv, value);
         }
 
         public string CardBillingZip
         {
+            get => _cardBillingZip;
             set => SetProperty(ref _cardBillingZip, value);
         }
 
         public string PayOnSpecificDayMessage
         {
+            get => _payOnSpecificDayMessage;
             set => SetProperty(ref _payOnSpecificDayMessage, value);
         }
 
         public List<PaymentPlanResponse> PaymentPlans
         {
+            get => _paymentPlans;
             set => SetProperty(ref _paymentPlans, value);
         }
 
         public ObservableCollection<RenewPolicyChecklistItemResponse> PolicyRenewChecklist
         {
+            get => _policyRenewChecklist;
             set => SetProperty(ref _policyRenewChecklist, value);
         }
 
         public ObservableCollection<VehicleInfoResponse> PolicyRenewVehiclesChecklist
         {
+            get => _policyRenewVehiclesChecklist;
             set => SetProperty(ref _policyRenewVehiclesChecklist, value);
         }
 
         public ObservableCollection<DriverInfoResponse> PolicyRenewIncludedDriversChecklist
         {
+            get => _policyRenewIncludedDriversChecklist;
             set => SetProperty(ref _policyRenewIncludedDriversChecklist, value);
         }
 
         public ObservableCollection<DriverInfoResponse> PolicyRenewExcludedDriversChecklist
         {
+            get => _policyRenewExcludedDriversChecklist;
             set => SetProperty(ref _policyRenewExcludedDriversChecklist, value);
         }
 
         public ObservableCollection<DriverInfoResponse> PolicyRenewVehicleSpecificExcludedDriversChecklist
         {
+            get => _policyRenewVehicleSpecificExcludedDriversChecklist;
             set => SetProperty(ref _policyRenewVehicleSpecificExcludedDriversChecklist, value);
         }
 
         public ObservableCollection<SavedPaymentResponse> SavedPayments
         {
+            get => _savedPayments;
             set => SetProperty(ref _savedPayments, value);
         }
 
         public bool AmountVisible
         {
+            get => _amountVisible;
             set => SetProperty(ref _amountVisible, value);
         }
 
         public bool IsSavedVisible
         {
+            get => _isSavedVisible;
             set => SetProperty(ref _isSavedVisible, value);
         }
 
         public Command StartOrEndRenewal => _startOrEndRenewal ?? (_startOrEndRenewal = new Command(async () =>
         {
-            HideKeyboardEvent();
-            await LoadingOverlay.DisplayOverlayAsync();
+            IsBusy = true;
 
-            // Every command that shows the overlay must remove it on the offline path too, or the
-            // overlay stays on screen with no way to dismiss it.
-            if (CrossConnectivity.Current.IsConnected == false)
+            // Every command that shows the busy state must clear it on the offline path too, or
+            // it stays on screen with no way to dismiss it.
+            if (await ConfigAndConnectivityCheckAsync() == false)
             {
-                UIMessageBoxService.ToastMessage(GeneralMessage.NO_INTERNET_CONNECTION);
-                await LoadingOverlay.RemoveOverlayAsync();
+                IsBusy = false;
                 return;
             }
 
@@ -479,73 +566,44 @@ namespace SelsaTor.ViewModels
             // any other value means it ends or submits the current step.
             if (_viewMode == 0)
             {
-                LoadStartMessageBox();
+                await LoadStartMessageBox();
             }
             else
             {
-                LoadEndMessageBox();
+                await LoadEndMessageBox();
             }
         }));
 
         public Command CallNearestOffice => _callNearestOffice ?? (_callNearestOffice = new Command(async () =>
         {
-            HideKeyboardEvent();
-            await LoadingOverlay.DisplayOverlayAsync();
+            IsBusy = true;
 
-            if (CrossConnectivity.Current.IsConnected == false)
+            if (await ConfigAndConnectivityCheckAsync() == false)
             {
-                UIMessageBoxService.ToastMessage(GeneralMessage.NO_INTERNET_CONNECTION);
-                await LoadingOverlay.RemoveOverlayAsync();
+                IsBusy = false;
                 return;
             }
 
-            await UICall.CallPhoneNumberAsync(_nearestOffice, _nearestOfficePhoneNumber);
+            Device.OpenUri(new Uri(Constants.TELEPHONE_PREFIX + _nearestOfficePhoneNumber));
+            IsBusy = false;
         }));
 
         public Command SearchOfficeLocations => _searchOfficeLocations ?? (_searchOfficeLocations = new Command(async () =>
         {
-            HideKeyboardEvent();
-            await LoadingOverlay.DisplayOverlayAsync();
+            IsBusy = true;
 
-            if (CrossConnectivity.Current.IsConnected == false)
+            if (await ConfigAndConnectivityCheckAsync() == false)
             {
-                UIMessageBoxService.ToastMessage(GeneralMessage.NO_INTERNET_CONNECTION);
-                await LoadingOverlay.RemoveOverlayAsync();
+                IsBusy = false;
                 return;
             }
 
-            bool shouldUpdateGeolocation = true;
+            // The office map lists every office, so the user can find another than the nearest.
+            await NavigationService.NavigateToAsync<SelsaTorLocationPage>(null);
 
-            // Checking IsValueCreated first keeps this comparison from forcing the lazy value into
-            // existence just to compare addresses.
-            if (_geoLocation.IsValueCreated)
-            {
-                if (_geoLocation.Value.Address == _nearestOfficeAddress)
-                {
-                    shouldUpdateGeolocation = false;
-                }
-            }
-
-            GeoLocation geoLocation = _geoLocation.Value;
-
-            // The geolocation is reused only when a lazy value already exists and points at the
-            // current nearest office address; otherwise a fresh lookup is started through the
-            // navigate popup.
-            if (shouldUpdateGeolocation)
-            {
-                geoLocation = new GeoLocation(_nearestOffice, _nearestOfficeAddress, InsuranceCompany.TEXAS_AUTO);
-                await PageService.Navigation.PushPopupAsync(new NavigatePopup(geoLocation));
-            }
-            else
-            {
-                // Only reached when the cached geolocation matches the current office, so the map
-                // opens directly without another lookup.
-                await PageService.Navigation.PushAsync(new LocationMapPage(geoLocation));
-            }
-
-            // The overlay is removed only after the page or popup push completes, so it stays up
+            // The busy state is cleared only after the page push completes, so it stays up
             // during navigation.
-            await LoadingOverlay.RemoveOverlayAsync();
+            IsBusy = false;
         }));
 
         public Command PayOnSpecificDayCommand
@@ -554,9 +612,15 @@ namespace SelsaTor.ViewModels
             {
                 return _payOnSpecificDayCommand ?? (_payOnSpecificDayCommand = new Command(async () =>
                 {
-                    // The popup gets the current due day, the checkbox state and the method to
-                    // call back when the user confirms.
-                    await PageService.Navigation.PushPopupAsync(new ChangePaymentDueDayPopup(_dueDay, _payOnSpecificDayChecked, UpdatePaymentOptionOnSpecificDateOptionAsync));
+                    // An action sheet of the days 1 to 31 stands in for the due-day popup: the day
+                    // chosen is kept and paying on it is turned on; cancelling changes nothing.
+                    var day = await NavigationService.ShowMessage(AppResources.MakePaymentOnSpecificDay, AppResources.CancelText, null, Enumerable.Range(1, 31).Select(d => d.ToString(CultureInfo.InvariantCulture)).ToArray());
+                    if (int.TryParse(day, out int dueDay))
+                    {
+                        _dueDay = dueDay;
+                        PayOnSpecificDayChecked = true;
+                        await UpdatePaymentOptionOnSpecificDateOptionAsync();
+                    }
                 }));
             }
         }
@@ -688,33 +752,93 @@ namespace SelsaTor.ViewModels
         public override void OnPageAppearing()
         {
             base.OnPageAppearing();
+            FetchPolicyRenewStatusAsync();
         }
 
-        private void LoadStartMessageBox()
+        /// <summary>
+        /// The renewal status decides the message box: open renewals can be started; a pending
+        /// payment or a renewal that is not allowed on line shows the nearest office to call or
+        /// find.
+        /// </summary>
+        private async void FetchPolicyRenewStatusAsync()
         {
-            var messageBox = UIMessageBoxService.CreateMessageBox();
+            IsBusy = true;
+            MessageBoxText = AppResources.FetchingRenewalStatus;
+            MessageBoxButtonText = string.Empty;
 
-            messageBox.Title = "Local Phone Number";
-            messageBox.MessageText = _messageBoxText;
-            messageBox.ButtonOption = UIMessageType.OkayAndCancel;
-            messageBox.ButtonYesText = _messageBoxButtonText;
-            messageBox.ShareTextButton = false;
+            var response = await Request<ServiceResponseBase>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetPolicyRenewalProcessID(apiKey, deviceKey, policyGUID, done));
+            var status = !response.HasReturnError && int.TryParse(response.ReturnObject, out int processID) ? (PolicyRenewStatus)processID : PolicyRenewStatus.Unknown;
+            SettingsService.Instance.PolicyRenewStatus = status;
 
-            messageBox.OkayAndCancelHandler = async () =>
+            switch (status)
+            {
+                case PolicyRenewStatus.CanBeRenewed:
+                    MessageBoxText = AppResources.RenewPolicyStartMessage;
+                    MessageBoxButtonText = AppResources.RenewPolicyStartButtonLabel;
+                    break;
+
+                case PolicyRenewStatus.CannotRenewOnline:
+                    MessageBoxText = AppResources.RenewPolicyNotAllowedMessage;
+                    await FetchNearestOfficeAsync();
+                    break;
+
+                case PolicyRenewStatus.PastPaymentPending:
+                    MessageBoxText = AppResources.RenewPolicyPaymentPendingMessage;
+                    await FetchNearestOfficeAsync();
+                    break;
+
+                case PolicyRenewStatus.PaidOff:
+                    MessageBoxText = AppResources.RenewPolicyEndMessage;
+                    break;
+
+                default:
+                    MessageBoxText = AppResources.FailedToFetchRenewalStatus;
+                    break;
+            }
+
+            IsBusy = false;
+        }
+
+        /// <summary>
+        /// The office nearest to the device, for the user to call or find; kept in the settings
+        /// too.
+        /// </summary>
+        private async Task FetchNearestOfficeAsync()
+        {
+            var positions = await CrossGeolocator.Current.GetPositionsForTimeAsync(1, TimeSpan.FromSeconds(10));
+            var position = positions.FirstOrDefault();
+            CurrentLatitude = position?.Latitude.ToString(CultureInfo.InvariantCulture) ?? Constants.DEFAULT_SELSATOR_LOCATION_LAT;
+            CurrentLongitude = position?.Longitude.ToString(CultureInfo.InvariantCulture) ?? Constants.DEFAULT_SELSATOR_LOCATION_LONG;
+
+            var response = await Request<ServiceResponse<NearestLocation>>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetClosestLocation(_currentLatitude, _currentLongitude, done));
+            if (response.HasReturnError || response.ResponseData?.Table == null || response.ResponseData.Table.Count == 0)
+            {
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, AppResources.NearestOfficeContactNotFetched);
+                return;
+            }
+
+            var office = response.ResponseData.Table[0];
+            NearestOffice = office.Desc;
+            NearestOfficeAddress = office.AddressLine1 + ", " + office.CityName + ", " + office.StateAbbr + " " + office.ZipCode;
+            NearestOfficePhoneNumber = office.PhoneNumber;
+            SettingsService.Instance.NearestOfficeCity = office.CityName;
+            SettingsService.Instance.NearestOfficePhoneNumber = office.PhoneNumber;
+        }
+
+        private async Task LoadStartMessageBox()
+        {
+            // The busy state shown by StartOrEndRenewal is cleared here, just before the
+            // confirmation appears, so the confirmation is not covered.
+            IsBusy = false;
+
+            if (await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, _messageBoxText, _messageBoxButtonText, AppResources.CancelText))
             {
                 await Handle_StartRenewPolicy();
-            };
-
-            // The overlay shown by StartOrEndRenewal is taken down here, just before the
-            // confirmation box appears, so the box is not covered.
-            LoadingOverlay.RemoveOverlayAsync();
-
-            UIMessageBoxService.ShowMessageBox(messageBox);
+            }
         }
 
-        private void LoadEndMessageBox()
+        private async Task LoadEndMessageBox()
         {
-            var messageBox = UIMessageBoxService.CreateMessageBox();
             // The confirmation text and the action taken on Yes both follow the step that was
             // current when the box was built, not when Yes is pressed.
             var isSubmittingPayment = _currentStep == RenewPolicyConstants.Step3;
@@ -724,18 +848,13 @@ namespace SelsaTor.ViewModels
                                         : isReviewingChanges ? PolicyRenewMessage.END_RENEWAL_UPDATE_CONFIRMATION
                                         : PolicyRenewMessage.END_RENEWAL_CONFIRMATION;
 
-            messageBox.Title = "Please Confirm";
-            messageBox.MessageText = messageString;
-            messageBox.ButtonOption = UIMessageType.OkayAndCancel;
-            messageBox.ButtonCancelText = "No";
-            messageBox.ButtonYesText = "Yes";
-            messageBox.ShareTextButton = false;
+            IsBusy = false;
 
-            messageBox.OkayAndCancelHandler = async () =>
+            if (await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, messageString, AppResources.YesOption, AppResources.NoOption))
             {
-                // The overlay shown here is not removed in this handler, so each of the three
+                // The busy state shown here is not cleared in this method, so each of the three
                 // handlers it calls takes that over.
-                await LoadingOverlay.DisplayOverlayAsync();
+                IsBusy = true;
 
                 // Step 2 completes the renewal, step 3 submits the payment, and any other step
                 // ends the renewal without changes.
@@ -751,58 +870,204 @@ namespace SelsaTor.ViewModels
                 {
                     await Handle_EndRenewPolicy();
                 }
-            };
-
-            UIMessageBoxService.ShowMessageBox(messageBox);
+            }
         }
 
         private void LoadSavedPayments()
         {
             // Rebuilds the collection from its own items so the property setter raises a change
-            // notification and bound lists refresh. This throws if _savedPayments is null.
+            // notification and bound lists refresh.
             SavedPayments = new ObservableCollection<SavedPaymentResponse>(_savedPayments.ToList());
         }
 
-        private void FetchQuoteNumberAsync()
+        /// <summary>
+        /// The saved payments, each paying or deleting through this page's commands.
+        /// </summary>
+        private async Task FetchSavedPaymentsAsync()
         {
+            var response = await Request<ServiceResponse<SavedPaymentListResponse>>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetSavedPayments(apiKey, deviceKey, policyGUID, done));
+            if (response.HasReturnError || response.ResponseData?.SavedPayments == null)
+                return;
+
+            foreach (var payment in response.ResponseData.SavedPayments)
+            {
+                payment.PayCommand = PayBySavedPayment;
+                payment.DeleteCommand = DeleteSavedPayment;
+            }
+
+            _savedPayments = new ObservableCollection<SavedPaymentResponse>(response.ResponseData.SavedPayments);
+            LoadSavedPayments();
+            _onSavedPaymentListUpdated?.Invoke();
         }
 
-        private void LoadDefaultPaymentPlanAsync()
+        private async Task FetchQuoteNumberAsync()
         {
+            var response = await Request<ServiceResponseBase>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetQuoteNumber(apiKey, deviceKey, policyGUID, done));
+            if (!response.HasReturnError)
+                QuoteNumber = response.ReturnObject;
         }
 
-        private void FetchPaymentOptionOnSpecificDateOptionAsync()
+        /// <summary>
+        /// Lists the plans and preselects the default one, whose details then load.
+        /// </summary>
+        private async Task LoadDefaultPaymentPlanAsync()
         {
+            var plansResponse = await Request<ServiceResponse<PaymentPlanListResponse>>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetPolicyRenewalPaymentPlans(apiKey, deviceKey, policyGUID, done));
+            if (plansResponse.HasReturnError)
+            {
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, plansResponse.ReturnMessage);
+                return;
+            }
+
+            PaymentPlans = plansResponse.ResponseData.PaymentPlanList.ToList();
+            _hasLoadedPaymentPlans = true;
+
+            var defaultPlanResponse = await Request<ServiceResponseBase>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetDefaultPolicyRenewalPaymentPlan(apiKey, deviceKey, policyGUID, done));
+            // Without a default plan the user picks one.
+            if (defaultPlanResponse.HasReturnError || !int.TryParse(defaultPlanResponse.ReturnObject, out int defaultPlanID))
+                return;
+
+            SelectedPaymentPlanIndex = _paymentPlans.FindIndex(plan => plan.PlanID == defaultPlanID);
+            UpdatePaymentUI(PaymentUIType.SELECTION_UNPAID, true);
         }
 
-        private void UpdatePaymentOptionOnSpecificDateOptionAsync()
+        private async Task FetchPaymentOptionOnSpecificDateOptionAsync()
+        {
+            var response = await Request<ServiceResponseBase>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetPolicyPaymentOnSpecificDateOption(apiKey, deviceKey, policyGUID, done));
+            if (!response.HasReturnError)
+                PayOnSpecificDayChecked = string.Equals(response.ReturnObject, bool.TrueString, StringComparison.OrdinalIgnoreCase);
+        }
+
+        private async Task UpdatePaymentOptionOnSpecificDateOptionAsync()
         {
             // Only days 1 through 31 are accepted; for example 0 or 32 shows the invalid due day
             // message and nothing changes.
             if (_dueDay < 1 || _dueDay > 31)
             {
-                UIMessageBoxService.DisplayMessageBox(GeneralMessage.INVALID_DUE_DAY);
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, GeneralMessage.INVALID_DUE_DAY);
                 return;
+            }
+
+            var response = await Request<ServiceResponseBase>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.SetPolicyPaymentOnSpecificDateOption(apiKey, deviceKey, policyGUID, _payOnSpecificDayChecked, done));
+            if (response.HasReturnError)
+            {
+                PayOnSpecificDayChecked = false;
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, response.ReturnMessage);
+                return;
+            }
+
+            PayOnSpecificDayMessage = AppResources.MakePaymentOnSpecificDay + ": " + _dueDay.ToString(CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The details of the chosen plan; the due day is the day of its first payment.
+        /// </summary>
+        private async void LoadSelectedPaymentPlanDetailsAsync()
+        {
+            if (_selectedPaymentPlanIndex < 0 || _selectedPaymentPlanIndex >= _paymentPlans.Count)
+                return;
+
+            var planID = _paymentPlans[_selectedPaymentPlanIndex].PlanID;
+            var response = await Request<ServiceResponse<PaymentPlanListResponse>>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetPolicyRenewalPaymentPlanDetails(apiKey, deviceKey, policyGUID, planID, done));
+            if (response.HasReturnError || response.ResponseData?.PaymentPlanList == null || response.ResponseData.PaymentPlanList.Count == 0)
+            {
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, response.ReturnMessage ?? AppResources.UnexpectedError);
+                return;
+            }
+
+            var plan = response.ResponseData.PaymentPlanList[0];
+            DownPayment = FormatAmount(plan.MinimumDownPayment);
+            AmountFinanced = FormatAmount(plan.AmountFinanced);
+            NumberOfPayments = plan.NumberOfPayments.ToString(CultureInfo.InvariantCulture);
+            MonthlyPayment = FormatAmount(plan.PaymentAmount);
+            FirstMonthPaymentDue = plan.FirstPaymentDueDate;
+            LastMonthPayment = FormatAmount(plan.LastPaymentAmount);
+
+            HasFetchedFirstPaymentDate = DateTime.TryParse(plan.FirstPaymentDueDate, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime firstPaymentDate);
+            _dueDay = _hasFetchedFirstPaymentDate ? firstPaymentDate.Day : 0;
+        }
+
+        private static string FormatAmount(float amount)
+        {
+            return string.Format(CultureInfo.InvariantCulture, RenewPolicyConstants.AmountDisplayFormat, amount);
+        }
+
+        private async Task LoadReviewChecklistAsync()
+        {
+            // Runs on the main thread, where the service answers, and keeps the busy state up
+            // while the checklist is fetched.
+            IsBusy = true;
+            await FetchPhoneNumbersChecklistAsync();
+            IsBusy = false;
+        }
+
+        /// <summary>
+        /// The review checklist: the phone numbers, then the vehicles, the drivers, the excluded
+        /// drivers (on the policy and on one vehicle) and the text items.
+        /// </summary>
+        private async Task FetchPhoneNumbersChecklistAsync()
+        {
+            var phonesResponse = await Request<ServiceResponse<PhoneInfoListResponse>>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetPolicyRenewalPhoneNumbers(apiKey, deviceKey, policyGUID, done));
+            var phones = phonesResponse.HasReturnError ? null : phonesResponse.ResponseData?.PhoneNumbers?.FirstOrDefault();
+            HomePhoneText = phones?.HomePhone;
+            BusinessPhoneText = phones?.BusinessPhone;
+            WorkPhoneText = phones?.WorkPhone;
+            CellPhoneText = phones?.CellPhone;
+            HasHomePhone = !string.IsNullOrWhiteSpace(_homePhoneText);
+            HasBusinessPhone = !string.IsNullOrWhiteSpace(_businessPhoneText);
+            HasWorkPhone = !string.IsNullOrWhiteSpace(_workPhoneText);
+            HasCellPhone = !string.IsNullOrWhiteSpace(_cellPhoneText);
+            var contactNumberCount = new[] { _hasHomePhone, _hasBusinessPhone, _hasWorkPhone, _hasCellPhone }.Count(hasPhone => hasPhone);
+            HasAnyContactNumbers = contactNumberCount > 0;
+            ContactNumberText = contactNumberCount > 1 ? AppResources.RenewPolicyContactNumbersChecklist : AppResources.RenewPolicyContactNumberChecklist;
+            _hasLoadedPolicyPhoneNumbersChecklist = !phonesResponse.HasReturnError;
+
+            var vehiclesResponse = await Request<ServiceResponse<VehicleInfoListResponse>>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetVehiclesInPolicy(apiKey, deviceKey, policyGUID, done));
+            PolicyRenewVehiclesChecklist = new ObservableCollection<VehicleInfoResponse>((vehiclesResponse.HasReturnError ? null : vehiclesResponse.ResponseData?.VehicleList) ?? new List<VehicleInfoResponse>());
+            HasVehiclesChecklistItems = _policyRenewVehiclesChecklist.Count > 0;
+            _hasLoadedPolicyVehiclesChecklist = !vehiclesResponse.HasReturnError;
+
+            var includedDriversResponse = await Request<ServiceResponse<DriverInfoListResponse>>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetIncludedDriversInPolicy(apiKey, deviceKey, policyGUID, done));
+            PolicyRenewIncludedDriversChecklist = new ObservableCollection<DriverInfoResponse>((includedDriversResponse.HasReturnError ? null : includedDriversResponse.ResponseData?.Drivers) ?? new List<DriverInfoResponse>());
+            HasIncludedDriversChecklistItems = _policyRenewIncludedDriversChecklist.Count > 0;
+            _hasLoadedPolicyIncludedDriversChecklist = !includedDriversResponse.HasReturnError;
+
+            var excludedDriversResponse = await Request<ServiceResponse<DriverInfoListResponse>>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetExcludedDriversInPolicy(apiKey, deviceKey, policyGUID, done));
+            PolicyRenewExcludedDriversChecklist = new ObservableCollection<DriverInfoResponse>((excludedDriversResponse.HasReturnError ? null : excludedDriversResponse.ResponseData?.Drivers) ?? new List<DriverInfoResponse>());
+            HasExcludedDriversChecklistItems = _policyRenewExcludedDriversChecklist.Count > 0;
+            _hasLoadedPolicyExcludedDriversChecklist = !excludedDriversResponse.HasReturnError;
+
+            var vehicleExcludedDriversResponse = await Request<ServiceResponse<DriverInfoListResponse>>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetExcludedDriversInPolicyForVehicle(apiKey, deviceKey, policyGUID, done));
+            PolicyRenewVehicleSpecificExcludedDriversChecklist = new ObservableCollection<DriverInfoResponse>((vehicleExcludedDriversResponse.HasReturnError ? null : vehicleExcludedDriversResponse.ResponseData?.Drivers) ?? new List<DriverInfoResponse>());
+            HasExcludedDriversFromSpecificVehicleChecklistItems = _policyRenewVehicleSpecificExcludedDriversChecklist.Count > 0;
+            _hasLoadedPolicyExcludedDriversFromSpecificVehicleChecklist = !vehicleExcludedDriversResponse.HasReturnError;
+
+            var checklistResponse = await Request<ServiceResponse<Response>>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetPolicyRenewalChecklistItems(apiKey, deviceKey, policyGUID, done));
+            PolicyRenewChecklist = new ObservableCollection<RenewPolicyChecklistItemResponse>((checklistResponse.HasReturnError ? null : checklistResponse.ResponseData?.ChecklistItems) ?? new List<RenewPolicyChecklistItemResponse>());
+
+            // A part that could not be loaded cannot be reviewed, so the user is told.
+            if (new ServiceResponseBase[] { phonesResponse, vehiclesResponse, includedDriversResponse, excludedDriversResponse, vehicleExcludedDriversResponse, checklistResponse }.FirstOrDefault(r => r.HasReturnError) is ServiceResponseBase failed)
+            {
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, failed.ReturnMessage);
             }
         }
 
-        private void LoadSelectedPaymentPlanDetailsAsync()
+        /// <summary>
+        /// The amount due to renew, shown ready to pay.
+        /// </summary>
+        private async Task FetchRenewalPaymentAmountAsync()
         {
-        }
-
-        private void LoadReviewChecklistAsync()
-        {
-            // Runs on a background task, so the caller returns before the overlay is shown or the
-            // phone numbers are fetched.
-            Task.Run(async () =>
+            var response = await Request<ServiceResponseBase>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.GetPolicyRenewalPaymentAmount(apiKey, deviceKey, policyGUID, _paymentPlans[_selectedPaymentPlanIndex].PlanID, done));
+            if (response.HasReturnError || !float.TryParse(response.ReturnObject, NumberStyles.Float, CultureInfo.InvariantCulture, out float amount))
             {
-                await LoadingOverlay.DisplayOverlayAsync();
-                await FetchPhoneNumbersChecklistAsync();
-            });
-        }
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, response.ReturnMessage ?? AppResources.UnexpectedError);
+                return;
+            }
 
-        private void FetchRenewalPaymentAmountAsync()
-        {
+            PaymentAmount = response.ReturnObject;
+            DisplayAmount = FormatAmount(amount);
+            AmountVisible = true;
+            UpdatePaymentUI(PaymentUIType.PLAN_SELECTED_READY_PAYMENT, true);
         }
 
         /// <summary>
@@ -811,6 +1076,9 @@ namespace SelsaTor.ViewModels
         /// </summary>
         private void Handle_SelectPaymentOption(string paymentOption)
         {
+            // Paying by an entered card or account is no longer paying by a saved payment.
+            _isSavedAccount = false;
+
             switch (paymentOption)
             {
                 case PaymentOptionMode.CREDIT_CARD:
@@ -839,18 +1107,14 @@ namespace SelsaTor.ViewModels
                     CreditCardType = CreditCardTypeMode.MASTER_CARD;
                     break;
 
-                case PaymentMethodMode.AMERICAN_EXPRESS:
-                    CreditCardType = CreditCardTypeMode.AMERICAN_EXPRESS;
-                    break;
-
                 case PaymentMethodMode.DISCOVER:
                     CreditCardType = CreditCardTypeMode.DISCOVER;
                     break;
             }
 
             // The lookup uses the raw string that was passed in, so it runs even when no case
-            // above matched. A key missing from ListedTypes throws at this point.
-            _onCreditCardTypeSelected?.Invoke(CreditCardTypeResponse.ListedTypes[creditCardType]);
+            // above matched; a type missing from ListedTypes has no known issuer.
+            _onCreditCardTypeSelected?.Invoke(CreditCardTypeResponse.ListedTypes.TryGetValue(creditCardType ?? string.Empty, out CreditCardIssuer issuer) ? issuer : CreditCardIssuer.Undefined);
         }
 
         private void Handle_SelectAccountType(string accountType)
@@ -864,10 +1128,6 @@ namespace SelsaTor.ViewModels
 
                 case AccountTypeMode.SAVINGS:
                     AccountType = AccountTypeMode.SAVINGS;
-                    break;
-
-                case AccountTypeMode.CORPORATE:
-                    AccountType = AccountTypeMode.CORPORATE;
                     break;
             }
         }
@@ -895,7 +1155,7 @@ namespace SelsaTor.ViewModels
 
             // The view is asked to scroll the step into view only when a callback is set and
             // scrolling is not being prevented.
-            if (_expandStepCallback != null && ShouldPreventBringIntoView == false)
+            if (_expandStepCallback != null && isProceedingFromPreviousStep == false)
             {
                 _expandStepCallback(stepIndex);
             }
@@ -938,8 +1198,197 @@ namespace SelsaTor.ViewModels
             await Handle_ProceedToStep3();
         }
 
-        private void Handle_DeleteSavedPayment(string paymentID)
+        private async void Handle_DeleteSavedPayment(string paymentID)
         {
+            if (!await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, AppResources.ConfirmSavedPaymentDelete, AppResources.YesOption, AppResources.NoOption))
+                return;
+
+            IsBusy = true;
+            var response = await Request<ServiceResponseBase>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.DeleteSavedPayment(apiKey, deviceKey, policyGUID, int.Parse(paymentID, CultureInfo.InvariantCulture), done));
+            if (response.HasReturnError)
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, response.ReturnMessage);
+
+            await FetchSavedPaymentsAsync();
+            IsBusy = false;
+        }
+
+        /// <summary>
+        /// Starts the renewal on the service, then opens step 1 with the quote and the plans.
+        /// </summary>
+        private async Task Handle_StartRenewPolicy()
+        {
+            IsBusy = true;
+            var response = await Request<ServiceResponseBase>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.StartPolicyRenewal(apiKey, deviceKey, policyGUID, done));
+            if (response.HasReturnError)
+            {
+                IsBusy = false;
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, response.ReturnMessage);
+                return;
+            }
+
+            ViewMode = 1;
+            CurrentStep = RenewPolicyConstants.Step1;
+            Step1State = StepState.Started;
+            Handle_ExpandOrCollapse(RenewPolicyConstants.Step1);
+
+            await FetchQuoteNumberAsync();
+            await LoadDefaultPaymentPlanAsync();
+            IsBusy = false;
+        }
+
+        /// <summary>
+        /// Confirms the chosen plan, then opens step 2 with the review checklist.
+        /// </summary>
+        private async Task ProceedToStep2()
+        {
+            if (_selectedPaymentPlanIndex < 0 || _selectedPaymentPlanIndex >= _paymentPlans.Count)
+            {
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, AppResources.SelectPaymentPlanPlaceholder);
+                return;
+            }
+
+            IsBusy = true;
+            var planID = _paymentPlans[_selectedPaymentPlanIndex].PlanID;
+            var response = await Request<ServiceResponseBase>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.ConfirmPolicyRenewalPlan(apiKey, deviceKey, policyGUID, planID, done));
+            IsBusy = false;
+            if (response.HasReturnError)
+            {
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, AppResources.FailedToConfirmPolicyRenewalPlan);
+                return;
+            }
+
+            Step1State = StepState.Done;
+            Step2State = StepState.Started;
+            CurrentStep = RenewPolicyConstants.Step2;
+            Handle_ExpandOrCollapse(RenewPolicyConstants.Step2);
+
+            await LoadReviewChecklistAsync();
+        }
+
+        /// <summary>
+        /// Every item of the checklist must be ticked; then step 3 opens with the amount due and
+        /// the saved payments.
+        /// </summary>
+        private async Task ProceedToStep3()
+        {
+            var hasCheckedEverything = (_hasAnyContactNumbers == false || _hasCheckedPhoneNumbersChecklist)
+                && (_hasVehiclesChecklistItems == false || _hasCheckedVehiclesChecklist)
+                && (_hasIncludedDriversChecklistItems == false || _hasCheckedIncludedDriversChecklist)
+                && (_hasExcludedDriversChecklistItems == false || _hasCheckedExcludedDriversChecklist)
+                && (_hasExcludedDriversFromSpecificVehicleChecklistItems == false || _hasCheckedExcludedDriversFromSpecificVehicleChecklist)
+                && _policyRenewChecklist.All(item => item.HasChecked);
+
+            if (!hasCheckedEverything)
+            {
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, AppResources.MandatoryRenewalChecklistReviewValidation);
+                return;
+            }
+
+            Step2State = StepState.Done;
+            Step3State = StepState.Started;
+            CurrentStep = RenewPolicyConstants.Step3;
+            Handle_ExpandOrCollapse(RenewPolicyConstants.Step3);
+
+            IsBusy = true;
+            ResetPaymentUI();
+            await FetchRenewalPaymentAmountAsync();
+            await FetchPaymentOptionOnSpecificDateOptionAsync();
+            await FetchSavedPaymentsAsync();
+            IsBusy = false;
+        }
+
+        /// <summary>
+        /// A saved payment is paid like an entered one: confirmed at step 3, then submitted.
+        /// </summary>
+        private Task Handle_ProceedToStep3()
+        {
+            return LoadEndMessageBox();
+        }
+
+        /// <summary>
+        /// Pays the renewal amount with the saved payment chosen, or with the card or account
+        /// entered; a payment taken completes the renewal.
+        /// </summary>
+        private async Task Handle_UpdateRenewPolicyPayment()
+        {
+            ServiceResponseBase response;
+
+            if (_isSavedAccount)
+            {
+                response = await Request<ServiceResponseBase>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.ValidateAndProcessSavedPayment(apiKey, deviceKey, policyGUID, PaymentType.Renewal, _selectedSavedPaymentID, _paymentAmount, done));
+            }
+            else
+            {
+                var paymentMethod = _paymentOption == PaymentOptionType.CREDIT_CARD ? PaymentMethod.CreditCard
+                                    : _paymentOption == PaymentOptionType.DRAFT_ACCOUNT ? PaymentMethod.Check
+                                    : PaymentMethod.None;
+                // The service takes the card type by its issuer's name.
+                var creditCardType = CreditCardTypeResponse.ListedTypes.TryGetValue(_creditCardType ?? string.Empty, out CreditCardIssuer issuer) ? issuer.ToString() : string.Empty;
+                // and the account type by its CheckingAccountType name.
+                var accountType = _accountType == AccountTypeMode.CHECKING ? CheckingAccountType.Checking
+                                  : _accountType == AccountTypeMode.SAVINGS ? CheckingAccountType.Savings
+                                  : CheckingAccountType.None;
+
+                response = await Request<ServiceResponseBase>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.ValidateAndProcessPaymentNew(apiKey, deviceKey, policyGUID, PaymentType.Renewal, _paymentAmount, paymentMethod,
+                                                                 creditCardType, _cardOwnerName, _cardNumber, _cardExpiry, _cardCvv, _cardBillingZip,
+                                                                 _bankName, _accountOwnerName, _accountNumber, _routingNumber, accountType.ToString(), _shouldSavePayment, done));
+            }
+
+            IsBusy = false;
+
+            if (response.HasReturnError)
+            {
+                await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, response.ReturnMessage);
+                return;
+            }
+
+            UpdatePaymentUI(PaymentUIType.PLAN_SELECTED_PAID, false);
+            await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, AppResources.RenewPolicyEndMessage);
+            await Handle_CompleteRenewPolicy();
+        }
+
+        /// <summary>
+        /// Leaves the renewal: the steps close, the entered payment is cleared, and the status is
+        /// fetched again.
+        /// </summary>
+        private Task Handle_CompleteRenewPolicy()
+        {
+            ViewMode = 0;
+            CurrentStep = 0;
+            Step1State = StepState.NotStarted;
+            Step2State = StepState.NotStarted;
+            Step3State = StepState.NotStarted;
+            ShowStep1Index = false;
+            ShowStep2Index = false;
+            ShowStep3Index = false;
+            SelectedPaymentPlanIndex = -1;
+
+            _isSavedAccount = false;
+            _selectedSavedPaymentID = null;
+            ResetPaymentUI();
+            AmountVisible = false;
+            UpdatePaymentUI(PaymentUIType.SELECTION_UNPAID, false);
+
+            IsBusy = false;
+            FetchPolicyRenewStatusAsync();
+            return Task.CompletedTask;
+        }
+
+        private Task Handle_EndRenewPolicy()
+        {
+            return Handle_CompleteRenewPolicy();
+        }
+
+        /// <summary>
+        /// Starts a service call with the signed-in keys and completes with the response its
+        /// callback receives.
+        /// </summary>
+        private static Task<TResponse> Request<TResponse>(Action<string, string, string, Action<TResponse>> call)
+        {
+            var completion = new TaskCompletionSource<TResponse>();
+            var settings = SettingsService.Instance;
+            call(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, response => completion.TrySetResult(response));
+            return completion.Task;
         }
     }
 }

@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using Async.Infrastructure;
 using SelsaTor.Models;
+using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Responses;
 using Xamarin.Forms;
-using SelsaTor.Helpers;
+using SelsaTor.Common;
 using System.Collections.ObjectModel;
 using Newtonsoft.Json;
 using System.Linq;
@@ -19,7 +20,15 @@ namespace SelsaTor.ViewModels
     public class ReportedClaimDetailsViewModel : PageViewModelBase
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public ReportedClaimDetailsViewModel() { }
+        public ReportedClaimDetailsViewModel()
+        {
+            this._selectedImages = new ObservableCollection<MediaFile>();
+            this.SelectImages = new Command(this.Handle_SelectImages);
+            this.DeleteImage = new Command<int>(this.Handle_DeleteImage);
+            this.SubmitCommand = new Command(this.InitUpload);
+            this.Back = new Command(async () => await this.NavigationService.GoBackAsync());
+            this.OnSelectedImagesUpdated = () => this.HasSelectedImage = this._selectedImages.Count > 0;
+        }
 
         #region Properties
 
@@ -33,11 +42,12 @@ namespace SelsaTor.ViewModels
                 if (this._isSubmitting != value)
                 {
                     this._isSubmitting = value;
-                    this.NotifyPropertyChanged(nameof(this.IsSubmitting));
+                    this.OnPropertyChanged(nameof(this.IsSubmitting));
                 }
             }
         }
 
+        private bool _loadedOnce;
         private bool _hasAlertedMaxImages;
         private bool _isSubmitting;
         private bool _hasSelectedImage;
@@ -70,7 +80,7 @@ namespace SelsaTor.ViewModels
                 if(this._imageViewHeight != value)
                 {
                     this._imageViewHeight = value;
-                    this.NotifyPropertyChanged(nameof(this.ImageViewHeight));
+                    this.OnPropertyChanged(nameof(this.ImageViewHeight));
                 }
             }
         }
@@ -79,12 +89,14 @@ namespace SelsaTor.ViewModels
         public bool EnableSubmit
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this._enableSubmit;
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if (value != this._enableSubmit)
                 {
                     this._enableSubmit = value;
-                    this.NotifyPropertyChanged(nameof(this.EnableSubmit));
+                    this.OnPropertyChanged(nameof(this.EnableSubmit));
                 }
             }
         }
@@ -92,12 +104,14 @@ namespace SelsaTor.ViewModels
         public bool HasClaimTrackingInformationMessage
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this._hasClaimTrackingInformationMessage;
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if (this._hasClaimTrackingInformationMessage != value)
                 {
                     this._hasClaimTrackingInformationMessage = value;
-                    this.NotifyPropertyChanged(nameof(this.HasClaimTrackingInformationMessage));
+                    this.OnPropertyChanged(nameof(this.HasClaimTrackingInformationMessage));
                 }
             }
         }
@@ -105,12 +119,14 @@ namespace SelsaTor.ViewModels
         public string ClaimNumber
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this._claimNumber;
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if (value != this._claimNumber)
                 {
                     this._claimNumber = value;
-                    this.NotifyPropertyChanged(nameof(this.ClaimNumber));
+                    this.OnPropertyChanged(nameof(this.ClaimNumber));
                 }
             }
         }
@@ -118,12 +134,14 @@ namespace SelsaTor.ViewModels
         public string DateOfIncident
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this._dateOfIncident;
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if (value != this._dateOfIncident)
                 {
                     this._dateOfIncident = value;
-                    this.NotifyPropertyChanged(nameof(this.DateOfIncident));
+                    this.OnPropertyChanged(nameof(this.DateOfIncident));
                 }
             }
         }
@@ -131,12 +149,14 @@ namespace SelsaTor.ViewModels
         public string ClaimTrackingInformationMessage
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this._claimTrackingInformationMessage;
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if (value != this._claimTrackingInformationMessage)
                 {
                     this._claimTrackingInformationMessage = value;
-                    this.NotifyPropertyChanged(nameof(this.ClaimTrackingInformationMessage));
+                    this.OnPropertyChanged(nameof(this.ClaimTrackingInformationMessage));
                 }
             }
         }
@@ -144,12 +164,14 @@ namespace SelsaTor.ViewModels
         public string CreatedOn
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this._createdOn;
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if (value != this._createdOn)
                 {
                     this._createdOn = value;
-                    this.NotifyPropertyChanged(nameof(this.CreatedOn));
+                    this.OnPropertyChanged(nameof(this.CreatedOn));
                 }
             }
 
@@ -158,12 +180,14 @@ namespace SelsaTor.ViewModels
         public string Status
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this._status;
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if (value != this._status)
                 {
                     this._status = value;
-                    this.NotifyPropertyChanged(nameof(this.Status));
+                    this.OnPropertyChanged(nameof(this.Status));
                 }
             }
         }
@@ -171,12 +195,14 @@ namespace SelsaTor.ViewModels
         public string PolicyNumber
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this._policyNumber;
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if (value != this._policyNumber)
                 {
                     this._policyNumber = value;
-                    this.NotifyPropertyChanged(nameof(this.PolicyNumber));
+                    this.OnPropertyChanged(nameof(this.PolicyNumber));
                 }
             }
         }
@@ -184,12 +210,14 @@ namespace SelsaTor.ViewModels
         public string Notes
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this._notes;
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if (value != this._notes)
                 {
                     this._notes = value;
-                    this.NotifyPropertyChanged(nameof(this.Notes));
+                    this.OnPropertyChanged(nameof(this.Notes));
                 }
             }
         }
@@ -197,12 +225,14 @@ namespace SelsaTor.ViewModels
         public bool HasSelectedImage
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this._hasSelectedImage;
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 if (this._hasSelectedImage != value)
                 {
                     this._hasSelectedImage = value;
-                    this.NotifyPropertyChanged(nameof(this.HasSelectedImage));
+                    this.OnPropertyChanged(nameof(this.HasSelectedImage));
                 }
             }
         }
@@ -210,12 +240,14 @@ namespace SelsaTor.ViewModels
         public ObservableCollection<MediaFile> SelectedImages
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get => this._selectedImages;
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 // Always notifies, even for the same instance, so that replacing the collection
                 // makes the view rebind.
                 this._selectedImages = value;
-                this.NotifyPropertyChanged(nameof(this.SelectedImages));
+                this.OnPropertyChanged(nameof(this.SelectedImages));
             }
         }
 
@@ -235,20 +267,20 @@ namespace SelsaTor.ViewModels
         #endregion
 
         /// <summary>
-        /// Handles the picker's completion event. Adds new, distinct images that have a URL, up to
+        /// Handles the picker's completion event. Adds new, distinct images that have a path, up to
         /// 10 in total, and gives each one a fresh ID. All of this runs on the UI thread because it
         /// changes the bound collection.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public async void ImagePickedCompleted(object sender, MediaPickCompletedEventArgs args)
         {
-            await this.UIThreadExecutor(() =>
+            await Device.InvokeOnMainThreadAsync(() =>
             {
                 bool showAlert = false;
                 
                 // An empty or missing file list leaves the selection unchanged and does not call
                 // the callback.
-                if (args == null || args.FileList == null || args.FileList.Count == 0)
+                if (args == null || args.PickedFiles == null || args.PickedFiles.Count == 0)
                 {
                     return;
                 }
@@ -256,7 +288,7 @@ namespace SelsaTor.ViewModels
                 var existingSelectedImageCount = this._selectedImages.Count;
 
                 /// Add images that are currently not available as eligable files
-                foreach(var image in args.FileList)
+                foreach(var image in args.PickedFiles)
                 {
                     // Files already in the collection are not added a second time when a pick
                     // event repeats them.
@@ -269,13 +301,13 @@ namespace SelsaTor.ViewModels
                         {
                             showAlert = true;
                         }
-                        else if (!String.IsNullOrEmpty(image.URL))
+                        else if (!String.IsNullOrEmpty(image.Path))
                         {
                             existingSelectedImageCount += 1;
                             // IDs come from a counter that only ever increases, so an ID is never
                             // reused after a delete. DeleteImage and UpdateUploadDone find an
                             // image by this ID.
-                            image.ImageId = ++_lastImageID;
+                            image.ImageID = ++_lastImageID;
                             this._selectedImages.Add(image);
                         }
                     }
@@ -288,60 +320,95 @@ namespace SelsaTor.ViewModels
                 if (!this._hasAlertedMaxImages && showAlert)
                 {
                     this._hasAlertedMaxImages = true;
-                    this.DialogMessage = "Only the first 10 images will be uploaded";
+                    this.NavigationService.ShowMessage(AppResources.AppName, "Only the first 10 images will be uploaded");
                 }
             });
         }
 
+        /// <summary>
+        /// Picks are taken while the page shows; a details load that failed is tried again.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void OnPageAppearing() { }
+        public override void OnPageAppearing()
+        {
+            if (!this._hasSubscribedImagePicker)
+            {
+                App.ImageService.OnMediaPickedCompleted += this.ImagePickedCompleted;
+                this._hasSubscribedImagePicker = true;
+            }
+            this.LoadPolicyDetails();
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void OnPageDisappearing() { }
+        public override void OnPageDisappearing()
+        {
+            if (this._hasSubscribedImagePicker)
+            {
+                App.ImageService.OnMediaPickedCompleted -= this.ImagePickedCompleted;
+                this._hasSubscribedImagePicker = false;
+            }
+        }
+
+        /// <summary>
+        /// Sets the claim to show and loads its details; the list awaits this before it opens the page.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Task Load(ReportedClaimModel claim)
+        {
+            this._claimID = claim.ClaimId.ToString();
+            this._reportedClaimModel = claim;
+            return this.LoadPolicyDetails();
+        }
 
        [MethodImpl(MethodImplOptions.NoInlining)]
-        private async void LoadPolicyDetails()
+        private async Task LoadPolicyDetails()
         {
             // Details load only once. _loadedOnce is set only on a successful response, so a
             // failed load is tried again on the next call.
             if (this._loadedOnce == true) return;
 
-            await this.AsyncOperation(async () =>
+            await Device.InvokeOnMainThreadAsync(async () =>
             {
                 this.IsBusy = true;
-                var serviceReponse = await this.ReportedClaimsService.GetInflightClaimDetails(this._claimID);
+                var detailsCompletion = new TaskCompletionSource<ServiceResponseBase>();
+                App.AsmxManager.GetPreviouslyReportedClaimDetails(this._claimID, detailsCompletion.SetResult);
+                var serviceReponse = await detailsCompletion.Task;
+                var settings = SettingsService.Instance;
+                var trackingCompletion = new TaskCompletionSource<ServiceResponseBase>();
+                App.AsmxManager.GetClaimTrackingInformationMessage(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, this._claimID, trackingCompletion.SetResult);
+                var trackingResponse = await trackingCompletion.Task;
 
-                await this.UIThreadExecutor(() =>
+                await Device.InvokeOnMainThreadAsync(() =>
                 {
-                    if (serviceReponse.ResponseSuccessful())
+                    if (!serviceReponse.HasReturnError)
                     {
                         this._loadedOnce = true;
 
-                        this._reportedClaimModel = serviceReponse.GetReportedClaimModel();
+                        this._reportedClaimModel = JsonConvert.DeserializeObject<ReportedClaimModel>(serviceReponse.ReturnObject);
+                        this._reportedClaimModel.ClaimTrackingInformationMessage = trackingResponse.HasReturnError ? null : trackingResponse.ReturnObject;
                         this.HasClaimTrackingInformationMessage = this._reportedClaimModel.HasClaimTrackingInformationMessage;
 
                         // The backing fields are written directly so that each property raises one
-                        // batched notification below, not one each. Status is notified but not set
-                        // here.
+                        // batched notification below, not one each.
                         this._claimNumber = this._reportedClaimModel.ClaimNumber;
+                        this._status = this._reportedClaimModel.Status;
                         this._claimTrackingInformationMessage = this._reportedClaimModel.ClaimTrackingInformationMessage;
-                        this._policyNumber = this._reportedClaimModel.Policy.PolicyNumber;
+                        this._policyNumber = this._reportedClaimModel.PolicyNumber;
                         this._createdOn = this._reportedClaimModel.FormattedCreatedOn;
                         this._dateOfIncident = this._reportedClaimModel.FormattedDateOfLoss;
 
-                        // Notes and documents are fetched with separate callback-based calls and
-                        // come back after this method has returned.
+                        // The notes come with the details.
                         this.LoadNotes();
-                        this.LoadImages();
+                        this.EnableSubmit = true;
 
-                        this.NotifyPropertyChanged(nameof(this.ClaimNumber));
-                        this.NotifyPropertyChanged(nameof(this.Status));
-                        this.NotifyPropertyChanged(nameof(this.PolicyNumber));
-                        this.NotifyPropertyChanged(nameof(this.CreatedOn));
-                        this.NotifyPropertyChanged(nameof(this.DateOfIncident));
-                        this.NotifyPropertyChanged(nameof(this.ClaimTrackingInformationMessage));
+                        this.OnPropertyChanged(nameof(this.ClaimNumber));
+                        this.OnPropertyChanged(nameof(this.Status));
+                        this.OnPropertyChanged(nameof(this.PolicyNumber));
+                        this.OnPropertyChanged(nameof(this.CreatedOn));
+                        this.OnPropertyChanged(nameof(this.DateOfIncident));
+                        this.OnPropertyChanged(nameof(this.ClaimTrackingInformationMessage));
                     }
-                    else this.HandleResponse(serviceReponse);
+                    else this.NavigationService.ShowMessage(AppResources.AppName, serviceReponse.ReturnMessage);
                 });
 
                 this.IsBusy = false;
@@ -351,35 +418,33 @@ namespace SelsaTor.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         private async void InitUpload()
         {
-            await this.AsyncOperation(async () =>
+            await Device.InvokeOnMainThreadAsync(async () =>
             {
                 var claimID = this._claimID;
-                                
-                // NullImage is removed only when real images sit next to it. If it is the only
-                // entry, it stays in the list that gets uploaded.
-                if(this._selectedImages.Contains(MediaFile.NullImage) && this._selectedImages.Count > 1)
-                {
-                    this._selectedImages.Remove(MediaFile.NullImage);
-                }
+                this.EnableSubmit = false;
+                this.IsBusy = true;
 
                 // The upload works on a snapshot, so deletes or picks made during the upload do
                 // not change which files are sent.
                 var imagesCopy = this._selectedImages.ToList();
                 
-                await this.AsyncOperation(async () =>
+                // The notes go first, then the photos.
+                await Device.InvokeOnMainThreadAsync(async () =>
                 {
-                    var successfulUpload = await this.UploadImages(claimID, imagesCopy);
+                    var notesCompletion = new TaskCompletionSource<ServiceResponseBase>();
+                    App.AsmxManager.UpdateNotesForClaim(claimID, this._notes, notesCompletion.SetResult);
+                    var successfulUpload = !(await notesCompletion.Task).HasReturnError && await this.UploadImages(claimID, imagesCopy);
 
-                    await this.UIThreadExecutor(() =>
+                    await Device.InvokeOnMainThreadAsync(async () =>
                     {
                         if (successfulUpload)
                         {
-                            this.PageTransitionSource = PageTransitionSource.ReportedClaimDetails;
-                            this.Navigation.NavigateTo(new ReportedClaimImageListViewModel(claimID));
+                            await this.NavigationService.ShowMessage(AppResources.AppName, AppResources.ClaimDetailsSubmitted);
+                            await this.NavigationService.GoBackAsync();
                         }
                         else
                         {
-                            this.DialogMessage = "Problem occured in upload the images, please try again later.";
+                            await this.NavigationService.ShowMessage(AppResources.AppName, "Problem occured in upload the images, please try again later.");
                         }
 
                         // Submit is enabled again whether or not the upload succeeded, so the user
@@ -394,14 +459,14 @@ namespace SelsaTor.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         private async void UpdateUploadDone(int imageID)
         {
-            await this.UIThreadExecutor(() =>
+            await Device.InvokeOnMainThreadAsync(() =>
             {
                 foreach (var image in this._selectedImages)
                 {
-                    if (image.ImageId == imageID)
+                    if (image.ImageID == imageID)
                     {
-                        image.UploadDone = true;
-                        // Setting UploadDone does not notify the view on its own, so the
+                        image.IsUploading = false;
+                        // Setting IsUploading does not notify the view on its own, so the
                         // collection is replaced to force the bound list to redraw.
                         this.SelectedImages = new ObservableCollection<MediaFile>(this._selectedImages);
                         break;
@@ -413,15 +478,13 @@ namespace SelsaTor.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         private async void Handle_DeleteImage(int imageID)
         {
-            await this.AsyncOperation(async () =>
+            await Device.InvokeOnMainThreadAsync(async () =>
             {
-                await this.UIThreadExecutor(() => this.IsBusy = true);
-
-                this.LastPageViewModel = this;
+                await Device.InvokeOnMainThreadAsync(() => this.IsBusy = true);
 
                 foreach (var image in this._selectedImages)
                 {
-                    if (image.ImageId == imageID)
+                    if (image.ImageID == imageID)
                     {
                         // The loop breaks straight after Remove. Going on to enumerate a
                         // collection that has just been changed would throw.
@@ -430,7 +493,7 @@ namespace SelsaTor.ViewModels
                     }
                 }
 
-                await this.UIThreadExecutor(() =>
+                await Device.InvokeOnMainThreadAsync(() =>
                 {
                     // A new collection instance is assigned so that the SelectedImages binding is
                     // re-evaluated after the removal.
@@ -443,15 +506,14 @@ namespace SelsaTor.ViewModels
 
 
         /// <summary>
-        /// Uploads the images one after another, adding each to the claim's documents once its
-        /// upload succeeds. Returns false on a timeout; otherwise returns the claim-document result
-        /// of the last image that got a successful upload response.
+        /// Uploads the images one after another, into the service's photo slots one to three in
+        /// turn. Returns true only when every image was uploaded.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private async Task<bool> UploadImages(string claimID, List<MediaFile> images)
         {
             var hasReceivedResponse = false;
-            var batchStatus = false;
+            var batchStatus = true;
             
             foreach (var image in images)
             {
@@ -459,40 +521,42 @@ namespace SelsaTor.ViewModels
                 // not one left over from the previous image.
                 hasReceivedResponse = false;
 
-                Action<ServiceResponseBase> onUploadResponse = async(uploadReponse) =>
+                Action<ServiceResponseBase> onUploadResponse = (uploadReponse) =>
                 {
-                    if (uploadReponse.ResponseSuccessful())
+                    if (!uploadReponse.HasReturnError)
                     {
-                        UpdateUploadDone(image.ImageId);                    
-                        // batchStatus is overwritten on every image, so the value returned by the
-                        // whole batch is the result of the last AddToClaimDocument call. A failure
-                        // on an earlier image does not carry through unless the loop stops on it.
-                        batchStatus = await this.AddToClaimDocument(claimID, image);
+                        UpdateUploadDone(image.ImageID);
                     }
                     else
                     {
-                        this.DialogMessage = "Problem occured in upload the images, please try again later.";
+                        // One failed image fails the batch, whichever image it is.
+                        batchStatus = false;
                     }
 
-                    // The flag is set only after AddToClaimDocument has been awaited. The loop
-                    // therefore also waits for the claim-document step before moving to the next
-                    // image.
                     hasReceivedResponse = true;
                 };
-                
-                this.ReportedClaimsService.UploadClaimImage(image.URL, image.MimeType, onUploadResponse);
+
+                var settings = SettingsService.Instance;
+                var imageName = System.IO.Path.GetFileName(image.Path);
+                var imageAsBytes = File.ReadAllBytes(image.Path);
+                switch (images.IndexOf(image) % Constants.IMAGE_UPLOAD_BATCH_COUNT)
+                {
+                    case 0:
+                        App.AsmxManager.UploadReportClaimPhotoOne(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, claimID, imageName, imageAsBytes, onUploadResponse);
+                        break;
+                    case 1:
+                        App.AsmxManager.UploadReportClaimPhotoTwo(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, claimID, imageName, imageAsBytes, onUploadResponse);
+                        break;
+                    default:
+                        App.AsmxManager.UploadReportClaimPhotoThree(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, claimID, imageName, imageAsBytes, onUploadResponse);
+                        break;
+                }
 
                 // Spin until the upload callback sets hasReceivedResponse, checking every 250 ms,
                 // so the images go up one at a time and in list order. Without this wait the next
-                // upload would start before the current one has answered. IsTimedOut is the only
-                // way out if no callback ever comes.
+                // upload would start before the current one has answered.
                 while(!hasReceivedResponse)
                 {
-                    if(this.IsTimedOut)
-                    {
-                        this.DialogMessage = "Problem occured in upload the images, please try again later.";
-                        return false;
-                    }
                     await Task.Delay(250);
                 }
             }
@@ -500,99 +564,16 @@ namespace SelsaTor.ViewModels
             return batchStatus;
         }
 
-        /// <summary>
-        /// Adds an uploaded image to the claim's documents by name and MIME type. Returns the
-        /// service's success flag, or false if IsTimedOut becomes true first.
-        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private async Task<bool> AddToClaimDocument(string claimID, MediaFile image)
+        private void LoadNotes()
         {
-            var uploadStatus = false;
-            var hasReceivedResponse = false;
-
-            Action<ServiceResponseBase> onUploadResponse = async (uploadReponse) =>
-            {
-                hasReceivedResponse = true;
-                uploadStatus = uploadReponse.ResponseSuccessful();
-            };
-
-            this.ReportedClaimsService.AddFileClaimDocumentTypeKVS(claimID, image.Name, image.MimeType, onUploadResponse);
-            
-            // Same polling pattern as the upload loop. The service reports its result through a
-            // callback, so the code polls a flag to turn that callback into an awaitable result.
-            while (!hasReceivedResponse)
-            {
-                if (this.IsTimedOut)
-                {
-                    this.DialogMessage = "Problem occured in upload the images, please try again later.";
-                    return false;
-                }
-                await Task.Delay(250);
-            }
-
-            return uploadStatus;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private void LoadImages()
-        {
-            Action<ServiceResponseBase> onResponse = async (serviceResponse) =>
-            {
-                await this.UIThreadExecutor(() =>
-                {
-                    JsonSerializerSettings settings = new JsonSerializerSettings();
-                    settings.NullValueHandling = NullValueHandling.Ignore;
-
-                    var responseString = this.ReportedClaimsService.GetJsonResonseString(serviceResponse);
-                    var itemsResults = JsonConvert.DeserializeObject<ServiceResponseData<DocumentImageModelPayLoad>>(responseString, settings);
-                });
-            };
-
-            this.ReportedClaimsService.GetClaimDocuments(this._claimID, onResponse);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private async void LoadNotes()
-        {
-            Action<ServiceResponseBase> notesResponse = (serviceResponse) =>
-            {
-                if (serviceResponse != null && serviceResponse.ResponseSuccessful())
-                {
-                    var responseString = this.ReportedClaimsService.GetJsonResonseString(serviceResponse);
-
-                    // An empty body is ignored so that deserializing it does not fail.
-                    if (String.IsNullOrEmpty(responseString)) return;
-
-                    var notesResult = JsonConvert.DeserializeObject<ServiceResponseData<ClaimsViewModelPayLoad>>(responseString);
-
-                    // Only the first notification-of-loss entry supplies the incident description.
-                    // When there are no entries, Notes keeps its current value.
-                    if (notesResult.Body.ClaimsViewModel.NotificationOfLoss.Count > 0)
-                    {
-                        Notes = notesResult.Body.ClaimsViewModel.NotificationOfLoss[0].Attributes.ClaimIncidentDescription;
-                    }
-                }
-            };
-
-            this.ReportedClaimsService.GetNotesOnClaims(this._claimID, notesResponse);
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private async void PreviewImage(int imageID)
-        {
-            await this.UIThreadExecutor(() =>
-            {
-                this.IsBusy = true;
-                this.PageTransitionSource = PageTransitionSource.ReportedClaimDetails;
-                this.Navigation.NavigateTo(new ImagePreviewViewModel());
-                this.IsBusy = false;
-            });
+            this.Notes = this._reportedClaimModel.Notes;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private async void Handle_SelectImages()
         {
-            await this.AsyncOperation(async () =>
+            await Device.InvokeOnMainThreadAsync(async () =>
             {
                 this.IsBusy = true;
 
@@ -612,7 +593,7 @@ namespace SelsaTor.ViewModels
                     // still adds its option to the sheet.
                     if ((isCameraPermissionGranted == false) || (isGalleryPermissionPermissionGranted == false))
                     {
-                        this.DialogMessage = "this app needs access to your camera and photos, please enable camera and photos access by going to app settings.";
+                        await this.NavigationService.ShowMessage(AppResources.AppName, "this app needs access to your camera and photos, please enable camera and photos access by going to app settings.");
                     }
                 }
 
@@ -636,16 +617,12 @@ namespace SelsaTor.ViewModels
                         }
                         
                         var mediaFileList = new List<Plugin.Media.Abstractions.MediaFile>() { pickedMediaFile };
-                        var mediaFiles = await SelsaTor.Helpers.MediaFilePicker.ConvertToMediaFileList(mediaFileList);
-                        var image = mediaFiles[0];
-                        // The pick is passed through MediaFilePicker.OnMediaPickComplete, which
-                        // routes it to ImagePickedCompleted through the subscribed event. This is
-                        // the same path the gallery pick uses.
-                        image.MediaPickedEvent += ImagePickedCompleted;
+                        var mediaFiles = mediaFileList.Select(f => new MediaFile { Path = f.Path, PreviewPath = f.Path, Type = MediaFileType.Image }).ToList();
+                        // The photo goes to ImagePickedCompleted, the handler the gallery pick
+                        // reaches through App.ImageService.
+                        var args = new MediaPickCompletedEventArgs { PickedFiles = mediaFiles };
 
-                        var args = new MediaPickCompletedEventArgs(mediaFiles);
-
-                        SelsaTor.Helpers.MediaFilePicker.OnMediaPickComplete(sender: this, args: args);
+                        this.ImagePickedCompleted(this, args);
                     });
                 }
 
@@ -658,27 +635,13 @@ namespace SelsaTor.ViewModels
                         if (!CrossMedia.Current.IsPickPhotoSupported)
                         {
                             /// should never get here, but adding just in case
-                            this.DialogMessage = "this app needs access to your photos, please enable photos in settings.";
+                            await this.NavigationService.ShowMessage(AppResources.AppName, "this app needs access to your photos, please enable photos in settings.");
                             return;
                         }
 
-                        var pickedMediaFile = await CrossMedia.Current.PickPhotoAsync(new Plugin.Media.Abstractions.PickMediaOptions
-                        {
-                            PhotoSize = Plugin.Media.Abstractions.PhotoSize.Full
-                        });
-
-                        if (pickedMediaFile == null)
-                        {
-                            return;
-                        }
-
-                        var mediaFileList = new List<Plugin.Media.Abstractions.MediaFile>() { pickedMediaFile };
-                        var mediaFiles = await SelsaTor.Helpers.MediaFilePicker.ConvertToMediaFileList(mediaFileList);
-                        var image = mediaFiles[0];
-                        image.MediaPickedEvent += ImagePickedCompleted;
-
-                        var args = new MediaPickCompletedEventArgs(mediaFiles);
-                        SelsaTor.Helpers.MediaFilePicker.OnMediaPickComplete(sender:this, args:args);
+                        // The picker reports the pick through OnMediaPickedCompleted, which reaches
+                        // ImagePickedCompleted while the page shows.
+                        await App.ImageService.PickImageAsync();
                     });
                 }
 
@@ -695,7 +658,7 @@ namespace SelsaTor.ViewModels
                     }
                 }
                 
-                await UIThreadExecutor(() => this.IsBusy = false);
+                await Device.InvokeOnMainThreadAsync(() => this.IsBusy = false);
             });
         }
 

@@ -4,6 +4,8 @@ using System.Threading.Tasks;
 using SelsaTor.Common;
 using SelsaTor.Models;
 using SelsaTor.Services;
+using SelsaTor.Services.ApplicationServices;
+using SelsaTor.Services.LocalStorage;
 using SelsaTor.Views;
 using Xamarin.Forms;
 
@@ -18,6 +20,7 @@ namespace SelsaTor.ViewModels
 
         public bool NoClaimsAvailable
         {
+            get => _noClaimsAvailable;
             set { _noClaimsAvailable = value; OnPropertyChanged(); }
         }
 
@@ -25,6 +28,7 @@ namespace SelsaTor.ViewModels
 
         public ObservableCollection<ReportedClaimModel> ReportedClaimCollection
         {
+            get => _reportedClaimCollection;
             set { _reportedClaimCollection = value; OnPropertyChanged();  }
         }
 
@@ -47,21 +51,71 @@ namespace SelsaTor.ViewModels
 
         public override void OnPageAppearing()
         {
-            // The claim list screen asks for no fingerprint; the reporter contact screen sets this
-            // back to true.
-            NavigationService.NeedsFingerprint = false;
-            Page.NavigationPage.BarBackgroundColor = Constants.Colors.LightBlueBackground;
+            LoadClaims();
+        }
+
+        /// <summary>
+        /// Pending claims (reported, no claim number yet) come from the reported claims; open and
+        /// closed ones from the open claims. Both replace the local copy, which the list shows, so
+        /// the last claims loaded still show when the service cannot be reached.
+        /// </summary>
+        private void LoadClaims()
+        {
+            IsBusy = true;
+            App.AsmxManager.GetPreviouslyReportedClaims(reportedClaimsResponse =>
+                App.AsmxManager.GetOpenClaims(openClaimsResponse =>
+                {
+                    if (!reportedClaimsResponse.HasReturnError && !openClaimsResponse.HasReturnError)
+                    {
+                        DataStorageService.Instance.DeletePreviouslyReportedClaims();
+                        foreach (var reportedClaim in reportedClaimsResponse.ResponseData.Table)
+                        {
+                            if (reportedClaim.isInProgress == 0) continue; // listed with the open claims
+                            DataStorageService.Instance.InsertPreviouslyReportedClaims(new ReportedClaimModel
+                            {
+                                ClaimId = reportedClaim.id,
+                                TrackingID = reportedClaim.TrackingID,
+                                DateTimeOfIncident = reportedClaim.DateTimeOfIncident.ToString("s"),
+                                CreatedOn = reportedClaim.CreatedOn.ToString("s"),
+                                PolicyNumber = SettingsService.Instance.PolicyNumber,
+                                ClaimStatus = ClaimStatus.Pending,
+                                ClaimNumberStatus = ClaimStatus.Pending,
+                                StatusLabel = AppResources.PendingStatus,
+                                ClaimNumberLabel = AppResources.PendingStatus,
+                            });
+                        }
+                        foreach (var openClaim in openClaimsResponse.ResponseData.Table)
+                        {
+                            DataStorageService.Instance.InsertPreviouslyReportedClaims(new ReportedClaimModel
+                            {
+                                ClaimId = openClaim.ClaimId,
+                                ClaimNumber = openClaim.ClaimNumber,
+                                DateTimeOfIncident = openClaim.DateTimeOfIncident,
+                                CreatedOn = openClaim.CreatedOn,
+                                PolicyNumber = openClaim.PolicyNumber,
+                                ClaimStatus = openClaim.Status == 0 ? ClaimStatus.Open : ClaimStatus.Closed,
+                                ClaimNumberStatus = ClaimStatus.Issued,
+                                StatusLabel = openClaim.Status == 0 ? AppResources.OpenStatus : AppResources.ClosedStatus,
+                                ClaimNumberLabel = openClaim.ClaimNumber,
+                            });
+                        }
+                    }
+
+                    var claims = DataStorageService.Instance.GetPreviouslyReportedClaims().ResponseData;
+                    ReportedClaimCollection = new ObservableCollection<ReportedClaimModel>(claims);
+                    NoClaimsAvailable = claims.Count == 0;
+                    IsBusy = false;
+                }));
         }
 
 
         private async Task claimListItemTapped(ReportedClaimModel claimReported)
         {
-            ClaimDetailsPage page = new ClaimDetailsPage();
-            // A binding context of any other type makes pageModel null and the Load call below
-            // throws.
-            ClaimDetailsViewModel pageModel = page.BindingContext as ClaimDetailsViewModel;
+            ReportedClaimDetailsViewModel pageModel = new ReportedClaimDetailsViewModel();
+            IsBusy = true;
             await pageModel.Load(claimReported);
-            await NavigationService.NextPage(page);
+            IsBusy = false;
+            await NavigationService.NavigateToAsync<ReportedClaimDetails>(new AppNavigationParameter { ViewModel = pageModel });
         }
     }
 }

@@ -3,41 +3,35 @@ using SelsaTor.Common;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Runtime.CompilerServices;
-using System.Reflection;
 using System.Linq;
 using SelsaTor.Models;
 using SelsaTor.Services.Responses.Models;
-using SelsaTor.Services;
-using SelsaTor.Services.Responses;
-using Plugin.Connectivity;
+using SelsaTor.Services.ApplicationServices;
 using System.Threading.Tasks;
-using Xamarin.Forms.GoogleMaps;
-using System.Text.RegularExpressions;
 using Xamarin.Forms;
 
 namespace SelsaTor.ViewModels
 {
 	/// <summary>
 	/// Collects the reporter's type, contact, carrier and policy data for a claim. SaveAndNext is
-	/// enabled only while GetIsFormValid holds.
+	/// enabled only while GetIsFormValid holds; the contact is checked when it runs.
 	/// </summary>
 	public class ReporterContactViewModel : PageViewModelBase
     {
         #region Private Fields
 
-        private bool _isReporterTypeRefreshed;
         private bool _isPhoneNumberValid;
         private bool _hasClaimNumber;
-        private int _reporterType;
+        private int _reporterType = -1;
         private string _customReporterType;
         private string _insuranceCarrier;
         private string _policyNumber;
         private string _claimNumber;
         private ContactInfo _insuredContact;
-        private ContactInfoViewModel _contactDetailsViewModel;
+        private ClaimReporter _claimReporter;
+        private ContactInfoViewModel _contactDetailsViewModel = new ContactInfoViewModel { IsNameMandatory = true, IsPhoneMandatory = true };
         private Command _saveAndNext;
         private ObservableCollection<PickerItem> _reporters = new ObservableCollection<PickerItem>();
-        private List<string> _reporterTypeKeys;
         private Action<ReporterContactField> _onFocus;
         private Action<ClaimReporter> _submitted;
         private Action<int> _onReporterTypesLoaded;
@@ -49,52 +43,61 @@ namespace SelsaTor.ViewModels
 
         public bool IsPhoneNumberValid
         {
+            get { return _isPhoneNumberValid; }
             // Each input setter re-evaluates SaveAndNext so the button's enabled state follows the
             // form.
             set { _isPhoneNumberValid = value; SaveAndNext.ChangeCanExecute(); }
         }
 
+        /// <summary>
+        /// Whether the claimant already has a claim number with their carrier; then it is required.
+        /// </summary>
         public bool HasClaimNumber
         {
-            set { _hasClaimNumber = value; SaveAndNext.ChangeCanExecute(); }
+            get { return _hasClaimNumber; }
+            set { _hasClaimNumber = value; OnPropertyChanged(); SaveAndNext.ChangeCanExecute(); }
         }
 
+        /// <summary>
+        /// The picker index, which is the ClaimReporterType. -1 (nothing picked, as the picker
+        /// reports while its list is rebuilt) is not taken.
+        /// </summary>
         public int ReporterType
         {
+            get { return _reporterType; }
             set
             {
                 // Returning on an equal value keeps a repeated picker event from clearing the
                 // contact.
-                if (_reporterType == value)
+                if (_reporterType == value || value < 0)
                     return;
 
                 _reporterType = value;
                 
                 OnPropertyChanged();
+                OnPropertyChanged(nameof(IsInsuredReporter));
+                OnPropertyChanged(nameof(IsOtherReporter));
                 SaveAndNext.ChangeCanExecute();
 
-                // The first value set only records the type, so loading the page does not wipe
-                // contact data already filled in.
-                if (!_isReporterTypeRefreshed)
-                {
-                    _isReporterTypeRefreshed = true;
-                    return;
-                }
-                    
+                // A new type starts a new contact; the insured's comes from the policy.
                 ClearContact();
-                // int.MaxValue marks a custom reporter type with no picker entry, so it must never
-                // be used as an index into _reporters.
-                if (_reporterType != int.MaxValue)
-                {
-                    var pickerItem = _reporters[_reporterType];
-                    if (pickerItem.Value == ClaimReporterTypeCodes.Insured)
-                        LoadInsuredContact();
-                }                
+                var pickerItem = _reporters[_reporterType];
+                if (pickerItem.Value == (int)ClaimReporterType.Insured)
+                    LoadInsuredContact();
             }
         }
 
+        /// <summary>
+        /// The insured reports for themself, so no claimant carrier, policy or claim number is
+        /// asked for; Other asks for a description of the reporter.
+        /// </summary>
+        public bool IsInsuredReporter => _reporterType == (int)ClaimReporterType.Insured;
+
+        public bool IsOtherReporter => _reporterType == (int)ClaimReporterType.Other;
+
         public string CustomReporterType
         {
+            get { return _customReporterType; }
             set
             {
                 if (_customReporterType == value)
@@ -108,6 +111,7 @@ namespace SelsaTor.ViewModels
 
         public ContactInfoViewModel ContactDetailsViewModel
         {
+            get { return _contactDetailsViewModel; }
             set
             {
                 _contactDetailsViewModel = value;
@@ -118,6 +122,7 @@ namespace SelsaTor.ViewModels
 
         public string InsuranceCarrier
         {
+            get { return _insuranceCarrier; }
             set
             {
                 if (_insuranceCarrier == value)
@@ -131,6 +136,7 @@ namespace SelsaTor.ViewModels
 
         public string PolicyNumber
         {
+            get { return _policyNumber; }
             set
             {
                 if (_policyNumber == value)
@@ -144,6 +150,7 @@ namespace SelsaTor.ViewModels
 
         public string ClaimNumber
         {
+            get { return _claimNumber; }
             set
             {
                 if (_claimNumber == value)
@@ -172,6 +179,7 @@ namespace SelsaTor.ViewModels
 
         public ObservableCollection<PickerItem> Reporters
         {
+            get { return _reporters; }
             set
             {
                 _reporters = value;
@@ -194,6 +202,7 @@ namespace SelsaTor.ViewModels
 
         public ReporterContactViewModel()
         {
+            LoadReporterTypes();
         }
 
         #endregion /Constructor
@@ -201,90 +210,51 @@ namespace SelsaTor.ViewModels
         #region Private Methods
 
         /// <summary>
-        /// Builds the picker as Insured, then Driver for agent claims only, then Other.
-        /// GetIsFormValid and ValidateFormData rely on Other being the last entry.
+        /// Builds the picker from the six reporter types, in ClaimReporterType order, so a picker
+        /// index is the type's value. Other is the last entry.
         /// </summary>
         private void LoadReporterTypes()
         {
             _reporters.Clear();
 
-            _reporters.Add(
-                        new PickerItem
-                        {
-                            Text = Constants.ClaimReporterTypes.Insured,
-                            Value = ClaimReporterTypeCodes.Insured
-                        });
-
-            if (Claim.IsAgentClaim)
+            var reporterTypeNames = new[] { AppResources.ReporterType1, AppResources.ReporterType2, AppResources.ReporterType3, AppResources.ReporterType4, AppResources.ReporterType5, AppResources.ReporterType6 };
+            for (var i = 0; i < reporterTypeNames.Length; i++)
             {
                 _reporters.Add(
-                    new PickerItem
-                    {
-                        Text = Constants.ClaimReporterTypes.Driver,
-                        Value = ClaimReporterTypeCodes.Driver
-                    });
+                            new PickerItem
+                            {
+                                Text = reporterTypeNames[i],
+                                Value = i
+                            });
             }
 
-            _reporters.Add(
-                        new PickerItem
-                        {
-                            Text = Constants.ClaimReporterTypes.Other,
-                            Value = ClaimReporterTypeCodes.Other
-                        });
-
-            _reporterTypeKeys = Constants.ClaimReporterTypes.GetTypes();
-
-            var activeIndex = 0;
-            // Finds the first key whose picker item matches the response's type. A key with no
-            // matching item also stops the search. If nothing stops it, index 0 is kept.
-            for (var i = 0; i < _reporterTypeKeys.Count; i++)
-            {
-                var pickerItem = _reporters.FirstOrDefault(r => r.Text == _reporterTypeKeys[i]);
-                if (pickerItem != default)
-                {
-                    if (Response.ReporterType != pickerItem.Value)
-                        continue;
-                }
-
-                activeIndex = i;
-                break;
-            }
-
-            // Starts a repeating picker near its middle. For example, with 3 keys, repeat is 333,
-            // so position is 333*3/2 + activeIndex, which is 499 + activeIndex. Integer division
-            // rounds down.
-            var multiplier = 1000;
-            var repeat = multiplier > _reporterTypeKeys.Count ? multiplier / _reporterTypeKeys.Count : multiplier;
-            int position = (repeat * _reporterTypeKeys.Count / 2) + activeIndex;
-
-            _onReporterTypesLoaded?.Invoke(position);
+            _onReporterTypesLoaded?.Invoke(_reporterType);
         }
 
         public override void OnPageAppearing()
         {
-            NavigationService.NeedsFingerprint = true;
-            LoadReporterTypes();
+            _onReporterTypesLoaded?.Invoke(_reporterType);
         }
 
+        /// <summary>
+        /// The insured's contact is the policy's first driver, fetched from the service.
+        /// </summary>
         private void LoadInsuredContact()
         {
-            // The handlers are attached and detached in the same call, so they only exist while
-            // IsConnected is checked.
-            CrossConnectivity.Current.ConnectivityChanged += HandleConnectivityChanged;
-            CrossConnectivity.Current.ConnectivityTypeChanged += HandleConnectivityTypeChanged;
-
-            if (CrossConnectivity.Current.IsConnected)
+            if (ConnectivityManager.IsConnected)
             {
-                SetInsuredContact(Response.DriverDetails);
+                var settings = SettingsService.Instance;
+                App.AsmxManager.GetSelsaTorInsuredDrivers(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, response =>
+                {
+                    if (!response.HasReturnError && _reporterType == (int)ClaimReporterType.Insured)
+                        SetInsuredContact(response.ResponseData?.Drivers?.FirstOrDefault());
+                });
             }
-
-            CrossConnectivity.Current.ConnectivityChanged -= HandleConnectivityChanged;
-            CrossConnectivity.Current.ConnectivityTypeChanged -= HandleConnectivityTypeChanged;
         }
 
         private void ClearContact()
         {
-            _contactDetailsViewModel?.ClearValues();
+            _contactDetailsViewModel?.Clear();
         }
 
         /// <summary>
@@ -295,189 +265,111 @@ namespace SelsaTor.ViewModels
         {
             _insuredContact = new ContactInfo
             {
-                FirstName = driverInfoReponse?.InsuredFirstName,
-                LastName = driverInfoReponse?.InsuredLastName,
-                EmailAddress = driverInfoReponse?.EmailAddress,
-                BusinessPhone = driverInfoReponse?.WorkPhone,
-                HomePhone = driverInfoReponse?.HomePhone,
-                CellPhone = driverInfoReponse ?.CellPhone
+                Name = driverInfoReponse?.Name,
+                FirstName = driverInfoReponse?.FirstName,
+                LastName = driverInfoReponse?.LastName,
+                Email = driverInfoReponse?.Email,
+                Phone = driverInfoReponse?.CellPhone ?? driverInfoReponse?.HomePhone,
+                StreetAddress = driverInfoReponse?.AddressLine1,
+                City = driverInfoReponse?.City,
+                Zip = driverInfoReponse?.Zip
             };
 
-            _contactDetailsViewModel.LoadDetails(_insuredContact);
+            _contactDetailsViewModel.Name = _insuredContact.Name;
+            _contactDetailsViewModel.Phone = _insuredContact.Phone;
+            _contactDetailsViewModel.Email = _insuredContact.Email;
+            _contactDetailsViewModel.StreetAddress = _insuredContact.StreetAddress;
+            _contactDetailsViewModel.City = _insuredContact.City;
+            _contactDetailsViewModel.Zip = _insuredContact.Zip;
         }
 
         /// <summary>
-        /// For an update whose carrier is still empty, the driver info is fetched on a background
-        /// task and onComplete fires only after that. Every other path calls onComplete right away.
+        /// Fills the form from a saved reporter (resuming a claim); the type is set without the
+        /// contact being cleared or fetched again. onComplete is called when done.
         /// </summary>
         public void Load(ClaimReporter claimReporter, Action onComplete)
         {
-            Claim = claimReporter;
-            NavigationService.NeedsFingerprint = true;
-            LoadNotificationMessage(() =>
-            {
-                if (claimReporter.IsUpdate)
-                {
-                    Response = claimReporter.Response.Reporter;
+            _claimReporter = claimReporter;
+            _reporterType = claimReporter.ReporterType;
+            _customReporterType = claimReporter.CustomReporterType;
+            _insuranceCarrier = claimReporter.InsuranceCarrier;
+            _policyNumber = claimReporter.PolicyNumber;
+            _claimNumber = claimReporter.ClaimNumber;
+            _hasClaimNumber = !string.IsNullOrEmpty(claimReporter.ClaimNumber);
+            ContactDetailsViewModel = ContactInfoViewModel.FromContactInfo(claimReporter.ContactDetails);
+            _contactDetailsViewModel.IsNameMandatory = true;
+            _contactDetailsViewModel.IsPhoneMandatory = true;
 
-                    if (string.IsNullOrWhiteSpace(_insuranceCarrier))
-                    {
-                        // This task runs off the UI thread, so ValidateResponse and the completion
-                        // callback run on a pool thread.
-                        new Task(async () =>
-                        {
-                            DriverInfoResponse driverDetails = await GetDriverInfoContact();
-
-                            if (driverDetails != null)
-                            {
-                                var response = new ReporterContactResponse
-                                {
-                                    DriverDetails = driverDetails
-                                };
-
-                                ValidateResponse(response);
-                            }
-
-                            InvokeOnComplete(onComplete);
-                            
-                        }).Start();
-                    }
-                    else
-                    {
-                        InvokeOnComplete(onComplete);
-                    }
-                    return;
-                }
-
-                ValidateForm();
-                InvokeOnComplete(onComplete);
-            });
+            foreach (var name in new[] { nameof(ReporterType), nameof(IsInsuredReporter), nameof(IsOtherReporter), nameof(CustomReporterType), nameof(InsuranceCarrier), nameof(PolicyNumber), nameof(ClaimNumber), nameof(HasClaimNumber) })
+                OnPropertyChanged(name);
+            SaveAndNext.ChangeCanExecute();
+            onComplete?.Invoke();
         }
 
         /// <summary>
-        /// Each failed check moves focus to the first invalid field and returns false without
-        /// submitting.
+        /// Each failed check moves focus to the first invalid field, tells the user, and returns
+        /// false without submitting.
         /// </summary>
         private async Task<bool> ValidateForm()
         {
             var isFormValid = GetIsFormValid();
 
             if (!isFormValid)
-                return false;
-
-            if (!_isPhoneNumberValid)
             {
-                _onFocus?.Invoke(ReporterContactField.PhoneNumber);
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep1Heading, GetFormError());
                 return false;
             }
 
-            if (!_hasClaimNumber)
+            await _contactDetailsViewModel.SetErrorIfAny();
+            _isPhoneNumberValid = _contactDetailsViewModel.ErrorField != ContactField.Phone;
+            if (_contactDetailsViewModel.ErrorField != ContactField.None)
             {
-                _onFocus?.Invoke(ReporterContactField.ClaimNumber);
+                _contactDetailsViewModel.Focus(_contactDetailsViewModel.ErrorField);
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep1Heading, _contactDetailsViewModel.ValidationMessage);
                 return false;
             }
 
-            var isTypeValid = true;
-            // A custom type is first checked by the service. Even if it passes, the picker is
-            // rebuilt and false is returned, so the user has to confirm again.
-            if (_reporterType == int.MaxValue)
+            // A custom description typed by the user stands for Other.
+            _claimReporter = new ClaimReporter
             {
-                isTypeValid = await ValidateFormData(await Services.GetReporterTypesAsync());
-                if (!isTypeValid)
-                {
-                    _onFocus?.Invoke(ReporterContactField.ReporterType);
-                    return false;
-                }
-                LoadReporterTypes();
-                return false;
-            }
-
-            // Here _reporterType must be a real picker index. A custom description typed by the
-            // user overrides the picker text.
-            Response.ReporterType = _reporters[_reporterType].Value;
-            Response.ReporterTypeDescription = string.IsNullOrEmpty(_customReporterType) ?
-                                                            _reporters[_reporterType].Text :
-                                                            _customReporterType;
+                ReporterType = _reporterType,
+                CustomReporterType = _reporterType == (int)ClaimReporterType.Other ? _customReporterType : null,
+                InsuranceCarrier = IsInsuredReporter ? null : _insuranceCarrier,
+                PolicyNumber = IsInsuredReporter ? null : _policyNumber,
+                ClaimNumber = IsInsuredReporter || !_hasClaimNumber ? null : _claimNumber,
+                ContactDetails = _contactDetailsViewModel.ToContactInfo()
+            };
             
-            ValidateResponse(Response);
-            _submitted?.Invoke(Claim);
+            _submitted?.Invoke(_claimReporter);
             return true;
         }
 
         /// <summary>
-        /// Besides returning the result, this updates IsEmailValid and may move focus to the email
-        /// field. Any exception, such as a missing contact model, counts as invalid.
+        /// The reporter type must be picked (Other with a description); a claimant-side reporter
+        /// also gives the carrier and policy number, and the claim number when they have one.
         /// </summary>
         private bool GetIsFormValid()
         {
-            try
-            {
-                if (!base.AreRequiredFieldsAvailable())
-                    return false;
-
-                // An empty email is allowed. A non-empty one must match the trimmed email pattern.
-                _contactDetailsViewModel.IsEmailValid = string.IsNullOrWhiteSpace(_contactDetailsViewModel.EmailAddress) ||
-                                                        Regex.Match(_contactDetailsViewModel.EmailAddress.Trim(), Constants.RegEx.EmailAddress).Success;
-                if (!_contactDetailsViewModel.IsEmailValid)
-                {
-                    _onFocus?.Invoke(ReporterContactField.Email);
-                    return false;
-                }
-
-                // A custom type (int.MaxValue) is valid only while Other is the last picker entry
-                // and a custom description has been entered.
-                return !string.IsNullOrEmpty(_insuranceCarrier) &&
-                       !string.IsNullOrEmpty(_policyNumber) &&
-                       _isPhoneNumberValid &&
-                       (_reporterType != int.MaxValue ||
-                        (_reporterType == int.MaxValue && _reporters[_reporters.Count - 1].Value == ClaimReporterTypeCodes.Other)) &&
-                       (_reporterType != int.MaxValue ||
-                        !string.IsNullOrEmpty(_customReporterType));
-            }
-            catch (Exception)
-            {
-            }
-
-            return false;
+            return GetFormError() == null;
         }
 
-        private async Task<bool> ValidateFormData(ValidateReporterTypesResponse response)
+        private string GetFormError()
         {
-            NavigationService.ShowActivity(string.Empty);
-
-            ApiServiceResponse = response;
-
-            // Any result other than ValidationError or Exception counts as a valid type.
-            switch (ApiServiceResponse.Result)
-            {
-                case ServiceResult.ValidationError:
-                    // On a validation error, the last entry (Other) is replaced by the type codes
-                    // the service returned, and the custom text is dropped.
-                    _customReporterType = string.Empty;
-                    _reporters.RemoveAt(_reporters.Count - 1);
-                    foreach (var pickerItem in response.ReporterTypeCodes)
-                    {
-                        _reporters.Add(new PickerItem
-                        {
-                            Text = pickerItem.Text,
-                            Value = pickerItem.Value
-                        });
-                    }
-                    NavigationService.HideActivity();
-                    NavigationService.ShowClaimAlert(ApiServiceResponse.ClaimNumber);
-                    return false;
-
-                case ServiceResult.Exception:
-                    NavigationService.HideActivity();
-                    NavigationService.ShowClaimAlert(ApiServiceResponse.ClaimNumber);
-                    return false;
-            }
-
-            NavigationService.HideActivity();
-            return true;
+            if (_reporterType < 0)
+                return AppResources.ReporterContactValidationMandatoryReporterType;
+            if (_reporterType == (int)ClaimReporterType.Other && string.IsNullOrWhiteSpace(_customReporterType))
+                return AppResources.ReporterContactValidationMandatoryCustomReporterType;
+            if (IsInsuredReporter)
+                return null;
+            if (string.IsNullOrWhiteSpace(_insuranceCarrier))
+                return AppResources.ReporterContactValidationMandatoryCarrier;
+            if (string.IsNullOrWhiteSpace(_policyNumber))
+                return AppResources.ReporterContactValidationMandatoryPolicyNumber;
+            if (_hasClaimNumber && string.IsNullOrWhiteSpace(_claimNumber))
+                return AppResources.ReporterContactValidationMandatoryClaimNumber;
+            return null;
         }
 
-        
         #endregion /Private Methods
     }
 }

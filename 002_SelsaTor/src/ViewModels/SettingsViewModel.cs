@@ -1,10 +1,8 @@
-using Plugin.Fingerprint;
-using SelsaTor.AppResources;
-using SelsaTor.Enums;
-using SelsaTor.Helpers;
+using SelsaTor.Common;
+using SelsaTor.Services.Interfaces;
+using SelsaTor.Services.LocalStorage;
 using SelsaTor.Models;
-using SelsaTor.Models.Requests;
-using SelsaTor.Services;
+using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Responses;
 using SelsaTor.Views;
 using Newtonsoft.Json;
@@ -18,39 +16,41 @@ using Xamarin.Forms;
 
 namespace SelsaTor.ViewModels
 {
-    partial class SettingsViewModel : PageViewModelBase
+    public partial class SettingsViewModel : PageViewModelBase
     {
         private bool _isTouchIdEnabled;
         private bool _isFaceIdEnabled;
         private string _touchIdSwitchImagePath;
         private string _faceIdSwitchImagePath;
-        public string FaceIdSwitchImagePath { set => SetValue(ref _faceIdSwitchImagePath, value); }
-        public string TouchIdSwitchImagePath { set => SetValue(ref _touchIdSwitchImagePath, value); }
+        public string FaceIdSwitchImagePath { get => _faceIdSwitchImagePath; set => SetProperty(ref _faceIdSwitchImagePath, value); }
+        public string TouchIdSwitchImagePath { get => _touchIdSwitchImagePath; set => SetProperty(ref _touchIdSwitchImagePath, value); }
 
         private List<string> _languages;
-        public List<string> Languages { set => SetValue(ref _languages, value); }
+        public List<string> Languages { get => _languages; set => SetProperty(ref _languages, value); }
 
 
         private string _selectedLanguage;
         public string SelectedLanguage
         {
+            get => _selectedLanguage;
             set
             {
-                SetValue(ref _selectedLanguage, value);
-                // Every assignment runs SetLanguage, which rebuilds the settings tab and restarts
-                // the app, even if the value is the same as before.
-                SetLanguage();
+                // Only a language other than the current one is applied: it rebuilds the main tabs.
+                if (SetProperty(ref _selectedLanguage, value))
+                    SetLanguage();
             }
         }
 
         public bool IsTouchIdEnabled
         {
-            set => SetValue(ref _isTouchIdEnabled, value);
+            get => _isTouchIdEnabled;
+            set => SetProperty(ref _isTouchIdEnabled, value);
         }
        
         public bool IsFaceIdEnabled
         {
-            set => SetValue(ref _isFaceIdEnabled, value);
+            get => _isFaceIdEnabled;
+            set => SetProperty(ref _isFaceIdEnabled, value);
         }
 
         private Xamarin.Forms.Command _aboutUs;
@@ -71,17 +71,27 @@ namespace SelsaTor.ViewModels
 		private Xamarin.Forms.Command _touchIdChange;
         public Xamarin.Forms.Command TouchIdChange { get => _touchIdChange; }
 
+		private Xamarin.Forms.Command _changePassword;
+		public Xamarin.Forms.Command ChangePassword { get => _changePassword; }
+
+		private Xamarin.Forms.Command _showVersion;
+		public Xamarin.Forms.Command ShowVersion { get => _showVersion; }
+
 
         public SettingsViewModel()
         {
 
             _aboutUs = new Xamarin.Forms.Command(async () =>
-                await Navigation.PushAsync(new AboutUsPage())
+                await NavigationService.NavigateToAsync<AboutUs>(null)
             );
 
             _contactUs = new Xamarin.Forms.Command(async () =>
-                await Navigation.PushAsync(new ContactUsPage())
+                await NavigationService.NavigateToAsync<ContactUs>(null)
             );
+
+            _changePassword = new Xamarin.Forms.Command(OpenChangePassword);
+
+            _showVersion = new Xamarin.Forms.Command(ShowAppVersion);
 
 
             // The command runs the async void handler and returns at once. The handler manages
@@ -99,9 +109,9 @@ namespace SelsaTor.ViewModels
                 // page on the main thread because the work after the await may resume elsewhere.
                 IsBusy = true;
                 await LogOut();
-                MainThread.BeginInvokeOnMainThread(() =>
+                Device.BeginInvokeOnMainThread(() =>
                 {
-                    Navigation.SetRoot(new MobileLoginPage());
+                    NavigationService.ResetApplicationMainPage<Login>(null);
                 });
                 IsBusy = false;
             }
@@ -110,32 +120,34 @@ namespace SelsaTor.ViewModels
 
 			_delete = new Xamarin.Forms.Command(async () =>
 			{
+				// The user confirms first; then the account is deleted, then the session is logged
+				// out, and only then is the app sent back to the login page.
+				if (!await App.Current.MainPage.DisplayAlert("", AppResources.ConfirmDeleteAccount, AppResources.YesOption, AppResources.NoOption))
+					return;
 				IsBusy = true;
-				// The account is deleted first, then the session is logged out, and only then is
-				// the app sent back to the login page.
 				await Delete_Account();
 				await LogOut();
-				MainThread.BeginInvokeOnMainThread(() =>
+				Device.BeginInvokeOnMainThread(() =>
 				{
-					Navigation.SetRoot(new MobileLoginPage());
+					NavigationService.ResetApplicationMainPage<Login>(null);
 				});
 				IsBusy = false;
 			}
 
 			);
 
-			Title = AppResource.SettingsPageHeader;
+			Title = AppResources.SettingsHeading;
 
             // The order here is the order shown in the language picker.
             Languages = new List<string>
             {
-                AppResource.English,
-                AppResource.Arabic,
-                AppResource.Russian
+                Constants.APPLANGUAGE_ENGLISH_NAME,
+                Constants.APPLANGUAGE_SPANISH_NAME
             };
+            _selectedLanguage = LocalizedResources.Instance.CurrentCulture.Name == Constants.APPLANGUAGE_SPANISH_CULTURE ? Constants.APPLANGUAGE_SPANISH_NAME : Constants.APPLANGUAGE_ENGLISH_NAME;
 
-            // The switches are set from the stored AuthorizedUser flags once, when the view model
-            // is built. They are not refreshed when the page appears again.
+            // The switches are set from the kept Touch ID and Face ID choices once, when the view
+            // model is built. They are not refreshed when the page appears again.
             LoadBiometricSwitches();
         }
 
@@ -148,45 +160,32 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        ///  this method save user choosed language and then restart the app to apply changes
+        ///  this method save user choosed language and then rebuild the main tabs to apply changes
         /// </summary>
         private void SetLanguage()
         {
 
-            // These cases match the display names in Languages; a name that matches none of them
-            // leaves Settings.Language unchanged, but the tab is still rebuilt and the app
-            // restarted.
+            // These cases match the display names in Languages; the chosen culture is kept in the
+            // settings, set on AppResources and announced to the pages.
             switch (_selectedLanguage)
             {
-                case "English":
-                    Settings.Language = LanguageEnum.English;
+                case Constants.APPLANGUAGE_ENGLISH_NAME:
+                    LocalizedResources.Instance.SetCulture(Constants.APPLANGUAGE_ENGLISH_CULTURE);
                     break;
 
-                case "Arabic":
-                    Settings.Language = LanguageEnum.Arabic;
-                    break;
-
-                case "Русский":
-                    Settings.Language = LanguageEnum.Russian;
+                case Constants.APPLANGUAGE_SPANISH_NAME:
+                    LocalizedResources.Instance.SetCulture(Constants.APPLANGUAGE_SPANISH_CULTURE);
                     break;
 
                 default:
                     break;
             }
 
-            var mainTabbedPage = ((App)Application.Current).MainPage as MainTabbedPage;
-
-            // The settings tab is expected at index 4 of the main tabbed page; a different tab
-            // order makes this cast yield null.
-            var settingsTab = mainTabbedPage.Children[4] as NavigationPage;
-            settingsTab.PopToRootAsync(true);
-
-            // The tab is removed and a fresh SettingsTabPage is inserted at the same index so that
-            // its labels are built again in the newly chosen language.
-            mainTabbedPage.Children.RemoveAt(4);
-            mainTabbedPage.Children.Insert(4, new SettingsTabPage());
-
-            Helper.Restart();
+            // The main tabs (Home, Notifications, Settings) are built again so that their labels
+            // are in the newly chosen language, and open on the settings tab at index 2.
+            var mainTabbedPage = new MainPage();
+            mainTabbedPage.CurrentPage = mainTabbedPage.Children[2];
+            ((App)Application.Current).MainPage = mainTabbedPage;
 
         }
 
@@ -196,46 +195,46 @@ namespace SelsaTor.ViewModels
         private async void Change_Face_Id_Switch()
         {
             IsBusy = true;
-            if (UserData.Instance.AuthorizedUser != null)
+            if (SettingsService.Instance.Authenticated)
             {
-                if (await CrossFingerprint.Current.IsAvailableAsync())
+                if (DependencyService.Get<IDeviceHelper>() != null)
                 {
-                    // The four branches compare the switch field with the stored user flag. When
-                    // both are off, the server is asked to enable the feature. When both are on,
-                    // the user must confirm before disabling. If they differ, the stored flag
-                    // decides: on is cleared without a server call or prompt, and off is enabled
-                    // through the server.
-                    if(_isFaceIdEnabled == false && UserData.Instance.AuthorizedUser.HasFaceId == false)
+                    // The four branches compare the switch field with the kept choice. When
+                    // both are off, the device confirms the owner before enabling. When both are on,
+                    // the user must confirm before disabling. If they differ, the kept choice
+                    // decides: on is cleared without a prompt, and off is enabled
+                    // once the device confirms.
+                    if(_isFaceIdEnabled == false && SettingsService.Instance.FaceIdEnabled == false)
                     {
                         FaceIdSwitchImagePath = "grey_switch_off";
                         
                         if(await SetFaceId())
                         {
-                            // Inside this branch HasFaceId is known to be false, so toggling it
+                            // Inside this branch FaceIdEnabled is known to be false, so toggling it
                             // sets it to true.
-                            UserData.Instance.AuthorizedUser.HasFaceId = !UserData.Instance.AuthorizedUser.HasFaceId;
+                            SettingsService.Instance.FaceIdEnabled = !SettingsService.Instance.FaceIdEnabled;
                             IsFaceIdEnabled = true;
-                            FaceIdSwitchImagePath = "grey_switch_on";
+                            FaceIdSwitchImagePath = "green_switch_on";
                         }
                         else
                         {
                             try
                             {
-                                await App.Current.MainPage.DisplayAlert("", AppResource.SomethingWentWrongPleaseTryAgainPopupMessage, AppResource.OK);
+                                await App.Current.MainPage.DisplayAlert("", AppResources.UnexpectedError, AppResources.OKText);
                             }
                             catch (Exception ex) { }
                         }
                     }
-                    else if(_isFaceIdEnabled == true && UserData.Instance.AuthorizedUser.HasFaceId == true)
+                    else if(_isFaceIdEnabled == true && SettingsService.Instance.FaceIdEnabled == true)
                     {
                         FaceIdSwitchImagePath = "green_switch_on";
 
                         var answer = await App.Current.MainPage.DisplayAlert("",
-                                                       AppResource.AreYouSureYouWantToDisableFaceIdPopupMessage,
-                                                       AppResource.Yes, AppResource.No);
+                                                       "Are you sure you want to disable Face ID?",
+                                                       AppResources.YesOption, AppResources.NoOption);
                         if (answer)
                         {
-                            UserData.Instance.AuthorizedUser.HasFaceId = false;
+                            SettingsService.Instance.FaceIdEnabled = false;
                             IsFaceIdEnabled = false;
                             FaceIdSwitchImagePath = "grey_switch_off";
                         }
@@ -245,25 +244,25 @@ namespace SelsaTor.ViewModels
                             FaceIdSwitchImagePath = "green_switch_on";
                         }
                     }
-                    else if(UserData.Instance.AuthorizedUser.HasFaceId == true)
+                    else if(SettingsService.Instance.FaceIdEnabled == true)
                     {
-                        UserData.Instance.AuthorizedUser.HasFaceId = false;
+                        SettingsService.Instance.FaceIdEnabled = false;
                         IsFaceIdEnabled = false;
                         FaceIdSwitchImagePath = "grey_switch_off";
                     }
-                    else if (UserData.Instance.AuthorizedUser.HasFaceId == false)
+                    else if (SettingsService.Instance.FaceIdEnabled == false)
                     {
                         if (await SetFaceId())
                         {
-                            UserData.Instance.AuthorizedUser.HasFaceId = true;
+                            SettingsService.Instance.FaceIdEnabled = true;
                             IsFaceIdEnabled = true;
-                            FaceIdSwitchImagePath = "grey_switch_on";
+                            FaceIdSwitchImagePath = "green_switch_on";
                         }
                         else
                         {
                             try
                             {
-                                await App.Current.MainPage.DisplayAlert("", AppResource.SomethingWentWrongPleaseTryAgainPopupMessage, AppResource.OK);
+                                await App.Current.MainPage.DisplayAlert("", AppResources.UnexpectedError, AppResources.OKText);
                             }
                             catch (Exception ex) { }
                         }
@@ -271,19 +270,11 @@ namespace SelsaTor.ViewModels
                 }
                 else
                 {
-                    // This branch runs when no biometric sensor is available. It clears the Touch
+                    // This branch runs when the device offers no biometric check. It clears the Face
                     // ID switch and the face flag, and only then shows the not-supported message.
-                    IsTouchIdEnabled = false;
-                    var AuthorizedUser = UserData.Instance.AuthorizedUser;
-                    if (AuthorizedUser != null)
-                    {
-                        AuthorizedUser.HasFaceId = false;
-                        // The same object is assigned back to AuthorizedUser, so any logic in that
-                        // setter runs for the change.
-                        UserData.Instance.AuthorizedUser = AuthorizedUser;
-                        IsFaceIdEnabled = false;
-                    }
-                        await App.Current.MainPage.DisplayAlert("", AppResource.FingerPrintNotSupportedError, AppResource.OK);
+                    IsFaceIdEnabled = false;
+                    SettingsService.Instance.FaceIdEnabled = false;
+                        await App.Current.MainPage.DisplayAlert("", AppResources.NotImplemented, AppResources.OKText);
                 }
             }
 
@@ -294,40 +285,40 @@ namespace SelsaTor.ViewModels
         private async void Change_Touch_Id_Switch()
         {
             IsBusy = true;
-            if (UserData.Instance.AuthorizedUser != null)
+            if (SettingsService.Instance.Authenticated)
             {
-                if (await CrossFingerprint.Current.IsAvailableAsync())
+                if (DependencyService.Get<IDeviceHelper>() != null)
                 {
-                    if (_isTouchIdEnabled == false && UserData.Instance.AuthorizedUser.HasFingerPrint == false)
+                    if (_isTouchIdEnabled == false && SettingsService.Instance.TouchIdEnabled == false)
                     {
                         TouchIdSwitchImagePath = "grey_switch_off";
                         if (await SetFingerPrint())
                         {
-                            // Inside this branch HasFingerPrint is known to be false, so toggling
+                            // Inside this branch TouchIdEnabled is known to be false, so toggling
                             // it sets it to true.
-                            UserData.Instance.AuthorizedUser.HasFingerPrint = !UserData.Instance.AuthorizedUser.HasFingerPrint;
+                            SettingsService.Instance.TouchIdEnabled = !SettingsService.Instance.TouchIdEnabled;
                             IsTouchIdEnabled = true;
-                            TouchIdSwitchImagePath = "grey_switch_on";
+                            TouchIdSwitchImagePath = "green_switch_on";
                         }
                         else
                         {
                             try
                             {
-                                await App.Current.MainPage.DisplayAlert("", AppResource.SomethingWentWrongPleaseTryAgainPopupMessage, AppResource.OK);
+                                await App.Current.MainPage.DisplayAlert("", AppResources.UnexpectedError, AppResources.OKText);
                             }
                             catch (Exception ex) { }
                         }
                     }
-                    else if (_isTouchIdEnabled == true && UserData.Instance.AuthorizedUser.HasFingerPrint == true)
+                    else if (_isTouchIdEnabled == true && SettingsService.Instance.TouchIdEnabled == true)
                     {
                         TouchIdSwitchImagePath = "green_switch_on";
 
                         var answer = await App.Current.MainPage.DisplayAlert("",
-                                                       AppResource.AreYouSureYouWantToDisableTouchIdPopupMessage,
-                                                       AppResource.Yes, AppResource.No);
+                                                       "Are you sure you want to disable Touch ID?",
+                                                       AppResources.YesOption, AppResources.NoOption);
                         if (answer)
                         {
-                            UserData.Instance.AuthorizedUser.HasFingerPrint = false;
+                            SettingsService.Instance.TouchIdEnabled = false;
                             IsTouchIdEnabled = false;
                             TouchIdSwitchImagePath = "grey_switch_off";
                         }
@@ -337,25 +328,25 @@ namespace SelsaTor.ViewModels
                             TouchIdSwitchImagePath = "green_switch_on";
                         }
                     }
-                    else if (UserData.Instance.AuthorizedUser.HasFingerPrint == true)
+                    else if (SettingsService.Instance.TouchIdEnabled == true)
                     {
-                        UserData.Instance.AuthorizedUser.HasFingerPrint = false;
+                        SettingsService.Instance.TouchIdEnabled = false;
                         IsTouchIdEnabled = false;
                         TouchIdSwitchImagePath = "grey_switch_off";
                     }
-                    else if (UserData.Instance.AuthorizedUser.HasFingerPrint == false)
+                    else if (SettingsService.Instance.TouchIdEnabled == false)
                     {
                         if (await SetFingerPrint())
                         {
-                            UserData.Instance.AuthorizedUser.HasFingerPrint = true;
+                            SettingsService.Instance.TouchIdEnabled = true;
                             IsTouchIdEnabled = true;
-                            TouchIdSwitchImagePath = "grey_switch_on";
+                            TouchIdSwitchImagePath = "green_switch_on";
                         }
                         else
                         {
                             try
                             {
-                                await App.Current.MainPage.DisplayAlert("", AppResource.SomethingWentWrongPleaseTryAgainPopupMessage, AppResource.OK);
+                                await App.Current.MainPage.DisplayAlert("", AppResources.UnexpectedError, AppResources.OKText);
                             }
                             catch (Exception ex) { }
                         }
@@ -363,16 +354,11 @@ namespace SelsaTor.ViewModels
                 }
                 else
                 {
-                    // When no sensor is available, only the fingerprint state is cleared here. The
-                    // face flag is left as it was.
+                    // When the device offers no biometric check, only the fingerprint state is
+                    // cleared here. The face flag is left as it was.
                     IsTouchIdEnabled = false;
-                    var AuthorizedUser = UserData.Instance.AuthorizedUser;
-                    if (AuthorizedUser != null)
-                    {
-                        AuthorizedUser.HasFingerPrint = false;
-                        UserData.Instance.AuthorizedUser = AuthorizedUser;
-                    }
-					await App.Current.MainPage.DisplayAlert("", AppResource.FingerPrintNotSupportedError, AppResource.OK);
+                    SettingsService.Instance.TouchIdEnabled = false;
+					await App.Current.MainPage.DisplayAlert("", AppResources.NotImplemented, AppResources.OKText);
 				}
             }
 
@@ -381,117 +367,67 @@ namespace SelsaTor.ViewModels
         }//End Of Method
 
         /// <summary>
-        /// returns true when a respose came back from server with a code 200
+        /// returns true when the device has confirmed its owner (Touch ID or Face ID)
         /// </summary>
         private async Task<bool> SetFingerPrint()
         {
 
-            bool hasSuccess = false;
-            bool hasReceivedResponse = false;
+            var hasSuccess = new TaskCompletionSource<bool>();
           
 
-            // This runs when ApiServices delivers the response. It sets hasSuccess and clears
-            // IsBusy from inside the callback.
-            async void MyFingerPrintCallBack(ServiceResponseBase ApiServiceResponse)
+            // The device answers through one of the two callbacks, on the main thread; the answer
+            // is awaited, so it is known before this method returns.
+            void MyFingerPrintCallBack(bool confirmed)
             {
-                hasReceivedResponse = true;
-                string ResponseString = ApiServiceResponse.ResponseString;
-                IsBusy = false;
-
-                if (ApiServiceResponse.Success)
-                {
-                    hasSuccess = true;
-                    try
-                    {
-                        await App.Current.MainPage.DisplayAlert("", AppResource.YouAreUpdatedSuccessfullyPopupMessage, AppResource.OK);
-                    }
-                    catch (Exception ex) { }
-                }
-                else
-                {
-                    hasSuccess = false;
-                    DisplayMessage?.Invoke(DisplayMessageType.Error, "Error",
-                            AppResource.SomethingWentWrongOperationFailedPopupMessage);
-                }
+                hasSuccess.SetResult(confirmed);
             }
 
-            // The PATCH call sends no body. The user is identified by the id appended to the path,
-            // so AuthorizedUser must not be null at this point.
-            ApiServices.PATCH(
-                times: 1,
-                token: UserData.Instance.Token,
-                url: CommonAPIMethods.HasFingerPrint + "/" + UserData.Instance.AuthorizedUser.Id,
-                headers: null,
-                requestData: null,
-                onResponse: MyFingerPrintCallBack
+            DependencyService.Get<IDeviceHelper>().Authenticate(
+                onSuccess: () => MyFingerPrintCallBack(true),
+                onFailure: () => MyFingerPrintCallBack(false)
             );
 
-            return hasSuccess;
+            return await hasSuccess.Task;
         }
 
         /// <summary>
-        /// returns true when a respose came back from server with a code 200
+        /// returns true when the device has confirmed its owner (Touch ID or Face ID)
         /// </summary>
         private async Task<bool> SetFaceId()
         {
 
-            bool hasSuccess = false;
-            bool hasReceivedResponse = false;
+            var hasSuccess = new TaskCompletionSource<bool>();
             
 
-            // This runs when ApiServices delivers the response. It sets hasSuccess and clears
-            // IsBusy from inside the callback.
-            async void MyFaceIdCallBack(ServiceResponseBase ApiServiceResponse)
+            // The device answers through one of the two callbacks, on the main thread; the answer
+            // is awaited, so it is known before this method returns.
+            void MyFaceIdCallBack(bool confirmed)
             {
-                hasReceivedResponse = true;
-                string ResponseString = ApiServiceResponse.ResponseString;
-                IsBusy = false;
-
-                if (ApiServiceResponse.Success)
-                {
-                    hasSuccess = true;
-                    try
-                    {
-                        await App.Current.MainPage.DisplayAlert("", AppResource.YouAreUpdatedSuccessfullyPopupMessage, AppResource.OK);
-                    }
-                    catch (Exception ex) { }
-                }
-                else
-                {
-                    hasSuccess = false;
-                    DisplayMessage?.Invoke(DisplayMessageType.Error, "Error",
-                            AppResource.SomethingWentWrongOperationFailedPopupMessage);
-                }
+                hasSuccess.SetResult(confirmed);
             }
 
-            // The PATCH call sends no body. The user is identified by the id appended to the path,
-            // so AuthorizedUser must not be null at this point.
-            ApiServices.PATCH(
-                times: 1,
-                token: UserData.Instance.Token,
-                url: CommonAPIMethods.HasFaceId + "/" + UserData.Instance.AuthorizedUser.Id,
-                headers: null,
-                requestData: null,
-                onResponse: MyFaceIdCallBack
+            DependencyService.Get<IDeviceHelper>().Authenticate(
+                onSuccess: () => MyFaceIdCallBack(true),
+                onFailure: () => MyFaceIdCallBack(false)
             );
 
-            return hasSuccess;
+            return await hasSuccess.Task;
         }
 
         /// <summary>
-        /// A null AuthorizedUser leaves both switches at their default of false, with no image path
-        /// set.
+        /// When no user is signed in, both switches stay at their default of false, with no image
+        /// path set.
         /// </summary>
         async void LoadBiometricSwitches()
         {
             IsBusy = true;
-            var AuthorizedUser = UserData.Instance.AuthorizedUser;
-            if (AuthorizedUser != null)
+            var settings = SettingsService.Instance;
+            if (settings.Authenticated)
             {
-                if (AuthorizedUser.HasFingerPrint == true)
+                if (settings.TouchIdEnabled == true)
                 {
-                    // An enabled switch uses the green image, while the enable paths in the change
-                    // handlers set the grey on image.
+                    // An enabled switch uses the green image, as the enable paths in the change
+                    // handlers do.
                     TouchIdSwitchImagePath = "green_switch_on";
                     IsTouchIdEnabled = true;
                 }
@@ -501,7 +437,7 @@ namespace SelsaTor.ViewModels
                     IsTouchIdEnabled = false;
                 }
 
-                if (AuthorizedUser.HasFaceId == true)
+                if (settings.FaceIdEnabled == true)
                 {
                     FaceIdSwitchImagePath = "green_switch_on";
                     IsFaceIdEnabled = true;
@@ -521,45 +457,37 @@ namespace SelsaTor.ViewModels
             try
             {
                 // VersionTracking.CurrentVersion reports the installed app version string from
-                // Xamarin.Essentials.
-                var AppVersion = VersionTracking.CurrentVersion;
-                await App.Current.MainPage.DisplayAlert("Version", AppVersion, "Ok");
+                // Xamarin.Essentials; Constants.AppVersion is the build number.
+                var AppVersion = VersionTracking.CurrentVersion + " (" + Constants.AppVersion + ")";
+                await App.Current.MainPage.DisplayAlert(AppResources.VersionLabel, AppVersion, AppResources.OKText);
             }
             catch (Exception ex) { }
         }
 
-        async void LogOutUser()
+        async Task LogOut()
         {
             IsBusy = true;
 
-            bool hasSuccess = false;
-            bool hasReceivedResponse = false;
+            var hasReceivedResponse = new TaskCompletionSource<bool>();
             
 
-            // On success, the local session is replaced with an empty Customer and an empty token,
-            // so later reads of AuthorizedUser see a non-null user.
+            // On success, the local session is cleared: the keys, the signed-in flag and the data
+            // kept on the device for this user.
             async void MyLogOutMethodResponse(ServiceResponseBase ApiServiceResponse)
             {
-                string responseString = ApiServiceResponse.ResponseString;
-
-                hasReceivedResponse = true;
-                if (ApiServiceResponse.Success)
+                if (!ApiServiceResponse.HasReturnError)
                 {
-                    hasSuccess = true;
-
                     try
                     {
-                        var AuthorizedUser = new Customer();
-                        UserData.Instance.AuthorizedUser = AuthorizedUser; ;
-                        UserData.Instance.Token = "";
-                        UserData.Instance.isLoggedIn = false;
-
-						// The notifications tab is expected at index 3; calling its
-						// OnPageAppearing reloads it for the signed-out session.
-						var mainTabbedPage = ((App)Application.Current).MainPage as MainTabbedPage;
+                        SettingsService.Instance.LoginAuthenticateKey = null;
+                        SettingsService.Instance.DeviceAuthenticateKey = null;
+                        SettingsService.Instance.PolicyGUID = null;
+                        SettingsService.Instance.Authenticated = false;
+                        App.State.IsAuthenticated = false;
 
 						//delete all the notifications
-						(mainTabbedPage.Children[3] as NotificationTabPage).OnPageAppearing();
+						DataStorageService.Instance.ClearAllNotifications();
+						DataStorageService.Instance.DeletePreviouslyReportedClaims();
 
 
 					}
@@ -567,89 +495,64 @@ namespace SelsaTor.ViewModels
                 }
                 else
                 {
-                    hasSuccess = false;
-                    DisplayMessage?.Invoke(DisplayMessageType.Error, "Error",
-                            AppResource.SomethingWentWrongOperationFailedPopupMessage);
+                    await NavigationService.ShowMessage(AppResources.AppName,
+                            AppResources.ServerErrorGeneric);
                 }
+                hasReceivedResponse.SetResult(!ApiServiceResponse.HasReturnError);
             }
 
-            // The URL reads AuthorizedUser.Id before the response arrives, while the session is
-            // still populated.
-            ApiServices.PATCH(
-                times: 1,
-                token: UserData.Instance.Token,
-                url: CommonAPIMethods.logout + "/" + UserData.Instance.AuthorizedUser.Id,
-                headers: null,
-                requestData: null,
-                onResponse: MyLogOutMethodResponse
+            // The keys are read before the response arrives, while the session is still
+            // populated.
+            App.AsmxManager.DeleteLoginCredentialKey(
+                SettingsService.Instance.ApiAuthenticateKey,
+                SettingsService.Instance.LoginAuthenticateKey,
+                MyLogOutMethodResponse
             );
 
+            await hasReceivedResponse.Task;
             IsBusy = false;
         }
 
-		void DeleteUserAccount()
+		async Task Delete_Account()
 		{
 			IsBusy = true;
+			var hasReceivedResponse = new TaskCompletionSource<bool>();
 
-            // On success, the session is cleared before the alert is shown. The app then switches
-            // to the first tab.
+            // On success, the server's message is shown; the session is left for LogOut, which
+            // runs next and clears it.
             async void hasCallback(SelsaTor.Services.Responses.ServiceResponseBase ApiServiceResponse)
             {
  
-                string responseString = ApiServiceResponse.ResponseString;
-
-                if (ApiServiceResponse.Success)
+                if (!ApiServiceResponse.HasReturnError)
                 {
                     try
                     {
-						var AuthorizedUser = new Customer();
-						UserData.Instance.AuthorizedUser = AuthorizedUser; ;
-						UserData.Instance.Token = "";
-						UserData.Instance.isLoggedIn = false;
-						await App.Current.MainPage.DisplayAlert("", AppResource.DeleteSucceded, "Ok");
-                        var mainTabbedPage = ((App)Application.Current).MainPage as MainTabbedPage;
-                        mainTabbedPage.CurrentPage = mainTabbedPage.Children[0];
+						await App.Current.MainPage.DisplayAlert("", ApiServiceResponse.ReturnMessage, AppResources.OKText);
 
 					}
                     catch (Exception ex) { }
                 }
                 else
                 {
-                    DisplayMessage?.Invoke(DisplayMessageType.Error, "Error",
-                            AppResource.SomethingWentWrongOperationFailedPopupMessage);
+                    await NavigationService.ShowMessage(AppResources.AppName,
+                            AppResources.ServerErrorGeneric);
                 }
+                hasReceivedResponse.SetResult(!ApiServiceResponse.HasReturnError);
             }
 
-            // Positional arguments: 0 is the times value, and both nulls are headers and request
-            // data, matching the named PATCH calls above.
-            ApiServices.DELETE(
-                0,
-                UserData.Instance.Token,
-                url: CommonAPIMethods.profile,
-                null,
-                null,
-                onResponse: hasCallback
-            );
+            // The account is the one of the policy whose keys the settings keep.
+            App.AsmxManager.DeleteUserAccount(hasCallback);
+            await hasReceivedResponse.Task;
 			IsBusy = false;
 		}
 
 		/// <summary>
-		/// PushAsync is not awaited, so IsBusy is set and cleared within the same call.
+		/// NavigateToAsync is not awaited, so IsBusy is set and cleared within the same call.
 		/// </summary>
 		void OpenChangePassword()
 		{
 			IsBusy = true;
-			Navigation.PushAsync(new ChangePasswordPage());
-			IsBusy = false;
-		}
-
-		/// <summary>
-		/// PushAsync is not awaited, so IsBusy is set and cleared within the same call.
-		/// </summary>
-		void OpenCurrentSubscriptions()
-		{
-			IsBusy = true;
-			Navigation.PushAsync(new CurrentSubscriptionsPage());
+			NavigationService.NavigateToAsync<ForgotPassword>(null);
 			IsBusy = false;
 		}
 

@@ -1,32 +1,37 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
+using SelsaTor.Common;
 using SelsaTor.Models;
-using SelsaTor.Services;
-using SelsaTor.Views.Shared;
-using Plugin.Connectivity;
-using Plugin.Media;
+using SelsaTor.Services.ApplicationServices;
+using SelsaTor.Services.Responses;
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
-using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 
 namespace SelsaTor.ViewModels
 {
+    /// <summary>
+    /// The photos picked for a claim (up to IMAGE_UPLOAD_BATCH_COUNT) and their upload, one slot
+    /// per photo, once the claim has its ID.
+    /// </summary>
     public class UploadImagesViewModel : PageViewModelBase
     {
         bool _hasAlertedMaxImages;
         int _lastImageID;
         int _imageViewHeight;
         PageViewModelBase _parentViewModel;
-        ObservableCollection<MediaFile> _selectedImages;
+        ObservableCollection<MediaFile> _selectedImages = new ObservableCollection<MediaFile>();
         Xamarin.Forms.Command _selectImages;
         Xamarin.Forms.Command<int> _deleteImage;
         Action _onSelectedImagesUpdated;
 
         public int ImageViewHeight
         {
+            get => _imageViewHeight;
             set => SetProperty(ref _imageViewHeight, value);
         }
 
@@ -37,6 +42,7 @@ namespace SelsaTor.ViewModels
 
         public ObservableCollection<MediaFile> SelectedImages
         {
+            get => _selectedImages;
             set => SetProperty(ref _selectedImages, value);
         }
 
@@ -51,61 +57,44 @@ namespace SelsaTor.ViewModels
 
         public UploadImagesViewModel()
         {
-            PageTitle = "Upload Images";
+            Title = AppResources.ReportClaimStep8Heading;
 
-            // The command can only execute while the view model is not busy.
-            _selectImages = new Xamarin.Forms.Command(async () => await MediaService.PickImageAsync(), () => !IsBusy);
+            // The command can only execute while the view model is not busy; the gallery needs the
+            // storage permission.
+            _selectImages = new Xamarin.Forms.Command(async () =>
+            {
+                if (await RequestStoragePermission())
+                    await App.ImageService.PickImageAsync();
+            }, () => !IsBusy);
             _deleteImage = new Xamarin.Forms.Command<int>(Handle_DeleteImage);
         }
 
         public void SubscribeMediaPickedEvent()
         {
-            MediaService.OnMediaPickedCompleted += ImageService_OnMediaPickedCompleted;
+            App.ImageService.OnMediaPickedCompleted += ImageService_OnMediaPickedCompleted;
         }
 
         public void UnSubscribeMediaPickedEvent()
         {
-            MediaService.OnMediaPickedCompleted -= ImageService_OnMediaPickedCompleted;
+            App.ImageService.OnMediaPickedCompleted -= ImageService_OnMediaPickedCompleted;
         }
 
         public void ImageService_OnMediaPickedCompleted(object sender, MediaPickCompletedEventArgs args)
         {
-            var pickedImages = args.MediaFiles;
+            var pickedImages = args.PickedFiles;
 
             // This is true only when the list is non-null and has at least one item. A null list
             // makes the `?.` yield null, and `?? false` turns that into false.
             if (!pickedImages?.Count.Equals(0) ?? false)
             {
                 // The limit counts images already selected plus the new batch. A batch that would
-                // exceed it is rejected whole. For example, with a maximum of 10, 7 selected and 4
+                // exceed it is rejected whole. For example, with a maximum of 3, 2 selected and 2
                 // picked, none are added.
-                if ((pickedImages.Count + _selectedImages.Count) <= AppSettings.MaxImages)
+                if ((pickedImages.Count + _selectedImages.Count) <= Constants.IMAGE_UPLOAD_BATCH_COUNT)
                 {
                     AddImages(pickedImages);
 
-                    SetBusy(true);
-
-                    showLoader();
-
-                    // The images are added to the collection first, so they show at once. Saving
-                    // them and updating their status then runs on a worker thread.
-                    Task.Run(async () =>
-                      {
-                          Task<bool> t = Task.Run(() => addImages_download_task(pickedImages));
-
-                          await t;
-
-                          // The loader and the busy state are UI state, so they are reset on the
-                          // main thread. The callback below still runs on the worker thread.
-                          Device.BeginInvokeOnMainThread(() =>
-                          {
-                              hideLoader();
-
-                              SetBusy(false);
-                          });
-
-                          _onSelectedImagesUpdated?.Invoke();
-                      });
+                    _onSelectedImagesUpdated?.Invoke();
                 }
                 else
                 {
@@ -117,71 +106,88 @@ namespace SelsaTor.ViewModels
 
                         Device.BeginInvokeOnMainThread(async () =>
                         {
-                            await App.Current.MainPage.DisplayAlert($"Max {AppSettings.MaxImages} Images", $"Selected images exceeded the maximum {AppSettings.MaxImages} image selection limit", "Ok");
+                            await NavigationService.ShowMessage(AppResources.ReportClaimStep8Heading, AppResources.ReachedMaximumImageLimit);
                         });
                     }
                 }
             }
         }
 
+        /// <summary>
+        /// Each picked image gets the next ImageID, which the delete command names it by.
+        /// </summary>
+        void AddImages(IList<MediaFile> pickedImages)
+        {
+            foreach (var image in pickedImages)
+            {
+                image.ImageID = ++_lastImageID;
+                image.CanDelete = true;
+                _selectedImages.Add(image);
+            }
+
+            ImageViewHeight = _selectedImages.Count > 0 ? 120 : 0;
+        }
+
         async void Handle_DeleteImage(int imageID)
         {
-            var answer = await App.Current.MainPage.DisplayAlert("Delete Image", "Are you sure about deleting this image?", "Yes", "Cancel");
+            var answer = await NavigationService.ShowMessage(AppResources.ReportClaimStep8Heading, AppResources.ConfirmDeleteImage, AppResources.YesOption, AppResources.CancelText);
 
             if (answer.Equals(true))
             {
-                // The command parameter is used as a position in SelectedImages, not as a database
-                // ID.
-                _selectedImages.RemoveAt(imageID);
+                // The command parameter is the image's ImageID, not its position in SelectedImages.
+                _selectedImages.Remove(_selectedImages.FirstOrDefault(image => image.ImageID == imageID));
+                ImageViewHeight = _selectedImages.Count > 0 ? 120 : 0;
             }
         }
 
-        public async void InitUpload()
+        /// <summary>
+        /// Uploads the selected images to the claim, image 1 into slot One, 2 into Two, 3 into
+        /// Three, one after the other; onUploaded gets whether every upload succeeded.
+        /// </summary>
+        public void InitUpload(string claimID, Action<bool> onUploaded)
         {
-            SetBusy(true);
+            IsBusy = true;
 
-            showLoader();
+            UploadImage(claimID, 0, true, onUploaded);
+        }
 
-            await Task.Run(async () =>
+        /// <summary>
+        /// The three slot calls answer on one service event, so each upload starts only when the one
+        /// before has answered.
+        /// </summary>
+        void UploadImage(string claimID, int index, bool allUploaded, Action<bool> onUploaded)
+        {
+            if (index >= _selectedImages.Count || index >= Constants.IMAGE_UPLOAD_BATCH_COUNT)
             {
-                Task<bool> taskAddImages = null;
+                // This runs after every upload has answered.
+                IsBusy = false;
+                onUploaded?.Invoke(allUploaded);
+                return;
+            }
 
-                // Pending images are reloaded only when online and both permission checks pass.
-                // Otherwise taskAddImages stays null and is skipped.
-                if (CrossConnectivity.Current.IsConnected.Equals(true))
-                {
-                    // only add images on online mode
+            var image = _selectedImages[index];
+            image.IsUploading = true;
+            var imageName = Path.GetFileName(image.Path);
+            var imageAsBytes = File.ReadAllBytes(image.Path);
+            var settings = SettingsService.Instance;
+            Action<ServiceResponseBase> uploaded = response =>
+            {
+                UpdateUploadDone(image.ImageID);
+                UploadImage(claimID, index + 1, allUploaded && !response.HasReturnError, onUploaded);
+            };
 
-                    if (IsCameraPermissionGranted())
-                    {
-                        if (IsStoragePermissionGranted())
-                        {
-                            taskAddImages = Task.Run(() => addImages());
-                        }
-                    }
-                }
-
-                // Expiry cleanup and export start right away and run alongside addImages. The
-                // awaits that follow only wait for all of them to finish, in this order.
-                Task<bool> taskRemoveExpiredImages = Task.Run(() => removeExpiredImages());
-                Task<string> taskExport = Task.Run(() => ExportService.ExportAsync());
-
-                if (taskAddImages != null)
-                {
-                    await taskAddImages;
-                }
-
-                await taskRemoveExpiredImages;
-                await taskExport;
-
-                Device.BeginInvokeOnMainThread(() =>
-                {
-                    hideLoader();
-                });
-            });
-
-            // This runs after the whole background block has finished.
-            SetBusy(false);
+            switch (index)
+            {
+                case 0:
+                    App.AsmxManager.UploadReportClaimPhotoOne(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, claimID, imageName, imageAsBytes, uploaded);
+                    break;
+                case 1:
+                    App.AsmxManager.UploadReportClaimPhotoTwo(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, claimID, imageName, imageAsBytes, uploaded);
+                    break;
+                default:
+                    App.AsmxManager.UploadReportClaimPhotoThree(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, claimID, imageName, imageAsBytes, uploaded);
+                    break;
+            }
         }
 
         private async Task<bool> RequestCameraPermission()
@@ -254,115 +260,13 @@ namespace SelsaTor.ViewModels
             return result;
         }
 
-        public async void UpdateUploadDone(int imageID)
+        public void UpdateUploadDone(int imageID)
         {
-            // The callback fires only after the database row has been updated.
-            Task<bool> taskUpdate = Task.Run(() => updateUploadDone(imageID));
-
-            await taskUpdate;
+            var image = _selectedImages.FirstOrDefault(m => m.ImageID == imageID);
+            if (image != null)
+                image.IsUploading = false;
 
             _onSelectedImagesUpdated?.Invoke();
-        }
-
-        async Task<bool> addImages()
-        {
-            // These are rows that are pending (status 0) and not deleted, left from earlier pick
-            // sessions.
-            var sql = @"select * from media_files where mediaStatus = 0 and deleted = 0";
-
-            var result = await DatabaseService.Connection.QueryAsync<MediaFile>(sql);
-
-            if (result.Count > 0)
-            {
-                AddImages(result);
-
-                await addImages_download_task(result);
-            }
-
-            return await Task.FromResult(true);
-        }
-
-        async Task<bool> removeExpiredImages()
-        {
-            var sql = "select * from media_files where deleted = 0 and expire < ? and mediaStatus = ?";
-
-            try
-            {
-                // The cutoff is one day before now. Only rows marked Exported, not yet deleted and
-                // with an expire value below this cutoff are removed.
-                var result = DatabaseService.Connection.Query<MediaFile>(sql, DateTimeOffset.Now.ToUnixTimeMilliseconds() - GlobalService.MillisecondsDay, (int)MediaStatus.Exported);
-
-                if (result.Count.Equals(0).Equals(false))
-                {
-                    foreach (var m in result)
-                    {
-                        // The file is deleted before its row is flagged deleted. If the file
-                        // deletion throws, that row keeps deleted = 0 and the loop stops. The
-                        // catch below ends the pass, and the remaining rows are picked up on a
-                        // later run.
-                        await MediaService.DeleteImageFile(m.GetFullPath());
-
-                        var sqlDelete = "update media_files set deleted = 1 where ID = ?";
-
-                        await DatabaseService.Connection.ExecuteAsync(sqlDelete, m.ID);
-                    }
-                }
-            }
-            catch (Exception)
-            {
-
-            }
-
-            return await Task.FromResult(true);
-        }
-
-        /// <summary>
-        /// Each file moves from Processing to Uploading once saved to its full path. On any
-        /// exception it is marked Failed and the failure is logged. The loop then goes on with the
-        /// next file, so one bad file does not stop the rest.
-        /// </summary>
-        async Task<bool> addImages_download_task(IList<MediaFile> result)
-        {
-            foreach (var m in result)
-            {
-                try
-                {
-                    // The status is set before the save, so a file interrupted mid-save is left as
-                    // Processing rather than pending.
-                    await MediaService.setFileStatus(m, MediaStatus.Processing);
-
-                    var fullPath = m.GetFullPath();
-
-                    await m.RealmMediaFile.SaveAsync(fullPath);
-
-                    await MediaService.setFileStatus(m, MediaStatus.Uploading);
-                }
-                catch (Exception ex)
-                {
-                    await MediaService.setFileStatus(m, MediaStatus.Failed);
-
-                    LogEventService.TraceEvent(LogEvents.Media_add_images_download_task, new Dictionary<string, string>
-                    {
-                        { ex.Message, ex.ToString() },
-                        { "MediaFile", m.ToString() }
-                    });
-                }
-            }
-
-            return await Task.FromResult(true);
-        }
-
-        async Task<bool> updateUploadDone(int imageID)
-        {
-            var sql = "update media_files set expire = ?,mediaStatus = ? where ID = ?";
-
-            // The stored expire is one day before the upload finished. Measured against
-            // removeExpiredImages' cutoff, which is now minus one day, the row qualifies on any
-            // later run. For example, an upload marked done at time T becomes eligible once the
-            // clock passes T.
-            await DatabaseService.Connection.ExecuteAsync(sql, DateTimeOffset.Now.ToUnixTimeMilliseconds() - GlobalService.MillisecondsDay, (int)MediaStatus.Exported, imageID);
-
-            return await Task.FromResult(true);
         }
     }
 }

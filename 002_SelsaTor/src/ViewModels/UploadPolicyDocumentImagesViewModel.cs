@@ -1,19 +1,19 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Threading.Tasks;
 
 using PermissionsStatus = Plugin.Permissions.Abstractions.PermissionStatus;
 using PermissionsPlugin = Plugin.Permissions;
 
 using Xamarin.Forms;
 
+using SelsaTor.Common;
 using SelsaTor.Models;
-using SelsaTor.Globalisation;
-using SelsaTor.HelperServices.Interfaces;
 using SelsaTor.Views;
-using SelsaTor.Services.Requests;
+using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Responses;
-using static SelsaTor.Models.Enums;
 using System.IO;
 
 namespace SelsaTor.ViewModels
@@ -35,12 +35,12 @@ namespace SelsaTor.ViewModels
 
         Action _onSelectedDocumentImagesUpdated;
 
-        public bool IsSubmitting { set { _isSubmitting = value; OnPropertyChanged(); } }
-        public string DocumentImageDescription { set { _documentImageDescription = value; OnPropertyChanged(); } }
-        public int DocumentImageViewHeight { set { _documentImageViewHeight = value; OnPropertyChanged(); } }
-        public bool EnableUploadDocumentImage { set { _enableUploadDocumentImage = value; OnPropertyChanged(); } }
-        public bool HasSelectedDocumentImage { set { _hasSelectedDocumentImage = value; OnPropertyChanged(); } }
-        public ObservableCollection<MediaFile> SelectedDocumentImages { set { _selectedDocumentImages = value; OnPropertyChanged(); } }
+        public bool IsSubmitting { get { return _isSubmitting; } set { _isSubmitting = value; OnPropertyChanged(); } }
+        public string DocumentImageDescription { get { return _documentImageDescription; } set { _documentImageDescription = value; OnPropertyChanged(); } }
+        public int DocumentImageViewHeight { get { return _documentImageViewHeight; } set { _documentImageViewHeight = value; OnPropertyChanged(); } }
+        public bool EnableUploadDocumentImage { get { return _enableUploadDocumentImage; } set { _enableUploadDocumentImage = value; OnPropertyChanged(); } }
+        public bool HasSelectedDocumentImage { get { return _hasSelectedDocumentImage; } set { _hasSelectedDocumentImage = value; OnPropertyChanged(); } }
+        public ObservableCollection<MediaFile> SelectedDocumentImages { get { return _selectedDocumentImages; } set { _selectedDocumentImages = value; OnPropertyChanged(); } }
 
         public Action OnSelectedDocumentImagesUpdated { set { _onSelectedDocumentImagesUpdated = value; } }
 
@@ -58,13 +58,12 @@ namespace SelsaTor.ViewModels
 
         public UploadPolicyDocumentImagesViewModel()
         {
-            PageTitle = "MENU_ITEM_POLICY_DOCUMENT_IMAGES_LABEL";
-            CurrentPage = AppPage.UPLOAD_DOCUMENT_IMAGES;
+            Title = AppResources.UploadDocumentPhotoHeading;
 
             _selectedDocumentImages = new ObservableCollection<MediaFile>();
 
             // Back, delete and upload are blocked while submitting so the batch cannot change
-            // mid-upload. Select has no CanExecute predicate, so it stays enabled.
+            // mid-upload. Select is also blocked once IMAGE_UPLOAD_BATCH_COUNT images are selected.
             _backToMenu = new Command(() => Handle_BackToMenu(), () => !_isSubmitting);
             _selectDocumentImage = new Command(async () =>
             {
@@ -74,10 +73,10 @@ namespace SelsaTor.ViewModels
                 if (!result) return;
 
                 result = await HasCameraPermission();
-                if (result) SelectPolicyDocumentImage();
+                if (result) await App.ImageService.PickImageAsync();
 
                 return;
-            });
+            }, () => !_isSubmitting && _selectedDocumentImages.Count < Constants.IMAGE_UPLOAD_BATCH_COUNT);
             _deleteDocumentImage = new Command<int>((imageID) => this.Handle_DeleteDocumentImage(imageID), (imageID) => !_isSubmitting && _selectedDocumentImages.Any());
             _uploadDocumentImage = new Command(() => InitUpload(), () => !_isSubmitting && _selectedDocumentImages.Any());
         }
@@ -88,8 +87,8 @@ namespace SelsaTor.ViewModels
             {
                 // Removing before adding keeps a single subscription even if the flag was reset
                 // while the handler stayed attached, so one pick never adds an image twice.
-                Xamarin.Forms.DependencyService.Get<IImagePicker>().OnDocumentImagePickedCompleted -= ImageService_OnDocumentImagePickedCompleted;
-                Xamarin.Forms.DependencyService.Get<IImagePicker>().OnDocumentImagePickedCompleted += ImageService_OnDocumentImagePickedCompleted;
+                App.ImageService.OnMediaPickedCompleted -= ImageService_OnDocumentImagePickedCompleted;
+                App.ImageService.OnMediaPickedCompleted += ImageService_OnDocumentImagePickedCompleted;
 
                 this._hasSubscribedImagePicker = true;
             }
@@ -102,17 +101,14 @@ namespace SelsaTor.ViewModels
             _isSubmitting = false;
             _hasSubscribedImagePicker = false;
 
-            Xamarin.Forms.DependencyService.Get<IImagePicker>().OnDocumentImagePickedCompleted -= ImageService_OnDocumentImagePickedCompleted;
+            App.ImageService.OnMediaPickedCompleted -= ImageService_OnDocumentImagePickedCompleted;
         }
 
         public async void ImageService_OnDocumentImagePickedCompleted(object sender, MediaPickCompletedEventArgs args)
         {
-            // Video and gallery picks are validated differently from camera captures, based only
-            // on the sender's type.
-            bool isVideoOrGalleryImage = (sender is VideoPicker || sender is GalleryImagePicker) ? true : false;
-
-            FileStreamResult validFileStream = await ValidatePickedImageFileStream(args.PickedMediaFile, isVideoOrGalleryImage);
-            if (validFileStream.IsValid)
+            // A picked image is valid when its file has contents.
+            byte[] imageData = args.HasPickedImage ? await Task.Run(() => File.ReadAllBytes(args.PickedFiles[0].Path)) : new byte[0];
+            if (imageData.Length > 0)
             {
                 if (_selectedDocumentImages.Count > 0)
                 {
@@ -121,10 +117,10 @@ namespace SelsaTor.ViewModels
                     // still in the list. Example: with IDs 0 and -1 present and the counter at 2,
                     // the next image gets -2.
                     int minSlotId = _selectedDocumentImages.Select(n => n.ImageID).Concat(new int[] { _lastDocumentImageID }).Min() - 1;
-                    _selectedDocumentImages.Add(new MediaFile(minSlotId, args.PickedMediaFile.Path, validFileStream.ImageData));
+                    _selectedDocumentImages.Add(new MediaFile(minSlotId, args.PickedFiles[0].Path, imageData));
                 }
                 else
-                    _selectedDocumentImages.Add(new MediaFile(_lastDocumentImageID, args.PickedMediaFile.Path, validFileStream.ImageData));
+                    _selectedDocumentImages.Add(new MediaFile(_lastDocumentImageID, args.PickedFiles[0].Path, imageData));
 
                 // The counter rises on every add while IDs after the first go down; when the list
                 // empties, the next first image takes the counter's value, which lies above every
@@ -138,6 +134,7 @@ namespace SelsaTor.ViewModels
                 this.HasSelectedDocumentImage = true;
                 this.EnableUploadDocumentImage = true;
 
+                _selectDocumentImage.ChangeCanExecute();
                 _deleteDocumentImage.ChangeCanExecute();
                 _uploadDocumentImage.ChangeCanExecute();
             }
@@ -145,7 +142,7 @@ namespace SelsaTor.ViewModels
 
         void Handle_BackToMenu()
         {
-            base.PopToRoot();
+            NavigationService.GoBackAsync();
         }
 
         /// <summary>
@@ -169,6 +166,7 @@ namespace SelsaTor.ViewModels
                 _selectedDocumentImages.RemoveAt(index);
 
                 DocumentImageViewHeight = _selectedDocumentImages.Count * 50;
+                _selectDocumentImage.ChangeCanExecute();
                 _deleteDocumentImage.ChangeCanExecute();
 
                 // Both branches refresh upload's CanExecute, but only an emptied list clears the
@@ -196,17 +194,20 @@ namespace SelsaTor.ViewModels
             _deleteDocumentImage.ChangeCanExecute();
             _uploadDocumentImage.ChangeCanExecute();
 
-            // The warning is shown without being awaited, so the upload calls below begin while it
-            // is still on screen.
-            this.PromptMessageToUser("WARNING_TITLE", "WARNING_UPLOAD_NOTIFICATION_MESSAGE", "OK", "WARNING_CANCEL", () => PopPage());
+            // The warning is awaited, so the upload begins only once the user accepts it; cancel
+            // leaves the page.
+            if (!await NavigationService.ShowMessage(AppResources.UploadDocumentPhotoHeading, AppResources.UploadImagesText, AppResources.OKText, AppResources.CancelText))
+            {
+                await NavigationService.GoBackAsync();
+                return;
+            }
 
-            bool result = await this.DeductCustomerClaim();
+            bool result = await this.UploadDocumentImages();
             if (!result)
             {
-                // When DeductCustomerClaim returns false, the batch is validated. Success keeps
-                // the page in its submitting state, and failure unlocks the commands.
-                result = await this.ValidateUploadBatch();
-                this.IsSubmitting = !result;
+                // A failed batch unlocks the commands, so the images not sent yet can be sent
+                // again.
+                this.IsSubmitting = false;
 
                 _backToMenu.ChangeCanExecute();
                 _selectDocumentImage.ChangeCanExecute();
@@ -249,6 +250,57 @@ namespace SelsaTor.ViewModels
             _selectDocumentImage.ChangeCanExecute();
             _deleteDocumentImage.ChangeCanExecute();
             _uploadDocumentImage.ChangeCanExecute();
+        }
+
+        /// <summary>
+        /// Sends the images one at a time, each in the service slot of its position (One, Two,
+        /// Three), the next only after the reply to the one before, because the slots share one
+        /// service event. On success the user is told and taken back to the first page of the tab.
+        /// </summary>
+        async Task<bool> UploadDocumentImages()
+        {
+            List<MediaFile> images = _selectedDocumentImages.ToList();
+            for (int slot = 0; slot < images.Count; slot++)
+            {
+                ServiceResponseBase response = await SendDocumentImage(slot, images[slot]);
+                if (response.HasReturnError)
+                {
+                    await NavigationService.ShowMessage(AppResources.UploadDocumentPhotoHeading, AppResources.DocumentImagesSubmissionFailed);
+                    return false;
+                }
+
+                UpdateUploadDone(images[slot].ImageID);
+            }
+
+            await NavigationService.ShowMessage(AppResources.UploadDocumentPhotoHeading, AppResources.DocumentImagesSubmitted);
+            await NavigationService.PopToRootAsync();
+            return true;
+        }
+
+        Task<ServiceResponseBase> SendDocumentImage(int slot, MediaFile image)
+        {
+            var completion = new TaskCompletionSource<ServiceResponseBase>();
+            var settings = SettingsService.Instance;
+            string imageName = Path.GetFileName(image.Path);
+
+            if (slot == 0)
+                App.AsmxManager.UploadPolicyDocumentImageOne(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, imageName, image.ImageData, _documentImageDescription, completion.SetResult);
+            else if (slot == 1)
+                App.AsmxManager.UploadPolicyDocumentImageTwo(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, imageName, image.ImageData, _documentImageDescription, completion.SetResult);
+            else
+                App.AsmxManager.UploadPolicyDocumentImageThree(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, imageName, image.ImageData, _documentImageDescription, completion.SetResult);
+
+            return completion.Task;
+        }
+
+        async Task<bool> HasImageStoragePermission()
+        {
+            return await PermissionsPlugin.CrossPermissions.Current.CheckPermissionStatusAsync(Plugin.Permissions.Abstractions.Permission.Storage) == PermissionsStatus.Granted;
+        }
+
+        async Task<bool> HasCameraPermission()
+        {
+            return await PermissionsPlugin.CrossPermissions.Current.CheckPermissionStatusAsync(Plugin.Permissions.Abstractions.Permission.Camera) == PermissionsStatus.Granted;
         }
     }
 }

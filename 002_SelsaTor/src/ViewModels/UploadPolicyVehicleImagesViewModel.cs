@@ -7,19 +7,14 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using Xamarin.Forms;
 
-using Plugin.Media;
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
 
-using SelsaTor.Constants;
+using SelsaTor.Common;
 using SelsaTor.Models;
-using SelsaTor.Models.RequestParms;
-using SelsaTor.Pages;
-using SelsaTor.Services;
+using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Responses;
 using SelsaTor.Views;
-using SelsaTor.Resources;
-using SelsaTor.CustomRenderers;
 
 
 namespace SelsaTor.ViewModels
@@ -33,9 +28,9 @@ namespace SelsaTor.ViewModels
         bool _hasSubscribedImagePicker = false;
         int _lastVehicleImageID = 0;
         /// <summary>
-        /// Initial height depends on the platform: 220 on iOS and WinPhone, 245 on Android.
+        /// Initial height depends on the platform: 245 on Android, 220 elsewhere.
         /// </summary>
-        int _vehicleImageViewHeight = Device.OnPlatform( iOS: 220, Android: 245, WinPhone: 220 );
+        int _vehicleImageViewHeight = Device.RuntimePlatform == Device.Android ? 245 : 220;
         string _vehicleImageDescription = null;
         ObservableCollection<MediaFile> _selectedVehicleImages = new ObservableCollection<MediaFile>();
         Command _backToMenu;
@@ -46,40 +41,37 @@ namespace SelsaTor.ViewModels
 
         public bool IsSubmitting
         {
+            get { return _isSubmitting; }
             set 
             { 
                 SetProperty( ref _isSubmitting, value );
-                if ( value )
-                {
-                    AppSettings.ShowLoadingIndicator();
-                    AppSettings.SetLoadingMessage( "Uploading images ...".ToUpper() );
-                }
-                else
-                {
-                    AppSettings.HideLoadingIndicator();
-                    AppSettings.ClearLoadingMessage();
-                }
+                IsBusy = value;
             }
         }
 
         public int VehicleImageViewHeight
         {
+            get { return _vehicleImageViewHeight; }
             set { SetProperty( ref _vehicleImageViewHeight, value ); }
         }
         public string VehicleImageDescription
         {
+            get { return _vehicleImageDescription; }
             set { SetProperty( ref _vehicleImageDescription, value ); }
         }
         public bool EnableUploadVehicleImage
         {
+            get { return _enableUploadVehicleImage; }
             set { SetProperty( ref _enableUploadVehicleImage, value ); }
         }
         public bool HasSelectedVehicleImage
         {
+            get { return _hasSelectedVehicleImage; }
             set { SetProperty( ref _hasSelectedVehicleImage, value ); }
         }
         public ObservableCollection<MediaFile> SelectedVehicleImages
         {
+            get { return _selectedVehicleImages; }
             set 
             { 
                 SetProperty( ref _selectedVehicleImages, value );
@@ -101,11 +93,15 @@ namespace SelsaTor.ViewModels
                 return _backToMenu ?? ( _backToMenu = new Command( Handle_BackToMenu ) );
             }
         }
+        /// <summary>
+        /// Picking is possible while fewer than IMAGE_UPLOAD_BATCH_COUNT images are selected; the
+        /// page refreshes this after each pick and delete.
+        /// </summary>
         public Command SelectVehicleImage
         {
             get
             {
-                return _selectVehicleImage ?? ( _selectVehicleImage = new Command( async () => await Handle_SelectVehicleImage() ) );
+                return _selectVehicleImage ?? ( _selectVehicleImage = new Command( async () => await Handle_SelectVehicleImage(), () => _selectedVehicleImages.Count < Constants.IMAGE_UPLOAD_BATCH_COUNT ) );
             }
         }
         public Command<int> DeleteVehicleImage
@@ -126,8 +122,7 @@ namespace SelsaTor.ViewModels
 
         public UploadPolicyVehicleImagesViewModel() : base()
         {
-            CrossMedia.Current.Initialize();
-            AppSettings.LockOrientationPortrait();
+            _selectedVehicleImages.CollectionChanged += SelectedVehicleImages_CollectionChanged;
         }
 
 
@@ -136,7 +131,7 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// Detaches from the shared ImageHelperService, so a pick that finishes after leaving the
+        /// Detaches from the shared App.ImageService, so a pick that finishes after leaving the
         /// page does not reach this view model.
         /// </summary>
         public override void OnPageDisappearing()
@@ -144,13 +139,13 @@ namespace SelsaTor.ViewModels
             if ( _hasSubscribedImagePicker )
             {
                 _hasSubscribedImagePicker = false;
-                ImageHelperService.Current.OnMediaPickCompleted -= ImageService_OnVehicleImagePickedCompleted;
+                App.ImageService.OnMediaPickedCompleted -= ImageService_OnVehicleImagePickedCompleted;
             }
         }
 
         /// <summary>
-        /// async void, so exceptions thrown here are not seen by the event's raiser. On Error the
-        /// loading indicator is left on, because only Success and Cancel clear IsSubmitting.
+        /// async void, so exceptions thrown here are not seen by the event's raiser. IsSubmitting is
+        /// cleared on every outcome: picked, failed or cancelled.
         /// </summary>
         public async void ImageService_OnVehicleImagePickedCompleted( object sender, MediaPickCompletedEventArgs args )
         {
@@ -159,55 +154,40 @@ namespace SelsaTor.ViewModels
                 IsSubmitting = true;
             } );
 
-            switch( args.PickResult )
+            if ( args.HasPickedImage )
             {
-                case PickResult.Success:
-                    // When processing fails, IsSubmitting is never reset on this path.
-                    if ( await ShowSelectedImage( args.MediaFile ) )
-                    {
-                        await UpdateMaxVehicleImages();
+                if ( await ShowSelectedImage( args.PickedFiles[ 0 ] ) )
+                {
+                    await UpdateMaxVehicleImages();
 
-                        Device.BeginInvokeOnMainThread( () =>
-                        {
-                            HasSelectedVehicleImage = true;
-                            IsSubmitting = false;
-
-                            _onSelectedVehicleImagesUpdated?.Invoke();
-                        } );
-                    }
-                    break;
-
-                case PickResult.Error:
-                    AppSettings.ErrorLogger.DoLog( (Exception)args.PickArg, ClassName, "ImageService_OnVehicleImagePickedCompleted", 
-                        System.Environment.StackTrace, "MediaPickCompletedEventArgs doesn't return with a result" );
-                    break;
-
-                case PickResult.Cancel:
                     Device.BeginInvokeOnMainThread( () =>
                     {
-                        IsSubmitting = false;
+                        HasSelectedVehicleImage = true;
+
+                        _onSelectedVehicleImagesUpdated?.Invoke();
                     } );
-                    break;
+                }
             }
+            else if ( args.ErrorMessage != null )
+            {
+                Console.WriteLine( "{0}.ImageService_OnVehicleImagePickedCompleted: {1}", DisplayName, args.ErrorMessage );
+            }
+
+            Device.BeginInvokeOnMainThread( () =>
+            {
+                IsSubmitting = false;
+            } );
         }
 
         void Handle_BackToMenu()
         {
-            AppSettings.LockOrientationPortrait();
-
-            if ( Device.RuntimePlatform != Device.iOS )
-            {
-                AppSettings.CurrentPage?.OnBackButtonClicked();
-            }
-            else
-            {
-                AppSettings.WelcomePage.ProcessLogOff();
-                AppSettings.WelcomePage.LoadRootPage();
-            }
+            NavigationService.GoBackAsync();
         }
 
         void Handle_DeleteVehicleImage( int imageID )
         {
+            _selectedVehicleImages.Remove( _selectedVehicleImages.Single( p => p.ImageID == imageID ) );
+            HasSelectedVehicleImage = _selectedVehicleImages.Any();
         }
 
         /// <summary>
@@ -216,76 +196,54 @@ namespace SelsaTor.ViewModels
         /// </summary>
         async Task Handle_SelectVehicleImage()
         {
-            ImageHelperService.Current.OnMediaPickCompleted -= ImageService_OnVehicleImagePickedCompleted;
+            App.ImageService.OnMediaPickedCompleted -= ImageService_OnVehicleImagePickedCompleted;
             _hasSubscribedImagePicker = true;
-            ImageHelperService.Current.OnMediaPickCompleted += ImageService_OnVehicleImagePickedCompleted;
-            ImageHelperService.Current.CallingPageName = "UploadPolicyVehicleImagesPage";
+            App.ImageService.OnMediaPickedCompleted += ImageService_OnVehicleImagePickedCompleted;
 
-            await ImageHelperService.Current.Pick();
+            await App.ImageService.PickImageAsync();
         }
 
-        void InitUpload()
+        /// <summary>
+        /// Sends one image in the service slot of its position in the batch (One, Two, Three).
+        /// </summary>
+        void InitUpload( int slot, MediaFile imageFile, Action<ServiceResponseBase> uploadCompleted )
         {
-            // _lastVehicleImageID is treated as a 1-based position. For example, with three
-            // vehicle images and _lastVehicleImageID at 2, image 2 is handled; an ID of 0 fails
-            // this check, so nothing is sent.
-            if ( _lastVehicleImageID < _selectedVehicleImages.Count( p => p.ImageType == ImageHelperService.UploadImageType.Vehicle ) )
-            {
-                // UploadImageType.Vehicle
-                MediaFile imageFile = _selectedVehicleImages.Single( p => p.ImageID == _lastVehicleImageID );
-                // An image that was never uploaded or has used all its URIs is dropped, and the
-                // previous image is tried recursively; RemoveAt(ImageID - 1) relies on each
-                // ImageID matching its 1-based index in the collection.
-                if ( imageFile.UploadCount == 0 || imageFile.UploadCount >= imageFile.UploadURIs.Count )
-                {
-                    _selectedVehicleImages.RemoveAt( imageFile.ImageID - 1 );
-                    _lastVehicleImageID--;
+            var settings = SettingsService.Instance;
+            string imageName = System.IO.Path.GetFileName( imageFile.Path );
 
-                    InitUpload();
-                }
-                else
-                {
-                    AppSettings.ImageHttpService.ProcessRequest( new VehicleImageUploadRequestParms()
-                    {
-                        UploadURI = imageFile.UploadURIs[ imageFile.UploadCount ],
-                        Image = imageFile.Image,
-                        ClaimRef = "somerandom1"
-                    } );    
-                }
+            if ( slot == 0 )
+            {
+                App.AsmxManager.UploadPolicyVehicleImageOne( settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, imageName, imageFile.ImageData, _vehicleImageDescription, uploadCompleted );
+            }
+            else if ( slot == 1 )
+            {
+                App.AsmxManager.UploadPolicyVehicleImageTwo( settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, imageName, imageFile.ImageData, _vehicleImageDescription, uploadCompleted );
+            }
+            else
+            {
+                App.AsmxManager.UploadPolicyVehicleImageThree( settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID, imageName, imageFile.ImageData, _vehicleImageDescription, uploadCompleted );
             }
         }
         /// <summary>
-        /// Counts one finished upload for the image and deletes its local file; once every upload
-        /// URI has been used, the image leaves the collection, otherwise the next request is sent.
+        /// An uploaded image leaves the collection, found by its ID, so a failed batch leaves only
+        /// the images still to send.
         /// </summary>
         void UpdateUploadDone( int imageID )
         {
             MediaFile imageFile = _selectedVehicleImages.Single( p => p.ImageID == imageID );
-            imageFile.UploadCount++;
-            ImageHelperService.Current.DeleteFile( imageFile.Image );
-            
-            if ( imageFile.UploadCount >= imageFile.UploadURIs.Count )
-            {
-                // Index imageID - 1 assumes IDs still run 1..n with no gaps; removing an earlier
-                // item shifts later positions, so their IDs and indexes stop matching.
-                _selectedVehicleImages.RemoveAt( imageID - 1 );
-            }
-            else
-            {
-                InitUpload();
-            }
+            _selectedVehicleImages.Remove( imageFile );
         }
 
         /// <summary>
         /// Photos is requested first and Camera second; a denial of either ends the check with
-        /// false, and PermissionService records the grant only when both are granted.
+        /// false.
         /// </summary>
         async Task<bool> HasImageUploadPermission()
         {
-            bool status = await PermissionService.Current.HasImageUploadPermission();
+            bool status = await CrossPermissions.Current.CheckPermissionStatusAsync( Permission.Photos ) == PermissionStatus.Granted;
             if ( !status )
             {
-                await AppSettings.CurrentPage.DisplayAlert( AppResources.Caption_PermissionsRequired, AppResources.Text_PermissionsRequired );
+                await NavigationService.ShowMessage( AppResources.AppName, AppResources.MandatoryCameraPermission );
 
                 var permissionList = await CrossPermissions.Current.RequestPermissionsAsync( Permission.Photos );
                 if ( !permissionList.ContainsKey( Permission.Photos ) || permissionList[ Permission.Photos ] != PermissionStatus.Granted )
@@ -298,8 +256,6 @@ namespace SelsaTor.ViewModels
                 {
                     return false;
                 }
-
-                await PermissionService.Current.GetImageUploadPermission();
             }
 
             return true;
@@ -314,62 +270,34 @@ namespace SelsaTor.ViewModels
 
             IsSubmitting = true;
 
-            List<MediaFile> images = _selectedVehicleImages.Where( p => p.ImageType == ImageHelperService.UploadImageType.Vehicle ).ToList();
+            List<MediaFile> images = _selectedVehicleImages.ToList();
             bool batchStatus = await ProcessBatchVehicleImages( images );
+            IsSubmitting = false;
 
-            // On success the loading indicator is left on while the app moves to the welcome page,
-            // where the result is shown.
+            // On success the user is told and taken back to the first page of the tab; a failure
+            // has been reported already.
             if ( batchStatus )
             {
-                await Task.Delay( AppSettings.ImageAppearDelay );
-                AppSettings.GoToPage( AppSettings.WelcomePage );
-                await AppSettings.WelcomePage.DisplayAlert( AppResources.Caption_ImageUploadStatus, AppResources.Info_ImageUploadSucess );
-            }
-            else
-            {
-                IsSubmitting = false;
+                await NavigationService.ShowMessage( AppResources.UploadVehiclePhotoHeading, AppResources.VehicleImagesSubmitted );
+                await NavigationService.PopToRootAsync();
             }
         }
 
         async Task<bool> ProcessBatchVehicleImages( List<MediaFile> images, bool batchStatus = false )
         {
-            return await Task.Run( () =>
-            {
-                bool hasReceivedResponse = false;
-                bool hasFailed = false;
+                var batchDone = new TaskCompletionSource<bool>();
+                int slot = 0;
 
-                // Unsubscribing before subscribing keeps one handler attached when the upload is
-                // started more than once; a second copy would process each response twice and skip
-                // images.
-                AppSettings.ImageHttpService.OnVehicleImageUploadReceived -= Handle_OnVehicleImageUploadReceived;
-                AppSettings.ImageHttpService.OnVehicleImageUploadReceived += Handle_OnVehicleImageUploadReceived;
+                // images[0] must exist; the upload button is enabled only when the collection
+                // holds at least one image.
+                InitUpload( slot, images[ 0 ], Handle_OnVehicleImageUploadReceived );
 
-                // images[0] must exist; the upload command is enabled only when the collection
-                // holds at least Min_VehicleImages items.
-                AppSettings.ImageHttpService.ProcessRequest( new VehicleImageUploadRequestParms()
-                {
-                    UploadURI = images[ 0 ].UploadURIs[ 0 ],
-                    Image = images[ 0 ].Image,
-                    ClaimRef = "somerandom1"
-                } );
-
-                // Blocks a thread-pool thread, polling every 500 ms, until the response handler
-                // below sets batchStatus or hasFailed. The handler runs on other threads, so this
-                // loop is the only thing that keeps the task from returning before the batch ends.
-                // If no response ever arrives, it never exits.
-                while( batchStatus == false && !hasFailed )
-                {
-                    Task.Delay( 500 ).Wait();
-                }
-
-                // Local function, so it can capture images, batchStatus and hasFailed from the
-                // enclosing lambda. Each success sends the next image in the list, so uploads go
-                // strictly one at a time, always to the image's first upload URI.
+                // Local function, so it can capture images, slot and batchDone from the enclosing
+                // method. Each success sends the next image in the list, so uploads go strictly one
+                // at a time: the three slots share one service event.
                 async void Handle_OnVehicleImageUploadReceived( ServiceResponseBase uploadReponse )
                 {
-                    hasReceivedResponse = true;
-
-                    if ( uploadReponse.Success )
+                    if ( !uploadReponse.HasReturnError )
                     {
                         // UpdateUploadDone and the list changes run on the main thread because
                         // they change the bound ObservableCollection; images[0] is read there, so
@@ -381,45 +309,27 @@ namespace SelsaTor.ViewModels
                             images.RemoveAt( 0 );
                             if ( images.Count > 0 )
                             {
-                                AppSettings.ImageHttpService.ProcessRequest( new VehicleImageUploadRequestParms()
-                                {
-                                    UploadURI = images[ 0 ].UploadURIs[ 0 ],
-                                    Image = images[ 0 ].Image,
-                                    ClaimRef = "somerandom1"
-                                } );
+                                InitUpload( ++slot, images[ 0 ], Handle_OnVehicleImageUploadReceived );
                             }
                             else
                             {
-                                // Detaching before batchStatus is set keeps a late response from
-                                // reaching a handler whose batch is already finished.
-                                AppSettings.ImageHttpService.OnVehicleImageUploadReceived -= Handle_OnVehicleImageUploadReceived;
-                                batchStatus = true;
+                                batchDone.SetResult( true );
                             }
                         } );                       
                     }
                     else
                     {
-                        // hasFailed is set first, before the alert is awaited, so the wait loop
-                        // exits on failure even if the alert takes time.
-                        hasFailed = true;
+                        await UpdateFailedAlertMessage( AppResources.VehicleImagesSubmissionFailed );
 
-                        await UpdateFailedAlertMessage( AppResources.Info_ImageUploadFailedTryLater );
-
-                        Device.BeginInvokeOnMainThread( () =>
-                        {
-                            AppSettings.ImageHttpService.OnVehicleImageUploadReceived -= Handle_OnVehicleImageUploadReceived;
-                            IsSubmitting = false;
-                        } );
+                        batchDone.SetResult( false );
                     }
                 }
 
-                return batchStatus;
-            } );
+                return await batchDone.Task;
         }
 
         /// <summary>
-        /// iOS needs no storage permission here; other platforms must grant Storage before
-        /// PermissionService records the grant.
+        /// iOS needs no storage permission here; other platforms must grant Storage.
         /// </summary>
         async Task<bool> HasImageManageFilesPermission()
         {
@@ -428,70 +338,42 @@ namespace SelsaTor.ViewModels
                 return true;
             }
 
-            bool status = await PermissionService.Current.HasImageManageFilesPermission();
+            bool status = await CrossPermissions.Current.CheckPermissionStatusAsync( Permission.Storage ) == PermissionStatus.Granted;
             if ( !status )
             {
-                await AppSettings.CurrentPage.DisplayAlert( AppResources.Caption_PermissionsRequired, AppResources.Text_PermissionsRequired );
+                await NavigationService.ShowMessage( AppResources.AppName, AppResources.StoragePermissionRequired );
  
                 var permissionList = await CrossPermissions.Current.RequestPermissionsAsync( Permission.Storage );
                 if ( !permissionList.ContainsKey( Permission.Storage ) || permissionList[ Permission.Storage ] != PermissionStatus.Granted )
                 {
                     return false;
                 }
-
-                await PermissionService.Current.GetImageManageFilesPermission();
             }
 
             return true;
         }
 
+        /// <summary>
+        /// Adds the picked image with its contents; false when the file cannot be read or is empty.
+        /// </summary>
         async Task<bool> ProcessSelectedVehicleImages( MediaFile image )
         {
-            // A second picker is opened here; the MediaFile passed in is not used.
-            var pickedMediaFile = await CrossMedia.Current.PickPhotoAsync();
-
             try
             {
-                string desc_imageType = await Task.Run( () => AppResources.Info_ImageTypeVehicle );
-                string desc_imageDescription = await Task.Run( () => AppResources.Caption_Image );
-                // The filename is the text after the last '/'; with no '/' in the path,
-                // LastIndexOf returns -1 and the whole path is used.
-                string desc_imageFilename = await Task.Run( () => pickedMediaFile.Path.Substring( pickedMediaFile.Path.LastIndexOf( '/' ) + 1 ) );
-                string desc_imageCaption = string.Format( "{0}: {1} -  {2}", desc_imageType, desc_imageDescription, desc_imageFilename );
-
-                await Task.Run( async () =>
+                byte[] imageData = await Task.Run( () => System.IO.File.ReadAllBytes( image.Path ) );
+                if ( imageData.Length == 0 )
                 {
-                    Xamarin.Forms.ImageSource imgSrc = await Task.Run( () => FileImageSource.FromFile( pickedMediaFile.Path ) );
+                    return false;
+                }
 
-                    Device.BeginInvokeOnMainThread( () =>
-                    {
-                        _selectedVehicleImages.Add( new MediaFile()
-                        {
-                            ImageID = _selectedVehicleImages.Count + 1,
-                            ImageType = ImageHelperService.UploadImageType.Vehicle,
-                            ImageCaption = desc_imageCaption,
-                            Image = imgSrc
-                        } );
-
-                        // Marks the newest image as the one InitUpload starts from.
-                        _lastVehicleImageID = _selectedVehicleImages.Count;
-                    } );
-                } );
+                // IDs only ever grow, so an ID is never handed out twice, even after a delete.
+                _selectedVehicleImages.Add( new MediaFile( ++_lastVehicleImageID, image.Path, imageData ) );
 
                 return true;
             }
             catch ( Exception ex )
             {
-                AppSettings.ErrorLogger.DoLog( ex, ClassName, "ProcessSelectedVehicleImage", System.Environment.StackTrace, pickedMediaFile?.Path );
-            }
-            finally
-            {
-                // The picked file is disposed on every path, after its path has been read into the
-                // image source and caption.
-                if ( pickedMediaFile != null )
-                {
-                    pickedMediaFile.Dispose();
-                }
+                Console.WriteLine( "{0}.ProcessSelectedVehicleImage: {1} {2}", DisplayName, image?.Path, ex );
             }
 
             return false;
@@ -504,40 +386,28 @@ namespace SelsaTor.ViewModels
         }
         async Task UpdateMaxVehicleImages()
         {
-            await Task.Run( async () =>
-            {
-                // Once the vehicle image count reaches Max_VehicleImages, picking is disabled. The
-                // alert is shown only once per view model, even if images are later removed.
-                if ( _selectedVehicleImages.Count( p => p.ImageType == ImageHelperService.UploadImageType.Vehicle ) >= AppConstants.Max_VehicleImages )
+                // Once the vehicle image count reaches IMAGE_UPLOAD_BATCH_COUNT, the page disables
+                // picking. The alert is shown only once per view model, even if images are later
+                // removed.
+                if ( _selectedVehicleImages.Count >= Constants.IMAGE_UPLOAD_BATCH_COUNT )
                 {
-                    AppSettings.SelectVehicleImage.IsEnabled = false;
-
                     if ( !_hasAlertedMaxVehicleImages )
                     {
                         _hasAlertedMaxVehicleImages = true;
                         
-                        await UpdateMaxVehicleImagesAlertMessage( string.Format( AppResources.Info_MaxVehicleImages, AppConstants.Max_VehicleImages ) );
+                        await UpdateMaxVehicleImagesAlertMessage( AppResources.ReachedMaximumImageLimit );
                     }
                 }
-            } );
         }
 
         async Task UpdateFailedAlertMessage( string text )
         {
-            await Task.Run( () =>
-            {
-                string[] condition = new string[] { AppResources.Caption_Ok };
-                string[] result = PageMessage2ResultTask( text, condition );
-            } );
+            await NavigationService.ShowMessage( AppResources.UploadVehiclePhotoHeading, text );
         }
 
         async Task UpdateMaxVehicleImagesAlertMessage( string text )
         {
-            await Task.Run( () =>
-            {
-                string[] condition = new string[] { AppResources.Caption_Ok };
-                string[] result = PageMessage2ResultTask( text, condition );
-            } );
+            await NavigationService.ShowMessage( AppResources.UploadVehiclePhotoHeading, text );
         }
 
 
@@ -550,9 +420,8 @@ namespace SelsaTor.ViewModels
                     Device.BeginInvokeOnMainThread( () =>
                     {
                         // Upload is enabled only while the count lies in
-                        // Min_VehicleImages..Max_VehicleImages inclusive. This count includes
-                        // every image type, unlike the vehicle-only counts used elsewhere.
-                        EnableUploadVehicleImage = ( _selectedVehicleImages.Count >= AppConstants.Min_VehicleImages && _selectedVehicleImages.Count <= AppConstants.Max_VehicleImages );
+                        // 1..IMAGE_UPLOAD_BATCH_COUNT inclusive.
+                        EnableUploadVehicleImage = ( _selectedVehicleImages.Count >= 1 && _selectedVehicleImages.Count <= Constants.IMAGE_UPLOAD_BATCH_COUNT );
                     } );
 
                     break;
@@ -561,7 +430,7 @@ namespace SelsaTor.ViewModels
 
                     Device.BeginInvokeOnMainThread( () =>
                     {
-                        EnableUploadVehicleImage = ( _selectedVehicleImages.Count >= AppConstants.Min_VehicleImages && _selectedVehicleImages.Count <= AppConstants.Max_VehicleImages );
+                        EnableUploadVehicleImage = ( _selectedVehicleImages.Count >= 1 && _selectedVehicleImages.Count <= Constants.IMAGE_UPLOAD_BATCH_COUNT );
                     } );
 
                     break;

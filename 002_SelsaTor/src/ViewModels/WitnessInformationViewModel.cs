@@ -3,19 +3,15 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
+using SelsaTor.Common;
 using SelsaTor.Models;
-using SelsaTor.Services.Responses;
-using SelsaTor.Utils.Helpers;
-using SelsaTor.Utils.StringResx;
-using SelsaTor.Views.Utils;
-using SelsaTor.Views.Utils.Base;
 using Xamarin.Forms;
 
 namespace SelsaTor.ViewModels
 {
     /// <summary>
-    /// Holds the witness step: the yes/no choice, the list of contact view models and the commands
-    /// that add, reset and submit them.
+    /// Holds the witness step: the choice (0 Yes, 1 No, 2 Unknown), the list of contact view
+    /// models and the commands that add, reset and submit them.
     /// </summary>
     public class WitnessInformationViewModel : PageViewModelBase
     {
@@ -45,17 +41,20 @@ namespace SelsaTor.ViewModels
 
         #region PROPERTIES
 
-        public bool IsContactsRefreshing { set => _isContactsRefreshing = value; }
+        public bool IsContactsRefreshing { get => _isContactsRefreshing; set { _isContactsRefreshing = value; OnPropertyChanged(); } }
 
-        public int HasWitness { set => _hasWitness = value; }
+        /// <summary>
+        /// -1 means not answered, which the submit does not accept.
+        /// </summary>
+        public int HasWitness { get => _hasWitness; set { _hasWitness = value; OnPropertyChanged(); } }
 
         public Action<int> OnWitnessOptionsLoaded { set => _onWitnessOptionsLoaded = value; }
 
         public Action<WitnessInformation> Submitted { set => _submitted = value; }
 
-        public ObservableCollection<PickerItem> WitnessOptions { set => _witnessOptions = value; }
+        public ObservableCollection<PickerItem> WitnessOptions { get => _witnessOptions; set { _witnessOptions = value; OnPropertyChanged(); } }
 
-        public ObservableCollection<ContactInfoViewModel> ContactInfoViewModels { set => _contactInfoViewModels = value; }
+        public ObservableCollection<ContactInfoViewModel> ContactInfoViewModels { get => _contactInfoViewModels; set { _contactInfoViewModels = value; OnPropertyChanged(); } }
 
         public Command AddContact { get => _addContact; }
 
@@ -69,6 +68,7 @@ namespace SelsaTor.ViewModels
 
         public WitnessInformationViewModel()
         {
+            _hasWitness = -1;
             _witnessOptionKeys = new List<string>();
             _witnessOptions = new ObservableCollection<PickerItem>();
 
@@ -87,6 +87,10 @@ namespace SelsaTor.ViewModels
         public override void OnPageAppearing()
         {
             LoadWitnessOptions();
+
+            // Guarantees at least one contact form is on screen.
+            if (_contactInfoViewModels.Count == 0)
+                Handle_AddContact();
         }
 
         #endregion
@@ -104,19 +108,17 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            _witnessOptionKeys = StringResxService.Instance.GetKeyByGroup(StringResxGroups.Witness);
+            _witnessOptionKeys = LocalData.YesNoUnknownOptions.Select(item => item.Text).ToList();
             for (int i = 0; i < _witnessOptionKeys.Count; i++)
             {
                 _witnessOptions.Add(new PickerItem()
                 {
-                    Text = StringResxService.Instance.GetString(_witnessOptionKeys[i]),
-                    TextColor = AppThemes.Instance.WhiteColor,
+                    Text = _witnessOptionKeys[i],
+                    Value = i,
                 });
             }
 
-            // OnWitnessOptionsLoaded must be set before the page first appears, since it is
-            // invoked without a null check.
-            _onWitnessOptionsLoaded(_witnessOptions.Count);
+            _onWitnessOptionsLoaded?.Invoke(_witnessOptions.Count);
         }
 
         /// <summary>
@@ -130,103 +132,116 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            _isContactsRefreshing = true;
+            IsContactsRefreshing = true;
             try
             {
                 for (int i = 0; i < _contactInfoViewModels.Count; i++)
                 {
-                    _contactInfoViewModels[i].Reset();
+                    _contactInfoViewModels[i].Clear();
                 }
             }
             finally
             {
-                _isContactsRefreshing = false;
+                IsContactsRefreshing = false;
             }
         }
 
         /// <summary>
-        /// Contacts are rebuilt on a background task that is not awaited, so the flag is cleared
-        /// and Load returns before the list is filled.
+        /// Contacts are rebuilt on the calling (main) thread, before Load returns and onComplete is
+        /// called.
         /// </summary>
         public void Load(WitnessInformation witnessInformation, Action onComplete)
         {
-            _isContactsRefreshing = true;
+            IsContactsRefreshing = true;
 
-            _hasWitness = witnessInformation.HasWitness;
+            HasWitness = witnessInformation.HasWitness;
             _contactInfoViewModels.Clear();
 
-            Task.Run(() =>
+            // An empty contact list still yields one blank contact, so the page always shows
+            // at least one entry form.
+            if (witnessInformation.Contacts == null || witnessInformation.Contacts.Count == 0)
             {
-                // An empty contact list still yields one blank contact, so the page always shows
-                // at least one entry form.
-                if (witnessInformation.Contacts.Count == 0)
-                {
-                    _contactInfoViewModels.Add(new ContactInfoViewModel());
-                    _contactInfoViewModels[0].OnComplete = onComplete;
-                    _contactInfoViewModels[0].OnRemoved = index => Handle_DeleteContact(index);
-                    _contactInfoViewModels[0].Load(new ContactInfo());
-                    // LastIndex is the entry's position at the time it was added; removing an
-                    // earlier entry leaves later ones with their old values.
-                    _contactInfoViewModels[0].LastIndex = 0;
-                    return;
-                }
-
+                Handle_AddContact();
+            }
+            else
+            {
                 for (int i = 0; i < witnessInformation.Contacts.Count; i++)
                 {
-                    _contactInfoViewModels.Add(new ContactInfoViewModel());
-                    _contactInfoViewModels[_contactInfoViewModels.Count - 1].OnComplete = onComplete;
-                    _contactInfoViewModels[_contactInfoViewModels.Count - 1].OnRemoved = index => Handle_DeleteContact(index);
-                    _contactInfoViewModels[_contactInfoViewModels.Count - 1].Load(witnessInformation.Contacts[i]);
-                    _contactInfoViewModels[_contactInfoViewModels.Count - 1].LastIndex = _contactInfoViewModels.Count - 1;
+                    Handle_AddContact();
+                    _contactInfoViewModels[_contactInfoViewModels.Count - 1].Name = witnessInformation.Contacts[i].Name;
+                    _contactInfoViewModels[_contactInfoViewModels.Count - 1].Phone = witnessInformation.Contacts[i].Phone;
+                    _contactInfoViewModels[_contactInfoViewModels.Count - 1].Email = witnessInformation.Contacts[i].Email;
+                    _contactInfoViewModels[_contactInfoViewModels.Count - 1].StreetAddress = witnessInformation.Contacts[i].StreetAddress;
+                    _contactInfoViewModels[_contactInfoViewModels.Count - 1].City = witnessInformation.Contacts[i].City;
+                    _contactInfoViewModels[_contactInfoViewModels.Count - 1].Zip = witnessInformation.Contacts[i].Zip;
                 }
-            }).ConfigureAwait(false);
+            }
 
-            _isContactsRefreshing = false;
+            IsContactsRefreshing = false;
+            onComplete?.Invoke();
         }
 
         /// <summary>
-        /// New entries get the same completion and removal callbacks as loaded ones, but no Load
-        /// call, so they start with default data.
+        /// New entries get the removal callback and the witness heading; an entry's ID is its
+        /// position in the list.
         /// </summary>
-        void Handle_AddContact()
+        async void Handle_AddContact()
         {
+            if (_contactInfoViewModels.Count >= Constants.MAX_WITNESSES)
+            {
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep7Heading, AppResources.MaximumWitnessLimit);
+                return;
+            }
+
             _contactInfoViewModels.Add(new ContactInfoViewModel());
-            _contactInfoViewModels[_contactInfoViewModels.Count - 1].OnComplete = onComplete;
-            _contactInfoViewModels[_contactInfoViewModels.Count - 1].OnRemoved = index => Handle_DeleteContact(index);
-            _contactInfoViewModels[_contactInfoViewModels.Count - 1].LastIndex = _contactInfoViewModels.Count - 1;
+            _contactInfoViewModels[_contactInfoViewModels.Count - 1].OnDelete = index => Handle_DeleteContact(index);
+            _contactInfoViewModels[_contactInfoViewModels.Count - 1].DisplayHeadingFormat = AppResources.WitnessContactHeadingFormat;
+            _contactInfoViewModels[_contactInfoViewModels.Count - 1].ShowHeading = true;
+            _contactInfoViewModels[_contactInfoViewModels.Count - 1].CanDelete = true;
+            _contactInfoViewModels[_contactInfoViewModels.Count - 1].IsNameMandatory = true;
+            _contactInfoViewModels[_contactInfoViewModels.Count - 1].ID = _contactInfoViewModels.Count - 1;
         }
 
         /// <summary>
-        /// The index comes from the entry's own callback; an index outside the current list makes
-        /// RemoveAt throw.
+        /// The index comes from the entry's own callback; the entries after it are renumbered.
         /// </summary>
         void Handle_DeleteContact(int contactIndex)
         {
             _contactInfoViewModels.RemoveAt(contactIndex);
-        }
-
-        /// <summary>
-        /// Reloads every entry from its own data whenever any one of them reports completion.
-        /// </summary>
-        void onComplete()
-        {
             for (int i = 0; i < _contactInfoViewModels.Count; i++)
             {
-                _contactInfoViewModels[i].Load();
+                _contactInfoViewModels[i].ID = i;
             }
         }
 
+        /// <summary>
+        /// The answer must be given; for Yes every entry must pass its own checks, and is sent.
+        /// </summary>
         async Task Handle_SaveAndNextAsync()
         {
+            if (_hasWitness < 0)
+            {
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep7Heading, AppResources.MandatoryAnyWitnessValidation);
+                return;
+            }
+
             WitnessInformation witnessInformation = new WitnessInformation();
 
             witnessInformation.HasWitness = _hasWitness;
+            witnessInformation.Contacts = new List<ContactInfo>();
 
-            // One ContactInfo is added per entry and nothing is copied from the entry, so the
-            // submitted contacts carry only default values.
-            foreach (var contactInfoViewModel in _contactInfoViewModels)
+            // One ContactInfo is added per entry, copied from the entry, for Yes (0) only.
+            foreach (var contactInfoViewModel in _hasWitness == 0 ? _contactInfoViewModels : new ObservableCollection<ContactInfoViewModel>())
             {
-                ContactInfo info = new ContactInfo();
+                await contactInfoViewModel.SetErrorIfAny();
+                if (contactInfoViewModel.ErrorField != ContactField.None)
+                {
+                    contactInfoViewModel.Focus(contactInfoViewModel.ErrorField);
+                    await NavigationService.ShowMessage(AppResources.ReportClaimStep7Heading, contactInfoViewModel.ValidationMessage);
+                    return;
+                }
+
+                ContactInfo info = contactInfoViewModel.ToContactInfo();
 
                 witnessInformation.Contacts.Add(info);
             }

@@ -1,4 +1,3 @@
-using SelsaTor.CustomControls;
 using System;
 using Xamarin.Forms;
 
@@ -31,8 +30,6 @@ namespace SelsaTor.Views
             continueButton.IsVisible = true;
             mainStack.Children.Insert(5, confirmPasswordEntry);
             mainStack.Children.Insert(6, successLabel);
-            // Floating label is set up only after the entry is in the visual tree.
-            confirmPasswordEntry.MakeFloatingLabel();
 
             passwordEntry.Focus();
         }

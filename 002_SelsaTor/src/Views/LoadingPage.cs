@@ -45,6 +45,9 @@ namespace SelsaTor.Views
 
         async Task LoadAsync()
         {
+            // The kept language applies to the texts read straight from AppResources too.
+            AppResources.Culture = LocalizedResources.Instance.CurrentCulture;
+
             if (!await ConnectivityManager.IsConnectedAsync())
                 await DisplayAlert(AppResources.AppName, AppResources.NoConnectionMessage, AppResources.OKText);
 

@@ -1,4 +1,5 @@
 using SelsaTor.Common;
+using SelsaTor.ViewModels;
 using Plugin.Media;
 using Xamarin.Forms;
 
@@ -11,6 +12,12 @@ namespace SelsaTor.Views
         public MakeMonthlyPayment()
         {
             InitializeComponent();
+
+            var viewModel = (MakeMonthlyPaymentViewModel)BindingContext;
+            viewModel.OnFocusToPaymentAmount = () => PaymentAmountEntry.Focus();
+            viewModel.OnCreditCardTypeSelected = issuer => CreditCardForm.CardIssuer = issuer;
+            viewModel.OnPaymentOptionChanged = isAccount => CreditCardForm.UpdateValidation(!isAccount);
+            viewModel.OnSavedPaymentListUpdated = () => SavedPaymentList.HeightRequest = SavedPaymentList.RowHeight * viewModel.SavedPayments.Count;
 
             #if __IOS__
                 // Config the font to work with the iPhone X

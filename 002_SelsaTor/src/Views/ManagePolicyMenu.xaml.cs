@@ -2,8 +2,6 @@ using SelsaTor.Common;
 using SelsaTor.Services;
 using SelsaTor.Services.Responses;
 using SelsaTor.ViewModels;
-using SelsaTor.ViewModels.PolicyManagement;
-using SelsaTor.Contants;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

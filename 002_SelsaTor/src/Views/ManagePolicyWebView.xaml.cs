@@ -1,8 +1,7 @@
 using System;
 using SelsaTor.Services;
-using SelsaTor.Services.Requests;
+using SelsaTor.Services.ApplicationServices;
 using SelsaTor.ViewModels;
-using SelsaTor.ViewModels.PolicyManagement;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -13,10 +12,6 @@ namespace SelsaTor.Views
     {
         public ManagePolicyWebView()
         {
-            // Shell flags must be set on the current item before the page appears, hiding tabs
-            // while keeping the back bar.
-            Shell.SetTabBarIsVisible(Shell.Current.CurrentItem, false);
-            Shell.SetNavBarIsVisible(Shell.Current.CurrentItem, true);
             InitializeComponent();
             LoadWebView();
         }
@@ -26,26 +21,11 @@ namespace SelsaTor.Views
         /// </summary>
         private void LoadWebView()
         {
-            var htmlSource = HtmlUtils.GetHtmlSource();
-            String baseUrl = ApiServices.BaseUrl;
-
-            // Batched commits raise BatchBegin, which is used only to hide the loader early.
-            WebViewManagePolicies.BatchCommit = true;
-            WebViewManagePolicies.BatchBegin += (sender, e) =>
-            {
-                DisplayActivityLoader(false);
-            };
-
-            // Navigated fires once the HTML has loaded, so the loader is hidden even if batching
-            // never starts.
+            // Navigated fires once the page has loaded, so the loader is hidden then.
             WebViewManagePolicies.Navigated += Handle_Navigated;
-            // The HTML template takes one format argument, the page name; BaseUrl lets its
-            // relative requests resolve against the API host.
-            WebViewManagePolicies.Source = new HtmlWebViewSource
-            {
-                Html = String.Format(htmlSource, WebViewPagesNames.ManagePolicyUrl),
-                BaseUrl = baseUrl,
-            };
+            // The self-service address the service gave for the policy (ManagePolicyMenu asks for
+            // it before opening this page).
+            WebViewManagePolicies.Source = SettingsService.Instance.ManagePolicyURL;
 
             // wait until webview fully loads, then we hide loader
         }
@@ -53,6 +33,12 @@ namespace SelsaTor.Views
         void Handle_Navigated(object sender, WebNavigatedEventArgs e)
         {
             DisplayActivityLoader(false);
+        }
+
+        void DisplayActivityLoader(bool isVisible)
+        {
+            loadingIndicator.IsRunning = isVisible;
+            loadingIndicator.IsVisible = isVisible;
         }
     }
 }

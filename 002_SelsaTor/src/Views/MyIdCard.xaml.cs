@@ -1,5 +1,4 @@
 using SelsaTor.Common;
-using SelsaTor.Services;
 using SelsaTor.Services.Responses;
 using SelsaTor.ViewModels;
 using Xamarin.Essentials;

@@ -1,4 +1,3 @@
-using SelsaTor.Services.Utility;
 using SelsaTor.ViewModels;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -10,9 +9,6 @@ namespace SelsaTor.Views
     {
         public OpenDocumentWebView()
         {
-            // Hides the tab bar and shows the nav bar for the current Shell item before layout.
-            Shell.SetTabBarIsVisible(Shell.Current.CurrentItem, false);
-            Shell.SetNavBarIsVisible(Shell.Current.CurrentItem, true);
             InitializeComponent();
         }
     }

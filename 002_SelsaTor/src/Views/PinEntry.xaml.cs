@@ -3,10 +3,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SelsaTor.ViewModels;
 using SelsaTor.Common;
-using SelsaTor.Contants;
-using SelsaTor.Services.Utility;
 using Rg.Plugins.Popup.Services;
-using static SelsaTor.ViewModels.PinEntryViewModel;
 
 namespace SelsaTor.Views
 {
@@ -14,7 +11,7 @@ namespace SelsaTor.Views
     public partial class PinEntry : PopupPage
     {
         /// <summary>
-        /// Popup with no code-behind logic; entry handling comes from the XAML and its view model.
+        /// Popup with no code-behind logic; entry handling comes from the XAML.
         /// </summary>
         public PinEntry()
         {

@@ -1,10 +1,7 @@
 using SelsaTor.Common;
-using SelsaTor.Contants;
-using SelsaTor.Services.Requests.Model;
 using SelsaTor.Services.Responses;
 using SelsaTor.Services.Responses.Models;
 using SelsaTor.ViewModels;
-using SelsaTor.ViewModels.UserProfile;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -15,6 +12,11 @@ namespace SelsaTor.Views
         public RenewPolicy()
         {
             InitializeComponent();
+
+            // The view model shows the open step and preselects the default plan through these.
+            var viewModel = (RenewPolicyViewModel)BindingContext;
+            viewModel.ExpandStepCallback = UpdateStepUi;
+            viewModel.OnDefaultPaymentPlanSelected = SelectPaymentPlanView.SetPaymentPlanIndex;
         }
 
         private void UpdateStepUi(int step)

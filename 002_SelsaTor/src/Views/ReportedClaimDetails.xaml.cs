@@ -1,4 +1,6 @@
 using System;
+using SelsaTor.Models;
+using SelsaTor.ViewModels;
 using Xamarin.Forms;
 
 namespace SelsaTor.Views
@@ -19,7 +21,7 @@ namespace SelsaTor.Views
 photo from your phone storage?", "DELETE", "CANCEL");
             if (result)
             {
-                DeleteImage();
+                ((ReportedClaimDetailsViewModel)BindingContext).DeleteImage.Execute(((MediaFile)((Element)sender).BindingContext).ImageID);
             }
         }
 
@@ -35,6 +37,11 @@ photo from your phone storage?", "DELETE", "CANCEL");
             {
                 setBtnIcon(_btnUploadIncidentReport, false);
             }
+        }
+
+        private void setBtnIcon(Button button, bool isFilled)
+        {
+            button.ImageSource = isFilled ? "upload_icon_filled.png" : "upload_icon.png";
         }
     }
 }

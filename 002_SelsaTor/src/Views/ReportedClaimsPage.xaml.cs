@@ -1,5 +1,7 @@
 using System;
+using SelsaTor.Models;
 using SelsaTor.Services.Responses.Models;
+using SelsaTor.ViewModels;
 using Plugin.Connectivity;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
@@ -17,28 +19,13 @@ namespace SelsaTor.Views
         #region Element Events
         private void Handle_ItemTapped(object sender, EventArgs e)
         {
-            // Cast straight from SelectedItem; a tap that clears the selection gives null here,
-            // and tappedClaim.ClaimItemID then throws.
-            var tappedClaim = (ApiRepository.ClaimItemResponse)
-                ((ListView)sender).SelectedItem;
+            // A tap that clears the selection gives null here, and is ignored.
+            var tappedClaim = ((ListView)sender).SelectedItem as ReportedClaimModel;
+            if (tappedClaim == null) return;
 
             ((ListView)sender).SelectedItem = null; // de-select item
 
-            CheckIfClaimDraft(tappedClaim.ClaimItemID, (isSyncing, claimResponse) => 
-            {
-                // A claim still syncing takes priority over the draft and details checks; a
-                // non-null response means the claim is a draft.
-                if (isSyncing)
-                {
-                    SyncClaim();
-                } else if (claimResponse != null) // claim is a draft
-                {
-                    LoadClaimAsDraft(tappedClaim.ClaimItemID);
-                } else
-                {
-                    NavigateToClaimDetailsPage(tappedClaim);
-                }
-            });            
+            ((ReportedClaimsViewModel)BindingContext).ListItemTappedCommand.Execute(tappedClaim);
         }
         #endregion
 	}

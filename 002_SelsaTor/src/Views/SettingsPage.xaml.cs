@@ -3,6 +3,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SelsaTor.Common;
 using SelsaTor.Models;
+using SelsaTor.ViewModels;
 
 namespace SelsaTor.Views
 {
@@ -16,8 +17,13 @@ namespace SelsaTor.Views
 
         #region Events
 
-        protected void LanguageTapGestureRecognizer_Tapped(object sender, EventArgs e)
+        protected async void LanguageTapGestureRecognizer_Tapped(object sender, EventArgs e)
         {
+            // The languages are offered as an action sheet; cancelling leaves the language as it is.
+            var viewModel = (SettingsViewModel)BindingContext;
+            var language = await DisplayActionSheet(AppResources.LanguageLabel, AppResources.CancelText, null, viewModel.Languages.ToArray());
+            if (viewModel.Languages.Contains(language))
+                viewModel.SelectedLanguage = language;
         }
 
         #endregion

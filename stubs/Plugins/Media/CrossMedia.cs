@@ -1,6 +1,7 @@
 // Stand-in for Plugin.Media, which no registry serves: the stand-in phone's photo library is a
 // folder — the one the SELSATOR_GALLERY environment variable names, else the "gallery" folder
-// beside this assembly — and each pick returns its next image, in name order.
+// beside this assembly — and each pick returns its next image, in name order; the camera takes
+// that next image too.
 using System;
 using System.IO;
 using System.Linq;
@@ -10,6 +11,19 @@ namespace Plugin.Media.Abstractions
 {
     public class PickMediaOptions
     {
+    }
+
+    public enum PhotoSize { Full }
+
+    public enum CameraDevice { Rear }
+
+    public class StoreCameraMediaOptions
+    {
+        public PhotoSize PhotoSize { get; set; }
+
+        public CameraDevice DefaultCamera { get; set; }
+
+        public bool SaveMetaData { get; set; }
     }
 
     public class MediaFile : IDisposable
@@ -32,6 +46,8 @@ namespace Plugin.Media.Abstractions
         Task<bool> Initialize();
 
         Task<MediaFile> PickPhotoAsync(PickMediaOptions options = null);
+
+        Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options);
     }
 }
 
@@ -59,6 +75,9 @@ namespace Plugin.Media
                 var images = Directory.Exists(Folder) ? Directory.GetFiles(Folder).OrderBy(f => f, StringComparer.Ordinal).ToArray() : new string[0];
                 return Task.FromResult(images.Length == 0 ? null : new MediaFile(images[_next++ % images.Length]));
             }
+
+            /// <summary>The stand-in camera "takes" the library's next image.</summary>
+            public Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options) => PickPhotoAsync();
         }
     }
 }

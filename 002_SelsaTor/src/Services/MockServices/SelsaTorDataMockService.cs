@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Net.Http;
+using System.Threading.Tasks;
 using Newtonsoft.Json;
 using SelsaTor.Services.Interfaces;
 using SelsaTor.Services.MockServices.Helpers;
@@ -35,7 +37,30 @@ namespace SelsaTor.Services.MockServices
         #endregion
 
         #region Database Methods
+        public ServiceResponse<NotificationsResponse> GetNotifications()
+        {
+            return new ServiceResponse<NotificationsResponse> { ResponseData = SelsaTorMockData.Notifications };
+        }
 
+        public Task<ServiceResponse<List<Table1>>> GetOtherDocuments()
+        {
+            return Task.FromResult(new ServiceResponse<List<Table1>> { ResponseData = SelsaTorMockData.OtherDocuments });
+        }
+
+        public Task<ServiceResponse<List<NotificationModel>>> GetOtherNotifications()
+        {
+            return Task.FromResult(new ServiceResponse<List<NotificationModel>> { ResponseData = SelsaTorMockData.OtherNotifications });
+        }
+
+        public Task<ServiceResponse<List<ReportedClaimModel>>> GetOtherReportedClaims()
+        {
+            return Task.FromResult(new ServiceResponse<List<ReportedClaimModel>> { ResponseData = SelsaTorMockData.OtherReportedClaims });
+        }
+
+        public Task<ServiceResponseBase> ApiAuthetication(string UserName, string Password)
+        {
+            return Task.FromResult(new ServiceResponseBase { ReturnObject = SelsaTorMockData.ApiAuthenticationKey });
+        }
         #endregion
     }
 }

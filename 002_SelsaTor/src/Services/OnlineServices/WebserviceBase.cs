@@ -2,6 +2,7 @@ using System.Net.Http;
 using SelsaTor.Services.Interfaces;
 using SelsaTor.Services.Responses;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
 using NullValueHandling = Newtonsoft.Json.NullValueHandling;
 using SelsaTor.Services.Helper.Json;
 
@@ -15,12 +16,12 @@ namespace SelsaTor.Services.OnlineServices
         private readonly JsonSerializerSettings _serializerSettings;
         public WebserviceBase()
         {
-            // Nulls are left out of the output, a custom resolver decides which properties are
-            // ignored, and null int arrays or lists are read as empty.
+            // Nulls are left out of the output, properties bind by the default contract, and null
+            // int arrays or lists are read as empty.
             _serializerSettings = new JsonSerializerSettings
             {
                 NullValueHandling = NullValueHandling.Ignore,
-                ContractResolver = new CustomIgnorePropertiesResolver(),
+                ContractResolver = new DefaultContractResolver(),
                 Converters = new[] { new NullArrayConverter<int> { } }
             };
         }

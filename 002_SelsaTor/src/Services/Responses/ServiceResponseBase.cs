@@ -78,6 +78,30 @@ namespace SelsaTor.Services.Responses
             set { returnObject = value; }
         }
 
+        /// <summary>
+        /// The message under the name the service wrapper writes it: the reply's ReturnMessage.
+        /// </summary>
+        [JsonIgnore]
+        public string ResponseMessage
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return ReturnMessage; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { ReturnMessage = value; }
+        }
+
+        /// <summary>
+        /// Success under the name the service wrapper writes it: the reply has no error.
+        /// </summary>
+        [JsonIgnore]
+        public bool isSuccessful
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return !HasReturnError; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { HasReturnError = !value; }
+        }
+
         [JsonProperty("errorList")]
         public string[] ErrorList
         {

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using SelsaTor.Constants;
 using SelsaTor.Services.Interfaces;
 using SelsaTor.Models;
-using SelsaTor.Services.DataRequests;
+using SelsaTor.Services.MockServices;
 using SelsaTor.Services.Responses;
+using SelsaTor.Services.Responses.Models;
 
 namespace SelsaTor.Services.ServiceProviders
 {
@@ -38,26 +38,31 @@ namespace SelsaTor.Services.ServiceProviders
 
         private SelsaTorDataServiceProvider()
         {
-            _selsaTorMockService = SelsaTorMockService.Instance;
+            _selsaTorMockService = new SelsaTorDataMockService();
         }
 
-        public async Task<ServiceResponse<List<Table1>>> GetListAsync()
+        public async Task<ServiceResponse<List<Table1>>> GetOtherDocuments()
         {
             ServiceResponse<List<Table1>> response = null;
 
-            response = await _selsaTorMockService.GetListAsync();
+            response = await _selsaTorMockService.GetOtherDocuments();
 
             return response;
         }
 
 
-        public async Task<ServiceResponse<List<NotificationModel>>> GetAllNotifications()
+        public async Task<ServiceResponse<List<NotificationModel>>> GetOtherNotifications()
         {
             ServiceResponse<List<NotificationModel>> response = null;
 
-            response = await _selsaTorMockService.GetAllNotifications();
+            response = await _selsaTorMockService.GetOtherNotifications();
 
             return response;
+        }
+
+        public ServiceResponse<NotificationsResponse> GetNotifications()
+        {
+            return _selsaTorMockService.GetNotifications();
         }
 
         public void InsertDummyNotifications()
@@ -70,21 +75,21 @@ namespace SelsaTor.Services.ServiceProviders
             _selsaTorMockService.UpdateNotificationStatus(notificationID, isReceived, isOpened, isDeleted);
         }
 
-        public async Task<ServiceResponse<List<ReportedClaimModel>>> GetReportedClaims(PhoneNumberDataRequest request)
+        public async Task<ServiceResponse<List<ReportedClaimModel>>> GetOtherReportedClaims()
         {
             ServiceResponse<List<ReportedClaimModel>> response = null;
 
-            response = await _selsaTorMockService.GetReportedClaims(request);
+            response = await _selsaTorMockService.GetOtherReportedClaims();
 
             return response;
         }
 
         /// <summary>
-        /// Returns the mock service's ping result unchanged, so success depends only on the mock.
+        /// Returns the mock service's authentication result unchanged, so success depends only on the mock.
         /// </summary>
-        public async Task<ServiceResponseBase> PingAsync()
+        public async Task<ServiceResponseBase> ApiAuthetication(string UserName, string Password)
         {
-            return await _selsaTorMockService.PingAsync();
+            return await _selsaTorMockService.ApiAuthetication(UserName, Password);
         }
     }
 }

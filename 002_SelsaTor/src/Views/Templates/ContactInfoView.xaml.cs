@@ -2,22 +2,35 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SelsaTor.Common;
+using SelsaTor.ViewModels;
 
 namespace SelsaTor.Views.Templates
 {
     public partial class ContactInfoView : ContentView
     {
-        public string NamePlaceholder { set { } }
+        public static BindableProperty NamePlaceholderProperty = BindableProperty.Create(propertyName: "NamePlaceholder", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnNamePlaceholderPropertyChanged);
 
-        public string PhonePlaceholder { set { } }
+        public string NamePlaceholder { set { NameEntry.Placeholder = value; } }
 
-        public string EmailPlaceholder { set { } }
+        public static BindableProperty PhonePlaceholderProperty = BindableProperty.Create(propertyName: "PhonePlaceholder", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnPhonePlaceholderPropertyChanged);
 
-        public string StreetAddressPlaceholder { set { } }
+        public string PhonePlaceholder { set { PhoneEntry.Placeholder = value; } }
 
-        public string CityPlaceholder { set { } }
+        public static BindableProperty EmailPlaceholderProperty = BindableProperty.Create(propertyName: "EmailPlaceholder", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnEmailPlaceholderPropertyChanged);
 
-        public string ZipPlaceholder { set { } }
+        public string EmailPlaceholder { set { EmailEntry.Placeholder = value; } }
+
+        public static BindableProperty StreetAddressPlaceholderProperty = BindableProperty.Create(propertyName: "StreetAddressPlaceholder", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnStreetAddressPlaceholderPropertyChanged);
+
+        public string StreetAddressPlaceholder { set { StreetAddressEntry.Placeholder = value; } }
+
+        public static BindableProperty CityPlaceholderProperty = BindableProperty.Create(propertyName: "CityPlaceholder", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnCityPlaceholderPropertyChanged);
+
+        public string CityPlaceholder { set { CityEntry.Placeholder = value; } }
+
+        public static BindableProperty ZipPlaceholderProperty = BindableProperty.Create(propertyName: "ZipPlaceholder", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnZipPlaceholderPropertyChanged);
+
+        public string ZipPlaceholder { set { ZipEntry.Placeholder = value; } }
 
         public bool IsNameMandatory { set { } }
 
@@ -31,13 +44,23 @@ namespace SelsaTor.Views.Templates
 
         public bool IsZipCodeMandatory { set { } }
 
-        public string LastButtonType { set { } }
+        public static BindableProperty LastButtonTypeProperty = BindableProperty.Create(propertyName: "LastButtonType", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnLastButtonTypePropertyChanged);
 
-        public bool IsHeadingVisible { set { } }
+        public string LastButtonType { set { ZipEntry.ReturnType = value == "Next" ? ReturnType.Next : ReturnType.Done; } }
 
-        public bool CanDelete { set { } }
+        public static BindableProperty IsHeadingVisibleProperty = BindableProperty.Create(propertyName: "IsHeadingVisible", returnType: typeof(bool), typeof(ContactInfoView), propertyChanged: OnIsHeadingVisiblePropertyChanged);
 
-        public System.Action Completed { set { } }
+        public bool IsHeadingVisible { set { HeadingRow.IsVisible = value; } }
+
+        public static BindableProperty CanDeleteProperty = BindableProperty.Create(propertyName: "CanDelete", returnType: typeof(bool), typeof(ContactInfoView), propertyChanged: OnCanDeletePropertyChanged);
+
+        public bool CanDelete { set { DeleteButton.IsVisible = value; } }
+
+        System.Action _completed;
+
+        public static BindableProperty CompletedProperty = BindableProperty.Create(propertyName: "Completed", returnType: typeof(System.Action), typeof(ContactInfoView), propertyChanged: OnCompletedPropertyChanged);
+
+        public System.Action Completed { set { _completed = value; } }
 
         public ContactInfoView()
         {
@@ -50,34 +73,39 @@ namespace SelsaTor.Views.Templates
 		protected override void OnBindingContextChanged()
 		{
 			base.OnBindingContextChanged();
+			// The form's view model moves the focus to a field through this view.
+			if (BindingContext is ContactInfoViewModel contactInfoViewModel)
+				contactInfoViewModel.OnFocused = StartValidation;
 		}
 
 		public void FocusOnName()
         {
-      
+            NameEntry.Focus();
         }
 
         public void FocusOnPhone()
         {
+            PhoneEntry.Focus();
         }
 
         public void FocusOnEmail()
         {
-     
+            EmailEntry.Focus();
         }
 
         public void FocusOnStreetAddress()
         {
-       
+            StreetAddressEntry.Focus();
         }
 
         public void FocusOnCity()
         {
+            CityEntry.Focus();
         }
 
         public void FocusOnZip()
         {
-           
+            ZipEntry.Focus();
         }
 
         /// <summary>
@@ -86,32 +114,32 @@ namespace SelsaTor.Views.Templates
         /// </summary>
         static void OnNamePlaceholderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-         
+            ((ContactInfoView)bindable).NamePlaceholder = (string)newValue;
         }
 
         static void OnPhonePlaceholderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-    
+            ((ContactInfoView)bindable).PhonePlaceholder = (string)newValue;
         }
 
         static void OnEmailPlaceholderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-     
+            ((ContactInfoView)bindable).EmailPlaceholder = (string)newValue;
         }
 
         static void OnStreetAddressPlaceholderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-    
+            ((ContactInfoView)bindable).StreetAddressPlaceholder = (string)newValue;
         }
 
         static void OnCityPlaceholderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-         
+            ((ContactInfoView)bindable).CityPlaceholder = (string)newValue;
         }
 
         static void OnZipPlaceholderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-          
+            ((ContactInfoView)bindable).ZipPlaceholder = (string)newValue;
         }
 
         /// <summary>
@@ -120,16 +148,17 @@ namespace SelsaTor.Views.Templates
         /// </summary>
         static void OnLastButtonTypePropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
+            ((ContactInfoView)bindable).LastButtonType = (string)newValue;
         }
 
         static void OnIsHeadingVisiblePropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-         
+            ((ContactInfoView)bindable).IsHeadingVisible = (bool)newValue;
         }
 
         static void OnCanDeletePropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-          
+            ((ContactInfoView)bindable).CanDelete = (bool)newValue;
         }
 
         /// <summary>
@@ -137,33 +166,51 @@ namespace SelsaTor.Views.Templates
         /// </summary>
         static void OnCompletedPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-
+            ((ContactInfoView)bindable).Completed = (System.Action)newValue;
         }
 
         void OnCompleted(object sender, EventArgs e)
         {
-          
+            _completed?.Invoke();
         }
 
+        /// <summary>
+        /// Return on one field moves on to the next: name, phone, email, street address, city, ZIP.
+        /// </summary>
         private void FieldChanged(object sender, EventArgs e)
         {
+            if (sender == StreetAddressEntry)
+                FocusOnCity();
+            else
+                FocusOnZip();
         }
 
         private void Handle_Event1(object sender, EventArgs e)
         {
+            FocusOnPhone();
         }
 
         private void Handle_Event2(object sender, EventArgs e)
         {
+            FocusOnEmail();
         }
 
         private void Handle_Event3(object sender, EventArgs e)
         {
+            FocusOnStreetAddress();
         }
 
         private void StartValidation(ContactField fieldToFocus)
         {
-     
+            switch (fieldToFocus)
+            {
+                case ContactField.Name: FocusOnName(); break;
+                case ContactField.Phone: FocusOnPhone(); break;
+                case ContactField.Email: FocusOnEmail(); break;
+                case ContactField.StreetAddress: FocusOnStreetAddress(); break;
+                case ContactField.City: FocusOnCity(); break;
+                case ContactField.Zip: FocusOnZip(); break;
+            }
         }
     }
 }

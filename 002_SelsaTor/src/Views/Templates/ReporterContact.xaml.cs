@@ -1,7 +1,7 @@
 using SelsaTor.Common;
 
 using SelsaTor.Models;
-using SelsaTor.ViewModelsServices.Templates;
+using SelsaTor.ViewModels;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -51,42 +51,27 @@ namespace SelsaTor.Views.Templates
         }
 
         /// <summary>
-        /// The claim reporter must be set before SetProperties runs, and IsLoaded is raised only
-        /// after both.
+        /// Fills the form from a saved reporter.
         /// </summary>
         public void Load(ClaimReporter claimReporter)
         {
-            vm.ClaimReporter = claimReporter;
-            vm.SetProperties();
-            vm.IsLoaded = true;
-        }
-
-
-        private void ReporterContactImagePickerForEnterpriseAccidentDetails_Tapped(object sender, EventArgs e)
-        {
-            ReporterContactImagePickerForEnterpriseAccidentDetails.Unfocus();
-        }
-
-        private void OldReporterContactSearchButton_Tapped()
-        {
-            vm.SetProperties();
-            IsLoadingIndicator.IsLoading = true;
+            vm.Load(claimReporter, null);
         }
 
         private void ReporterContactModeSelector_IndexChanged(object sender, EventArgs e)
         {
             var selectedReporterType = ReporterContactModeSelector.SelectedIndex;
-            // Index 0 shows the person segment and 1 shows the vehicle segments; any other index
-            // leaves visibility as it was.
+            // Once a type is picked the reporter's contact shows; every type but the insured
+            // (index 0) also gives the claimant's carrier, policy and claim numbers.
             if (selectedReporterType == 0)
             {
                 VehicleReporterInfoSegment.IsVisible = false;
                 PersonReporterInfoSegment.IsVisible = true;
                 AccidentDetailsForVehicleReporterSegment.IsVisible = false;
             }
-            else if (selectedReporterType == 1)
+            else if (selectedReporterType > 0)
             {
-                PersonReporterInfoSegment.IsVisible = false;
+                PersonReporterInfoSegment.IsVisible = true;
                 VehicleReporterInfoSegment.IsVisible = true;
                 AccidentDetailsForVehicleReporterSegment.IsVisible = true;
             }

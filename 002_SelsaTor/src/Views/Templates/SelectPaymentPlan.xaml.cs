@@ -1,5 +1,4 @@
-using SelsaTor.ViewModels.Templates;
-using SelsaTor.ViewModelsServices.Templates;
+using SelsaTor.Controls;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -16,18 +15,12 @@ namespace SelsaTor.Views.Templates
         }
 
         /// <summary>
-        /// BindingContext must be a SelectPaymentPlanViewModel, or the cast throws. When the plan
-        /// is not required, the index is ignored.
+        /// Selects the plan at the index, as the renewal's default plan.
         /// </summary>
         public void SetPaymentPlanIndex(int index)
         {
-            if (!((SelectPaymentPlanViewModel)BindingContext).IsRequired)
-            {
-                return;
-            }
-
             // FindByName returns null when no element has that name, and then nothing is selected.
-            ThemePicker picker = (ThemePicker)this.FindByName("PaymentPlansPicker");
+            PickerWithoutBorder picker = (PickerWithoutBorder)this.FindByName("PaymentPlansPicker");
 
             if (picker == null)
                 return;

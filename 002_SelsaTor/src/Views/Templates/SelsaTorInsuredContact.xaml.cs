@@ -2,6 +2,8 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SelsaTor.Common;
+using SelsaTor.Models;
+using SelsaTor.ViewModels;
 
 namespace SelsaTor.Views.Templates
 {
@@ -13,38 +15,43 @@ namespace SelsaTor.Views.Templates
         }
 
         /// <summary>
-        /// The base call keeps child bindings in step with the new context.
+        /// The base call keeps child bindings in step with the new context; the view model then
+        /// moves the pickers and the focus through this view.
         /// </summary>
         protected override void OnBindingContextChanged()
         {
             base.OnBindingContextChanged();
+            if (BindingContext is InsuredContactViewModel vm)
+            {
+                vm.SetSelsaTorVehiclePickerIndex = SetSelsaTorVehiclePickerIndex;
+                vm.OnFocus = StartValidation;
+            }
         }
 
         public bool IsOtherDriverContactEnabled
         {
             set
             {
+                otherDriverContactView.IsEnabled = value;
             }
         }
 
         public void Load(Models.InsuredContact insuredContact)
         {
-
+            (BindingContext as InsuredContactViewModel)?.Load(insuredContact);
         }
 
         private void SetSelsaTorVehiclePickerIndex(int index)
         {
-
+            selsaTorVehiclePicker.SelectedIndex = index;
         }
 
         private void OtherDriverPicker_OnSelectedIndexChanged(object sender, EventArgs e)
         {
-            // Index 0 and -1 (no selection) both hide the other-driver contact; any later index
-            // shows it.
-            if (otherDriverPicker.SelectedIndex == 0 || otherDriverPicker.SelectedIndex == -1)
-                otherDriverContactView.IsVisible = false;
-            else
-                otherDriverContactView.IsVisible = true;
+            // -1 (no selection, while the list is rebuilt) picks nothing; the view model shows the
+            // other-driver contact for "other driver" (ID 0) only.
+            if (otherDriverPicker.SelectedItem is DriverInfo driver)
+                (BindingContext as InsuredContactViewModel)?.SelectDriver.Execute(driver.ID);
         }
 
         private void UpdateValidation()
@@ -59,7 +66,8 @@ namespace SelsaTor.Views.Templates
 
         private void StartValidation(SelsaTorInsuredContactField fieldToFocus)
         {
-
+            if (fieldToFocus == SelsaTorInsuredContactField.VehicleDescription)
+                selsaTorVehiclePicker.Focus();
         }
     }
 }

@@ -10,10 +10,10 @@ namespace SelsaTor.Views.Templates
 
 
         /// <summary>
-        /// This is a one-way push into MyThemeCheckBox. Taps change the inner box, and nothing here
-        /// writes back to IsCheckedProperty.
+        /// Pushed into MyThemeCheckBox; a change of the inner box is written back here, so a
+        /// two-way binding gets the user's check.
         /// </summary>
-        public static BindableProperty IsCheckedProperty = BindableProperty.Create(propertyName: "IsChecked", returnType: typeof(bool), typeof(ThemeCheckBox), propertyChanged: OnIsCheckedPropertyChanged);
+        public static BindableProperty IsCheckedProperty = BindableProperty.Create(propertyName: "IsChecked", returnType: typeof(bool), typeof(ThemeCheckBox), defaultBindingMode: BindingMode.TwoWay, propertyChanged: OnIsCheckedPropertyChanged);
 
         public bool IsChecked
         {
@@ -41,12 +41,13 @@ namespace SelsaTor.Views.Templates
 
 
         /// <summary>
-        /// CommandProperty and CommandParameterProperty have no change callbacks, so only these
-        /// setters forward values to MyThemeCheckBox.
+        /// The inner CheckBox has no command, so Command and CommandParameter are kept here and run
+        /// when the user checks the box.
         /// </summary>
         public new Command Command
         {
-            set { ((ThemeCheckBox)this.FindByName("MyThemeCheckBox")).Command = (Command)value; }
+            get { return (Command)GetValue(CommandProperty); }
+            set { SetValue(CommandProperty, value); }
         }
 
         public static BindableProperty CommandProperty = BindableProperty.Create(propertyName: "Command", returnType: typeof(Command), typeof(ThemeCheckBox));
@@ -55,7 +56,8 @@ namespace SelsaTor.Views.Templates
 
         public new object CommandParameter
         {
-            set { ((ThemeCheckBox)this.FindByName("MyThemeCheckBox")).CommandParameter = (object)value; }
+            get { return GetValue(CommandParameterProperty); }
+            set { SetValue(CommandParameterProperty, value); }
         }
 
         public static BindableProperty CommandParameterProperty = BindableProperty.Create(propertyName: "CommandParameter", returnType: typeof(object), typeof(ThemeCheckBox));
@@ -71,12 +73,18 @@ namespace SelsaTor.Views.Templates
 
 
         /// <summary>
-        /// The tap flips the inner box's state directly. The IsChecked bindable value is left
-        /// untouched.
+        /// The tap flips the inner box's state directly; its CheckedChanged writes it back.
         /// </summary>
         protected void CheckBox_Clicked(object sender, EventArgs args)
         {
             MyThemeCheckBox.IsChecked = !MyThemeCheckBox.IsChecked;
+        }
+
+        protected void MyThemeCheckBox_CheckedChanged(object sender, CheckedChangedEventArgs args)
+        {
+            SetValue(IsCheckedProperty, args.Value);
+            if (args.Value && Command != null && Command.CanExecute(CommandParameter))
+                Command.Execute(CommandParameter);
         }
     }
 }

@@ -11,9 +11,10 @@ namespace SelsaTor.Views.Templates
 
         /// <summary>
         /// The date is shown only as text in UI_DATE_FORMAT. The callback runs on change, so a
-        /// value equal to the default leaves the text as set in XAML.
+        /// value equal to the default leaves the text as set in XAML. A picked date is written
+        /// back, so a two-way binding gets the user's date.
         /// </summary>
-        public static BindableProperty DateProperty = BindableProperty.Create(propertyName: "Date", returnType: typeof(DateTime), typeof(ThemeDatePicker), propertyChanged: OnDatePropertyChanged);
+        public static BindableProperty DateProperty = BindableProperty.Create(propertyName: "Date", returnType: typeof(DateTime), typeof(ThemeDatePicker), defaultBindingMode: BindingMode.TwoWay, propertyChanged: OnDatePropertyChanged);
 
         public DateTime Date
         {
@@ -61,7 +62,7 @@ namespace SelsaTor.Views.Templates
         /// True shows DateSelectorFrame and collapses DateSelectorRow to zero height. False hides
         /// the frame and lets the row size to its content.
         /// </summary>
-        public static BindableProperty HasPickedDateProperty = BindableProperty.Create(propertyName: "HasPickedDate", returnType: typeof(bool), typeof(ThemeDatePicker), propertyChanged: OnHasPickedDatePropertyChanged);
+        public static BindableProperty HasPickedDateProperty = BindableProperty.Create(propertyName: "HasPickedDate", returnType: typeof(bool), typeof(ThemeDatePicker), defaultBindingMode: BindingMode.TwoWay, propertyChanged: OnHasPickedDatePropertyChanged);
 
         public bool HasPickedDate
         {
@@ -112,6 +113,15 @@ namespace SelsaTor.Views.Templates
             {
                 DateSelectorElement.Focus();
             });
+        }
+
+        /// <summary>
+        /// The user's pick goes back through the bindable properties, and marks the date as picked.
+        /// </summary>
+        protected void DateSelectorElement_DateSelected(object sender, DateChangedEventArgs e)
+        {
+            SetValue(DateProperty, e.NewDate);
+            SetValue(HasPickedDateProperty, true);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace SelsaTor.Views.Templates
         }
 
 
-        public static BindableProperty TextProperty = BindableProperty.Create(propertyName: "Text", returnType: typeof(string), typeof(ThemeEditor), propertyChanged: OnTextPropertyChanged);
+        public static BindableProperty TextProperty = BindableProperty.Create(propertyName: "Text", returnType: typeof(string), typeof(ThemeEditor), defaultBindingMode: BindingMode.TwoWay, propertyChanged: OnTextPropertyChanged);
 
         public string Text
         {
@@ -73,11 +73,13 @@ namespace SelsaTor.Views.Templates
         }
 
         /// <summary>
-        /// Null text counts as empty: Text?.Length &gt; 0 is false for null, so the placeholder
-        /// shows.
+        /// The typed text is written back through the Text property. Null text counts as empty:
+        /// Text?.Length &gt; 0 is false for null, so the placeholder shows.
         /// </summary>
         protected void TemplateEditor_TextChanged(object sender, System.EventArgs e)
         {
+            SetValue(TextProperty, MyThemeEditor.Text);
+
             if (MyThemeEditor.Text?.Length > 0)
             {
                 TemplateEditorBackgroundText.IsVisible = false;

@@ -14,7 +14,7 @@ namespace SelsaTor.Views.Templates
         /// The span is turned into a clock time by adding it to today's midnight. A 26-hour span
         /// lands at 02:00 on the next day, and a negative span falls on the previous day.
         /// </summary>
-        public static BindableProperty TimeProperty = BindableProperty.Create(propertyName: "Time", returnType: typeof(TimeSpan), typeof(ThemeTimePicker), propertyChanged: OnTimePropertyChanged);
+        public static BindableProperty TimeProperty = BindableProperty.Create(propertyName: "Time", returnType: typeof(TimeSpan), typeof(ThemeTimePicker), defaultBindingMode: BindingMode.TwoWay, propertyChanged: OnTimePropertyChanged);
 
         public TimeSpan Time
         {
@@ -25,13 +25,16 @@ namespace SelsaTor.Views.Templates
         }
 
         /// <summary>
-        /// The inner TimeSelector's own changes are mirrored into the same text, using the same
-        /// formatting as the Time property.
+        /// The inner TimeSelector's own changes are written back through the Time property, whose
+        /// callback shows them in the same format, and mark the time as picked.
         /// </summary>
         protected void TimeSelector_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (e.PropertyName.Equals("Time", StringComparison.Ordinal))
-                TimeSelectorText.Text = DateTime.Today.Add(TimeSelector.Time).ToString(Constants.UI_TIME_FORMAT);
+            {
+                SetValue(TimeProperty, TimeSelector.Time);
+                SetValue(HasPickedTimeProperty, true);
+            }
         }
 
         /// <summary>
@@ -75,7 +78,7 @@ namespace SelsaTor.Views.Templates
         /// True shows TimeSelectorFrame and collapses TimeSelectorRow to zero height. False hides
         /// the frame and lets the row size to its content.
         /// </summary>
-        public static BindableProperty HasPickedTimeProperty = BindableProperty.Create(propertyName: "HasPickedTime", returnType: typeof(bool), typeof(ThemeTimePicker), propertyChanged: OnHasPickedTimePropertyChanged);
+        public static BindableProperty HasPickedTimeProperty = BindableProperty.Create(propertyName: "HasPickedTime", returnType: typeof(bool), typeof(ThemeTimePicker), defaultBindingMode: BindingMode.TwoWay, propertyChanged: OnHasPickedTimePropertyChanged);
 
         public bool HasPickedTime
         {

@@ -1,5 +1,5 @@
 using System;
-using Xamarin.Essentials;
+using SelsaTor.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -17,20 +17,33 @@ namespace SelsaTor.Views.Templates
 			InitializeComponent();
 		}
 
+		/// <summary>
+		/// The base call must stay so that bindings on child elements pick up the new context.
+		/// </summary>
 		protected override void OnBindingContextChanged()
 		{
+			base.OnBindingContextChanged();
 		}
 
+		/// <summary>
+		/// The button's CommandParameter is the image's ImageID.
+		/// </summary>
 		protected void Handle_DeleteImage(object sender, EventArgs e)
 		{
+			(BindingContext as UploadImagesViewModel)?.DeleteImage.Execute((int)((Button)sender).CommandParameter);
 		}
 
+		/// <summary>
+		/// Starts taking the photos the user picks; the page stops it when it goes.
+		/// </summary>
 		public void InitImageUpload()
 		{
+			(BindingContext as UploadImagesViewModel)?.SubscribeMediaPickedEvent();
 		}
 
 		public void UpdateImageUploadDone(int imageID)
 		{
+			(BindingContext as UploadImagesViewModel)?.UpdateUploadDone(imageID);
 		}
 	}
 }

@@ -1,8 +1,7 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SelsaTor.Common;
-using Plugin.Connectivity;
-using SelsaTor.Intefaces.Infrastucture.Services;
+using SelsaTor.ViewModels;
 
 namespace SelsaTor.Views.Templates
 {
@@ -14,12 +13,17 @@ namespace SelsaTor.Views.Templates
 			InitializeComponent();
 		}
 
+		/// <summary>
+		/// The base call must stay so that bindings on child elements pick up the new context.
+		/// </summary>
 		protected override void OnBindingContextChanged()
 		{
+			base.OnBindingContextChanged();
 		}
 
 		public void OnPageAppearing()
 		{
+			(BindingContext as WitnessInformationViewModel)?.OnPageAppearing();
 		}
 
 		/// <summary>
@@ -28,6 +32,7 @@ namespace SelsaTor.Views.Templates
 		/// </summary>
 		public void Load(Models.WitnessInformation witnessInformation)
 		{
+			(BindingContext as WitnessInformationViewModel)?.Load(witnessInformation, null);
 		}
 	}
 }

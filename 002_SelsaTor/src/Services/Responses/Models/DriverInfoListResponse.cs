@@ -15,6 +15,8 @@ namespace SelsaTor.Services.Responses.Models
         public List<DriverInfoResponse> Drivers
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return drivers; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
             set { drivers = value; }
         }
     }

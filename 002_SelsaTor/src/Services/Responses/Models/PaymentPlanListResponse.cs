@@ -13,6 +13,6 @@ namespace SelsaTor.Services.Responses.Models
         /// list of plans
         /// </summary>
         [JsonProperty("Table")]
-        public IList<PaymentPlanResponse> PaymentPlanList { set; private get; }
+        public IList<PaymentPlanResponse> PaymentPlanList { set; get; }
     }
 }

@@ -11,13 +11,13 @@ namespace SelsaTor.Services.Responses.Models
         /// Choice Number
         /// </summary>
         [JsonProperty("ChoiceNumber")]
-        public int PlanID { set; private get; }
+        public int PlanID { set; get; }
 
         /// <summary>
         /// Choice Name
         /// </summary>
         [JsonProperty("Listdesc")]
-        public string PlanName { set; private get; }
+        public string PlanName { set; get; }
 
         /// <summary>
         /// Total Premium
@@ -41,13 +41,13 @@ namespace SelsaTor.Services.Responses.Models
         /// Min Down Payment
         /// </summary>
         [JsonProperty("MinAmountDown")]
-        public float MinimumDownPayment { set; private get; }
+        public float MinimumDownPayment { set; get; }
         
         /// <summary>
         /// Amount financed
         /// </summary>
         [JsonProperty("AmountFinanced")]
-        public float AmountFinanced { set; private get; }
+        public float AmountFinanced { set; get; }
 
         /// <summary>
         /// APR
@@ -65,24 +65,24 @@ namespace SelsaTor.Services.Responses.Models
         /// First Payment Date
         /// </summary>
         [JsonProperty("FirstPaymentDate")]
-        public string FirstPaymentDueDate { set; private get; }
+        public string FirstPaymentDueDate { set; get; }
 
         /// <summary>
         /// Number of Payments
         /// </summary>
         [JsonProperty("NumberoFpayments")]
-        public int NumberOfPayments { set; private get; }
+        public int NumberOfPayments { set; get; }
 
         /// <summary>
         /// Payment amount
         /// </summary>
         [JsonProperty("PaymentAmount")]
-        public float PaymentAmount { set; private get; }
+        public float PaymentAmount { set; get; }
 
         /// <summary>
         /// last payment amount
         /// </summary>
         [JsonProperty("LastPaymentAmount")]
-        public float LastPaymentAmount { set; private get; }
+        public float LastPaymentAmount { set; get; }
     }
 }

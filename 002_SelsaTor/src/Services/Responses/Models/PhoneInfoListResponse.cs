@@ -13,6 +13,6 @@ namespace SelsaTor.Services.Responses.Models
         /// phone numbers.
         /// </summary>
         [JsonProperty("Table")]
-        public IList<PhoneInfoResponse> PhoneNumbers { set; private get; }
+        public IList<PhoneInfoResponse> PhoneNumbers { set; get; }
     }
 }

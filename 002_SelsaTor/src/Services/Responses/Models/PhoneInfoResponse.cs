@@ -13,24 +13,24 @@ namespace SelsaTor.Services.Responses.Models
         /// home phone
         /// </summary>
         [JsonProperty("home")]
-        public string HomePhone { set; private get; }
+        public string HomePhone { set; get; }
 
         /// <summary>
         /// buiness phone
         /// </summary>
         [JsonProperty("busi")]
-        public string BusinessPhone { set; private get; }
+        public string BusinessPhone { set; get; }
 
         /// <summary>
         /// cell phone
         /// </summary>
         [JsonProperty("cell")]
-        public string CellPhone { set; private get; }
+        public string CellPhone { set; get; }
 
         /// <summary>
         /// work phone
         /// </summary>
         [JsonProperty("work")]
-        public string WorkPhone { set; private get; }
+        public string WorkPhone { set; get; }
     }
 }

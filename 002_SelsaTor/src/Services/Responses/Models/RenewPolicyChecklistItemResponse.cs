@@ -19,12 +19,12 @@ namespace SelsaTor.Services.Responses.Models
         /// Checklist Item
         /// </summary>
         [JsonProperty("ChecklistText")]
-        public string ChecklistItem { set; private get; }
+        public string ChecklistItem { set; get; }
 
         /// <summary>
         /// HasChecked
         /// </summary>
         [JsonIgnore]
-        public bool HasChecked { set; private get; }
+        public bool HasChecked { get => _hasChecked; set { _hasChecked = value; OnPropertyChanged(); } }
     }
 }

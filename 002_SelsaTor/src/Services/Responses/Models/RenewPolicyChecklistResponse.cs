@@ -13,6 +13,6 @@ namespace SelsaTor.Services.Responses.Models
         /// checklist items.
         /// </summary>
         [JsonProperty("CustomerChecklistTable")]
-        public IList<RenewPolicyChecklistItemResponse> ChecklistItems { set; private get; }
+        public IList<RenewPolicyChecklistItemResponse> ChecklistItems { set; get; }
     }
 }

@@ -13,6 +13,6 @@ namespace SelsaTor.Services.Responses.Models
         /// Saved payments.
         /// </summary>
         [JsonProperty("Table1")]
-        public IList<SavedPaymentResponse> SavedPayments { set; private get; }
+        public IList<SavedPaymentResponse> SavedPayments { get; set; }
     }
 }

@@ -25,103 +25,103 @@ namespace SelsaTor.Services.Responses.Models
         /// Payment ID.
         /// </summary>
         [JsonProperty("PriorPaymentID")]
-        public string PaymentID { set; private get; }
+        public string PaymentID { get; set; }
 
         /// <summary>
         /// Payment Type.
         /// </summary>
         [JsonProperty("PriorPaymentType")]
-        public string PaymentType { set; private get; }
+        public string PaymentType { get; set; }
 
         /// <summary>
         /// Description.
         /// </summary>
         [JsonProperty("PriorPaymentDesc")]
-        public string PaymentDescription { set; private get; }
+        public string PaymentDescription { get; set; }
 
         /// <summary>
         /// Payment Method.
         /// </summary>
         [JsonProperty("PriorPaymentMethod")]
-        public string PaymentMethod { set; private get; }
+        public string PaymentMethod { get; set; }
 
         /// <summary>
         /// Unlike the Prior*, CC_ and ACH_ keys, this reply key matches the property name. The
         /// attribute still pins the key, so renaming the property won't break parsing.
         /// </summary>
         [JsonProperty("MaskedAccountNumber")]
-        public string MaskedAccountNumber { set; private get; }
+        public string MaskedAccountNumber { get; set; }
 
         /// <summary>
         /// CreditCardType
         /// </summary>
         [JsonProperty("CC_Type")]
-        public string CreditCardType { set; private get; }
+        public string CreditCardType { get; set; }
 
         /// <summary>
         /// CreditCardOwner
         /// </summary>
         [JsonProperty("CC_Name")]
-        public string CreditCardOwner { set; private get; }
+        public string CreditCardOwner { get; set; }
 
         /// <summary>
         /// CreditCardNumber
         /// </summary>
         [JsonProperty("CC_Num")]
-        public string CreditCardNumber { set; private get; }
+        public string CreditCardNumber { get; set; }
 
         /// <summary>
         /// CreditCardExpiry
         /// </summary>
         [JsonProperty("CC_ExpDate")]
-        public string CreditCardExpiry { set; private get; }
+        public string CreditCardExpiry { get; set; }
 
         /// <summary>
         /// CreditCardCvv
         /// </summary>
         [JsonProperty("CC_CCV")]
-        public string CreditCardCvv { set; private get; }
+        public string CreditCardCvv { get; set; }
 
         /// <summary>
         /// CreditCardZip
         /// </summary>
         [JsonProperty("CC_Zip")]
-        public string CreditCardZip { set; private get; }
+        public string CreditCardZip { get; set; }
 
         /// <summary>
         /// ACHName
         /// </summary>
         [JsonProperty("ACH_Name")]
-        public string ACHName { set; private get; }
+        public string ACHName { get; set; }
 
         /// <summary>
         /// ACHAccountNumber
         /// </summary>
         [JsonProperty("ACH_AcctNum")]
-        public string ACHAccountNumber { set; private get; }
+        public string ACHAccountNumber { get; set; }
 
         /// <summary>
         /// ACHRoutingNumber
         /// </summary>
         [JsonProperty("ACH_Routing")]
-        public string ACHRoutingNumber { set; private get; }
+        public string ACHRoutingNumber { get; set; }
 
         /// <summary>
         /// ACHType
         /// </summary>
         [JsonProperty("ACH_Type")]
-        public string ACHType { set; private get; }
+        public string ACHType { get; set; }
 
         /// <summary>
         /// Pay Command
         /// </summary>
         [JsonIgnore]
-        public Command<SavedPaymentResponse> PayCommand { set; private get; }
+        public Command<SavedPaymentResponse> PayCommand { get => _payCommand; set => _payCommand = value; }
 
         /// <summary>
         /// Delete Command
         /// </summary>
         [JsonIgnore]
-        public Command<string> DeleteCommand { set; private get; }
+        public Command<string> DeleteCommand { get => _deleteCommand; set => _deleteCommand = value; }
     }
 }

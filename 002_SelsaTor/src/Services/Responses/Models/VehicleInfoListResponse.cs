@@ -13,6 +13,6 @@ namespace SelsaTor.Services.Responses.Models
         /// vehicles.
         /// </summary>
         [JsonProperty("Table")]
-        public IList<VehicleInfoResponse> VehicleList { set; private get; }
+        public IList<VehicleInfoResponse> VehicleList { set; get; }
     }
 }

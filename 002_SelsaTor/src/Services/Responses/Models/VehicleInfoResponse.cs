@@ -12,8 +12,7 @@ namespace SelsaTor.Services.Responses.Models
     public class VehicleInfoResponse : BaseModel
     {
         /// <summary>
-        /// Fields are filled only through the write-only JSON properties below; nothing shown reads
-        /// them back.
+        /// Fields are filled through the JSON properties below; the renewal checklist shows them.
         /// </summary>
         private string _make;
         private string _model;
@@ -21,27 +20,27 @@ namespace SelsaTor.Services.Responses.Models
         private string _vin;
 
         /// <summary>
-        /// Sets the Make
+        /// Gets or sets the Make
         /// </summary>
         [JsonProperty("make")]
-        public string Make { set { _make = value; } }
+        public string Make { get { return _make; } set { _make = value; } }
 
         /// <summary>
-        /// Sets the Model
+        /// Gets or sets the Model
         /// </summary>
         [JsonProperty("model")]
-        public string Model { set { _model = value; } }
+        public string Model { get { return _model; } set { _model = value; } }
 
         /// <summary>
-        /// Sets the Year
+        /// Gets or sets the Year
         /// </summary>
         [JsonProperty("year")]
-        public string Year { set { _year = value; } }
+        public string Year { get { return _year; } set { _year = value; } }
 
         /// <summary>
-        /// Sets the VIN
+        /// Gets or sets the VIN
         /// </summary>
         [JsonProperty("vin")]
-        public string VIN { set { _vin = value; } }
+        public string VIN { get { return _vin; } set { _vin = value; } }
     }
 }
