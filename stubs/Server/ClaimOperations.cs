@@ -3,9 +3,7 @@
 // with everything the app sends, and the photos uploaded for it.
 
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Linq;
 
 namespace SelsaTor.Server
 {

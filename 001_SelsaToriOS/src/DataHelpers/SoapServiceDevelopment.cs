@@ -168,9 +168,12 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-				// The success message carries the key itself, so callers receive the same text
-				// that goes to the file.
-				_responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+				// The result carries the key itself, so callers receive the same text that goes to
+				// the file.
+				_responseObj.ResponseMessage = e.Result.ToString();
+                _responseObj.isSuccessful = true;
+				// The reply's envelope then fills in its message, its error flag and its result.
+				JsonConvert.PopulateObject(e.Result, _responseObj);
 			}
 			if (e.Error == null && !_responseObj.HasReturnError)
 			{
@@ -233,7 +236,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<int>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             GetMinimumVersionAllowedComplete(_responseObj);
@@ -269,8 +275,11 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                // The success message carries the credential key.
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                // The result carries the credential key.
+                _responseObj.ResponseMessage = e.Result.ToString();
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
             if (e.Error == null && !_responseObj.HasReturnError)
             {
@@ -327,7 +336,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = e.Result.ToString();
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 			if (e.Error == null && !_responseObj.HasReturnError)
 			{
@@ -383,7 +395,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = e.Result.ToString();
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             ClearPreviousActivationCodesComplete(_responseObj);
@@ -568,7 +583,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = e.Result.ToString();
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             PoliCyGUIDComplete(_responseObj);
@@ -597,7 +615,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<SecurityQuestions>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             SecurityQuestionsComplete(_responseObj);
@@ -628,7 +649,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<NotificationsResponse>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             GetNotificationsComplete(_responseObj);
@@ -658,7 +682,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = e.Result.ToString();
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             UpdateNotificationsComplete(_responseObj);
@@ -692,7 +719,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<global::SelsaTor.Models.Documents>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             PolicyIdCardComplete(_responseObj);
@@ -721,7 +751,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<global::SelsaTor.Models.Documents>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             PolicyDocumentsComplete(_responseObj);
@@ -753,7 +786,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<DocumentsTest>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             PolicyDocTestCompleted(_responseObj);
@@ -782,7 +818,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<DocumentsTest>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             PolicyDocsTestCompleted(_responseObj);
@@ -815,7 +854,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = e.Result.ToString();
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             DeleteUserComplete(_responseObj);
@@ -845,7 +887,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<PreviouslyReportedClaimModel>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             PreviousClaimsCompleted(_responseObj);
@@ -877,7 +922,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = e.Result.ToString();
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             PreviousClaimsDetailsCompleted(_responseObj);
@@ -944,7 +992,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = e.Result.ToString();
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             this.OnReportClaimSubmitted(_responseObj);
@@ -975,7 +1026,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<DriverInfoListResponse>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             this.OnGetSelsaTorInsuredDriversCompleted(_responseObj);
@@ -1006,7 +1060,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<InsuredVehicleInfoListResponse>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             this.OnGetSelsaTorVehiclesCompleted(_responseObj);
@@ -1318,7 +1375,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = string.Empty;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             NotesComplete(_responseObj);
@@ -1347,9 +1407,11 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                // The open-claim answer arrives as text from Result.ToString(), so callers must
-                // parse it.
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                // The open-claim answer arrives as text in the result, so callers must parse it.
+                _responseObj.ResponseMessage = e.Result.ToString();
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             _isOpenClaimComplete(_responseObj);
@@ -1378,7 +1440,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<OpenClaimModel>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             _getOpenClaimComplete(_responseObj);
@@ -1408,7 +1473,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<NearestLocation>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             _closestLocationComplete(_responseObj);
@@ -1437,7 +1505,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<LocationModel>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             _selsaTorLocationComplete(_responseObj);
@@ -1466,7 +1537,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponse<LocationsModel>>(e.Result);
+                _responseObj.Result = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             _selsaTorLocationsComplete(_responseObj);
@@ -1502,7 +1576,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else if (e.Result != null)
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
                 OnGetMonthlyPaymentAmountCompleted(_responseObj);
             }
             else
@@ -1541,7 +1621,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else if (e.Result != null)
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
                 OnGetPolicyRenewalProcessIDCompleted(_responseObj);
             }
             else
@@ -1655,7 +1741,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else if (e.Result != null)
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
                 OnGetDefaultPolicyRenewalPaymentPlanCompleted(_responseObj);
             }
             else
@@ -1698,7 +1790,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             OnGetPolicyPaymentOnSpecificDateOptionCompleted(_responseObj);
@@ -1729,7 +1827,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             OnSetPolicyPaymentOnSpecificDateOptionCompleted(_responseObj);
@@ -1764,7 +1868,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             OnEmailPolicyDocumentCompleted(_responseObj);
@@ -1840,7 +1950,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             OnConfirmPolicyRenewalPlanCompleted(_responseObj);
@@ -2118,7 +2234,16 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+
+                // The reply's envelope then fills in its message, its error flag and its result.
+
+                JsonConvert.PopulateObject(e.Result, _responseObj);
                 NSFileManager filemgr;
                 NSString docsDir;
                 NSArray dirPaths;
@@ -2188,7 +2313,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             OnValidateAndProcessPaymentNewCompleted(_responseObj);
@@ -2259,7 +2390,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             OnDeleteSavedPaymentCompleted(_responseObj);
@@ -2290,7 +2427,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             OnValidateAndProcessSavedPaymentCompleted(_responseObj);
@@ -2324,7 +2467,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else if (e.Result != null)
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = e.Result.ToString();
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
             else
             {
@@ -2363,7 +2509,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             OnGetQuoteNumberCompleted(_responseObj);
@@ -2394,7 +2546,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             OnGetPolicyNumberCompleted(_responseObj);
@@ -2544,7 +2702,13 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else if (e.Result != null)
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj = new ServiceResponseBase()
+                {
+                    ResponseMessage = e.Result as string,
+                    isSuccessful = true
+                };
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
                 MaximumMonthlyCompleted(_responseObj);
             }
             else
@@ -2632,7 +2796,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             OnDeleteLoginCredentialKeyCompleted(_responseObj);
@@ -2666,7 +2833,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             GetClaimTrackingInformationMessageComplete(_responseObj);
@@ -2697,7 +2867,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             GetNewClaimTrackingInformationMessageComplete(_responseObj);
@@ -2730,7 +2903,10 @@ namespace SelsaTor.iOS.DataHelpers
             }
             else
             {
-                _responseObj = JsonConvert.DeserializeObject<ServiceResponseBase>(e.Result);
+                _responseObj.ResponseMessage = e.Result;
+                _responseObj.isSuccessful = true;
+                // The reply's envelope then fills in its message, its error flag and its result.
+                JsonConvert.PopulateObject(e.Result, _responseObj);
             }
 
             GetTrackingIDForClaimComplete(_responseObj);

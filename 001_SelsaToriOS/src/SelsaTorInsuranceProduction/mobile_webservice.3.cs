@@ -6,14 +6,10 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    using SelsaTor.Common;
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("XamarinStudio", "8.3.4.8")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="mobile_webserviceSoap", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class mobile_webservice : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -110,9 +106,17 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
             if ((this.JSON_GetQuoteNumberOperationCompleted == null)) {
                 this.JSON_GetQuoteNumberOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetQuoteNumberOperationCompleted);
             }
+            this.InvokeAsync("JSON_GetQuoteNumber", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetQuoteNumberOperationCompleted, userState);
         }
         
         private void OnJSON_GetQuoteNumberOperationCompleted(object arg) {
+            if ((this.JSON_GetQuoteNumberCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetQuoteNumberCompleted(this, new JSON_GetQuoteNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -140,9 +144,17 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
             if ((this.JSON_GetMaxMonthlyPaymentAmountOperationCompleted == null)) {
                 this.JSON_GetMaxMonthlyPaymentAmountOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetMaxMonthlyPaymentAmountOperationCompleted);
             }
+            this.InvokeAsync("JSON_GetMaxMonthlyPaymentAmount", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetMaxMonthlyPaymentAmountOperationCompleted, userState);
         }
         
         private void OnJSON_GetMaxMonthlyPaymentAmountOperationCompleted(object arg) {
+            if ((this.JSON_GetMaxMonthlyPaymentAmountCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetMaxMonthlyPaymentAmountCompleted(this, new JSON_GetMaxMonthlyPaymentAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -170,9 +182,32 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
             if ((this.JSON_ValidateAndProcessPayment2OperationCompleted == null)) {
                 this.JSON_ValidateAndProcessPayment2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_ValidateAndProcessPayment2OperationCompleted);
             }
+            this.InvokeAsync("JSON_ValidateAndProcessPayment2", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        myPaymentType,
+                        sPaymentAmount,
+                        myPaymentMethod,
+                        myCreditCardType,
+                        sCreditCardFullName,
+                        sCreditCardNumber,
+                        sCreditCardExpDate,
+                        sCreditCardCCV,
+                        sCreditCardZipCode,
+                        sCheckingBankName,
+                        sCheckingAccountNumber,
+                        sCheckingRoutingNumber,
+                        myCheckingAccountType,
+                        sCheckingAccountHolderName,
+                        IsSavedAsPriorPayment}, this.JSON_ValidateAndProcessPayment2OperationCompleted, userState);
         }
         
         private void OnJSON_ValidateAndProcessPayment2OperationCompleted(object arg) {
+            if ((this.JSON_ValidateAndProcessPayment2Completed != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_ValidateAndProcessPayment2Completed(this, new JSON_ValidateAndProcessPayment2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -215,9 +250,20 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
             if ((this.JSON_ValidateAndProcessSavedPaymentOperationCompleted == null)) {
                 this.JSON_ValidateAndProcessSavedPaymentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_ValidateAndProcessSavedPaymentOperationCompleted);
             }
+            this.InvokeAsync("JSON_ValidateAndProcessSavedPayment", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        savedPaymentType,
+                        sSavedPaymentID,
+                        sPaymentAmount}, this.JSON_ValidateAndProcessSavedPaymentOperationCompleted, userState);
         }
         
         private void OnJSON_ValidateAndProcessSavedPaymentOperationCompleted(object arg) {
+            if ((this.JSON_ValidateAndProcessSavedPaymentCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_ValidateAndProcessSavedPaymentCompleted(this, new JSON_ValidateAndProcessSavedPaymentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -245,9 +291,17 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
             if ((this.JSON_GetSavedPaymentOptionsOperationCompleted == null)) {
                 this.JSON_GetSavedPaymentOptionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetSavedPaymentOptionsOperationCompleted);
             }
+            this.InvokeAsync("JSON_GetSavedPaymentOptions", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetSavedPaymentOptionsOperationCompleted, userState);
         }
         
         private void OnJSON_GetSavedPaymentOptionsOperationCompleted(object arg) {
+            if ((this.JSON_GetSavedPaymentOptionsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetSavedPaymentOptionsCompleted(this, new JSON_GetSavedPaymentOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -275,9 +329,18 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
             if ((this.JSON_DeletePriorSavedPaymentOperationCompleted == null)) {
                 this.JSON_DeletePriorSavedPaymentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_DeletePriorSavedPaymentOperationCompleted);
             }
+            this.InvokeAsync("JSON_DeletePriorSavedPayment", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        iPriorPaymentID}, this.JSON_DeletePriorSavedPaymentOperationCompleted, userState);
         }
         
         private void OnJSON_DeletePriorSavedPaymentOperationCompleted(object arg) {
+            if ((this.JSON_DeletePriorSavedPaymentCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_DeletePriorSavedPaymentCompleted(this, new JSON_DeletePriorSavedPaymentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -305,9 +368,17 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
             if ((this.JSON_GetAlwaysPayOnSameDateValueOperationCompleted == null)) {
                 this.JSON_GetAlwaysPayOnSameDateValueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetAlwaysPayOnSameDateValueOperationCompleted);
             }
+            this.InvokeAsync("JSON_GetAlwaysPayOnSameDateValue", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetAlwaysPayOnSameDateValueOperationCompleted, userState);
         }
         
         private void OnJSON_GetAlwaysPayOnSameDateValueOperationCompleted(object arg) {
+            if ((this.JSON_GetAlwaysPayOnSameDateValueCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetAlwaysPayOnSameDateValueCompleted(this, new JSON_GetAlwaysPayOnSameDateValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
         
         /// <remarks/>
@@ -335,6 +406,11 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
             if ((this.JSON_SetAlwaysPayOnSameDateValueOperationCompleted == null)) {
                 this.JSON_SetAlwaysPayOnSameDateValueOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_SetAlwaysPayOnSameDateValueOperationCompleted);
             }
+            this.InvokeAsync("JSON_SetAlwaysPayOnSameDateValue", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        IsAlwaysSamePaymentDate}, this.JSON_SetAlwaysPayOnSameDateValueOperationCompleted, userState);
         }
     }
 }

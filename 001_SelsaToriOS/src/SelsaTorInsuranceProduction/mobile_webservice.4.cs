@@ -21,14 +21,28 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_UploadNotesForClaimAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, string sClaimID, string sNotes) {
+            this.JSON_UploadNotesForClaimAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, sClaimID, sNotes, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_UploadNotesForClaimAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, string sClaimID, string sNotes, object userState) {
+            if ((this.JSON_UploadNotesForClaimOperationCompleted == null)) {
+                this.JSON_UploadNotesForClaimOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_UploadNotesForClaimOperationCompleted);
+            }
+            this.InvokeAsync("JSON_UploadNotesForClaim", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        sClaimID,
+                        sNotes}, this.JSON_UploadNotesForClaimOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_UploadNotesForClaimOperationCompleted(object arg) {
+            if ((this.JSON_UploadNotesForClaimCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_UploadNotesForClaimCompleted(this, new JSON_UploadNotesForClaimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -69,26 +83,52 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetTrackingIDForClaimAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, string sClaimID) {
+            this.JSON_GetTrackingIDForClaimAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, sClaimID, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetTrackingIDForClaimAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, string sClaimID, object userState) {
+            if ((this.JSON_GetTrackingIDForClaimOperationCompleted == null)) {
+                this.JSON_GetTrackingIDForClaimOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetTrackingIDForClaimOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetTrackingIDForClaim", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        sClaimID}, this.JSON_GetTrackingIDForClaimOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_GetTrackingIDForClaimOperationCompleted(object arg) {
+            if ((this.JSON_GetTrackingIDForClaimCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetTrackingIDForClaimCompleted(this, new JSON_GetTrackingIDForClaimCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetNewClaimTrackingInformationMessageAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, string sClaimID) {
+            this.JSON_GetNewClaimTrackingInformationMessageAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, sClaimID, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetNewClaimTrackingInformationMessageAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, string sClaimID, object userState) {
+            if ((this.JSON_GetNewClaimTrackingInformationMessageOperationCompleted == null)) {
+                this.JSON_GetNewClaimTrackingInformationMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetNewClaimTrackingInformationMessageOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetNewClaimTrackingInformationMessage", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        sClaimID}, this.JSON_GetNewClaimTrackingInformationMessageOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_GetNewClaimTrackingInformationMessageOperationCompleted(object arg) {
+            if ((this.JSON_GetNewClaimTrackingInformationMessageCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetNewClaimTrackingInformationMessageCompleted(this, new JSON_GetNewClaimTrackingInformationMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -105,14 +145,27 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetClaimTrackingInformationMessageAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, string sClaimID) {
+            this.JSON_GetClaimTrackingInformationMessageAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, sClaimID, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetClaimTrackingInformationMessageAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, string sClaimID, object userState) {
+            if ((this.JSON_GetClaimTrackingInformationMessageOperationCompleted == null)) {
+                this.JSON_GetClaimTrackingInformationMessageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetClaimTrackingInformationMessageOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetClaimTrackingInformationMessage", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        sClaimID}, this.JSON_GetClaimTrackingInformationMessageOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_GetClaimTrackingInformationMessageOperationCompleted(object arg) {
+            if ((this.JSON_GetClaimTrackingInformationMessageCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetClaimTrackingInformationMessageCompleted(this, new JSON_GetClaimTrackingInformationMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -177,14 +230,27 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetSelfServiceURLAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, string sAction) {
+            this.JSON_GetSelfServiceURLAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, sAction, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetSelfServiceURLAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, string sAction, object userState) {
+            if ((this.JSON_GetSelfServiceURLOperationCompleted == null)) {
+                this.JSON_GetSelfServiceURLOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetSelfServiceURLOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetSelfServiceURL", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        sAction}, this.JSON_GetSelfServiceURLOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_GetSelfServiceURLOperationCompleted(object arg) {
+            if ((this.JSON_GetSelfServiceURLCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetSelfServiceURLCompleted(this, new JSON_GetSelfServiceURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -249,14 +315,26 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetPolicyDocumentsAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            this.JSON_GetPolicyDocumentsAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetPolicyDocumentsAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, object userState) {
+            if ((this.JSON_GetPolicyDocumentsOperationCompleted == null)) {
+                this.JSON_GetPolicyDocumentsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetPolicyDocumentsOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetPolicyDocuments", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetPolicyDocumentsOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_GetPolicyDocumentsOperationCompleted(object arg) {
+            if ((this.JSON_GetPolicyDocumentsCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetPolicyDocumentsCompleted(this, new JSON_GetPolicyDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -273,14 +351,26 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetPolicyIDCardAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            this.JSON_GetPolicyIDCardAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetPolicyIDCardAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, object userState) {
+            if ((this.JSON_GetPolicyIDCardOperationCompleted == null)) {
+                this.JSON_GetPolicyIDCardOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetPolicyIDCardOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetPolicyIDCard", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetPolicyIDCardOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_GetPolicyIDCardOperationCompleted(object arg) {
+            if ((this.JSON_GetPolicyIDCardCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetPolicyIDCardCompleted(this, new JSON_GetPolicyIDCardCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -297,26 +387,51 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_EmailPolicyDocumentByTypeAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, int iDocTypeID) {
+            this.JSON_EmailPolicyDocumentByTypeAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, iDocTypeID, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_EmailPolicyDocumentByTypeAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, int iDocTypeID, object userState) {
+            if ((this.JSON_EmailPolicyDocumentByTypeOperationCompleted == null)) {
+                this.JSON_EmailPolicyDocumentByTypeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_EmailPolicyDocumentByTypeOperationCompleted);
+            }
+            this.InvokeAsync("JSON_EmailPolicyDocumentByType", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID,
+                        iDocTypeID}, this.JSON_EmailPolicyDocumentByTypeOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_EmailPolicyDocumentByTypeOperationCompleted(object arg) {
+            if ((this.JSON_EmailPolicyDocumentByTypeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_EmailPolicyDocumentByTypeCompleted(this, new JSON_EmailPolicyDocumentByTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetFinanaceStatusAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            this.JSON_GetFinanaceStatusAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetFinanaceStatusAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, object userState) {
+            if ((this.JSON_GetFinanaceStatusOperationCompleted == null)) {
+                this.JSON_GetFinanaceStatusOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetFinanaceStatusOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetFinanaceStatus", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetFinanaceStatusOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_GetFinanaceStatusOperationCompleted(object arg) {
+            if ((this.JSON_GetFinanaceStatusCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetFinanaceStatusCompleted(this, new JSON_GetFinanaceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -333,14 +448,26 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetMonthlyPaymentAmountAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            this.JSON_GetMonthlyPaymentAmountAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetMonthlyPaymentAmountAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, object userState) {
+            if ((this.JSON_GetMonthlyPaymentAmountOperationCompleted == null)) {
+                this.JSON_GetMonthlyPaymentAmountOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetMonthlyPaymentAmountOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetMonthlyPaymentAmount", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetMonthlyPaymentAmountOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_GetMonthlyPaymentAmountOperationCompleted(object arg) {
+            if ((this.JSON_GetMonthlyPaymentAmountCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetMonthlyPaymentAmountCompleted(this, new JSON_GetMonthlyPaymentAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -357,14 +484,26 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetRenewalProcessIDAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            this.JSON_GetRenewalProcessIDAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetRenewalProcessIDAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, object userState) {
+            if ((this.JSON_GetRenewalProcessIDOperationCompleted == null)) {
+                this.JSON_GetRenewalProcessIDOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetRenewalProcessIDOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetRenewalProcessID", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetRenewalProcessIDOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_GetRenewalProcessIDOperationCompleted(object arg) {
+            if ((this.JSON_GetRenewalProcessIDCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetRenewalProcessIDCompleted(this, new JSON_GetRenewalProcessIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -381,14 +520,26 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_IsOpenClaimFoundAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            this.JSON_IsOpenClaimFoundAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_IsOpenClaimFoundAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, object userState) {
+            if ((this.JSON_IsOpenClaimFoundOperationCompleted == null)) {
+                this.JSON_IsOpenClaimFoundOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_IsOpenClaimFoundOperationCompleted);
+            }
+            this.InvokeAsync("JSON_IsOpenClaimFound", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_IsOpenClaimFoundOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_IsOpenClaimFoundOperationCompleted(object arg) {
+            if ((this.JSON_IsOpenClaimFoundCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_IsOpenClaimFoundCompleted(this, new JSON_IsOpenClaimFoundCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -405,14 +556,26 @@ namespace SelsaTor.iOS.SelsaTorInsuranceProduction {
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetPolicyNumberAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID) {
+            this.JSON_GetPolicyNumberAsync(sAPIAuthKey, sDeviceAuthKey, sPolicyGUID, null);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         public void JSON_GetPolicyNumberAsync(string sAPIAuthKey, string sDeviceAuthKey, string sPolicyGUID, object userState) {
+            if ((this.JSON_GetPolicyNumberOperationCompleted == null)) {
+                this.JSON_GetPolicyNumberOperationCompleted = new System.Threading.SendOrPostCallback(this.OnJSON_GetPolicyNumberOperationCompleted);
+            }
+            this.InvokeAsync("JSON_GetPolicyNumber", new object[] {
+                        sAPIAuthKey,
+                        sDeviceAuthKey,
+                        sPolicyGUID}, this.JSON_GetPolicyNumberOperationCompleted, userState);
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         private void OnJSON_GetPolicyNumberOperationCompleted(object arg) {
+            if ((this.JSON_GetPolicyNumberCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.JSON_GetPolicyNumberCompleted(this, new JSON_GetPolicyNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -6,16 +6,16 @@ namespace SelsaTor.Controls
     public class PdfView : WebView
     {
         /// <summary>
-        /// Bindable Uri for the document; the default is null until set. Setting it loads the
-        /// document.
+        /// Bindable Uri for the document; the default is null until set.
+        /// Setting it loads the document.
         /// </summary>
         public static readonly BindableProperty UriProperty =
             BindableProperty.Create(
                 propertyName: "Uri",
                 returnType: typeof(string),
                 declaringType: typeof(PdfView),
-                defaultValue: default(string),
-                propertyChanged: (bindable, oldValue, newValue) => ((PdfView)bindable).Source = (string)newValue);
+                propertyChanged: (bindable, oldValue, newValue) => ((PdfView)bindable).Source = (string)newValue,
+                defaultValue: default(string));
 
         /// <summary>
         /// ZoomLevel defaults to 10 when no value is bound.

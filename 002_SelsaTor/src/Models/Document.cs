@@ -12,6 +12,13 @@ namespace SelsaTor.Models
     public class DocumentsTest
     {
         public IList<Table1> Table1 { get; set; }
+
+        /// <summary>
+        /// The first document SoapServiceProduction reads from a "name;url" record locator.
+        /// </summary>
+        public string FileName { get; set; }
+
+        public System.Uri DocumentUrl { get; set; }
     }
 
   
@@ -22,6 +29,13 @@ namespace SelsaTor.Models
     public class Documents
     {
         public IList<DocTable> Table { get; set; }
+
+        /// <summary>
+        /// The first document SoapServiceProduction reads from a "name;url" record locator.
+        /// </summary>
+        public string FileName { get; set; }
+
+        public System.Uri DocumentUrl { get; set; }
     }
 
 

@@ -9,6 +9,15 @@ namespace SelsaTor.Models
     public class LocationsModel
     {
         public IList<LocationTable> Table { get; set; }
+
+        public LocationsModel()
+        {
+        }
+
+        public LocationsModel(IList<LocationTable> table)
+        {
+            Table = table;
+        }
     }
 
     public class LocationModel

@@ -21,5 +21,15 @@ namespace SelsaTor.Models
         public SecurityQuestions()
         {
         }
+
+        /// <summary>
+        /// One question per text, its ID being its place in the list.
+        /// </summary>
+        public SecurityQuestions(List<string> questions)
+        {
+            _table = new List<Questions>();
+            for (int i = 0; i < questions.Count; i++)
+                _table.Add(new Questions { ID = i, Question = questions[i] });
+        }
     }
 }

@@ -48,23 +48,23 @@ namespace SelsaTor.ViewModels
 
             // Replaces the whole collection rather than adding to it, so bindings see a new
             // instance; the new entry's ID is the old count, e.g. two entries give ID 2.
-            AddContact = new Command(async (idObj) =>
+            AddContact = new Command((idObj) =>
             {
                 if (_contactInfoViewModels.Count >= Constants.MAX_ADDITIONAL_PARTIES)
                 {
-                    await NavigationService.ShowMessage(AppResources.ReportClaimStep5Heading, AppResources.MaximumAdditionalPartyLimit);
+                    NavigationService.ShowMessage(AppResources.ReportClaimStep5Heading, AppResources.MaximumAdditionalPartyLimit);
                     return;
                 }
                 ContactInfoViewModels = new ObservableCollection<ContactInfoViewModel>(ContactInfoViewModels)
                 {
                     new ContactInfoViewModel
                     {
-                        ID = _contactInfoViewModels.Count,
                         DisplayHeadingFormat = AppResources.AdditionalPartyContactHeadingFormat,
                         ShowHeading = true,
                         CanDelete = true,
                         IsNameMandatory = true,
-                        OnDelete = Handle_DeleteContact
+                        OnDelete = Handle_DeleteContact,
+                        ID = _contactInfoViewModels.Count
                     }
                 };
             });
@@ -77,7 +77,7 @@ namespace SelsaTor.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnPageAppearing()
         {
-            Title = AppResources.ReportClaimStep5Heading;
+            Title = "Optional Driver/Contact Info";
 
             LoadAdditionalPartyOptions();
 
@@ -94,7 +94,8 @@ namespace SelsaTor.ViewModels
             if (_additionalPartyOptions.Count == 0)
                 foreach (var item in LocalData.YesNoUnknownOptions)
                     _additionalPartyOptions.Add(item);
-            _onAdditionalPartyOptionsLoaded?.Invoke(_additionalPartyOptions.Count);
+            // Passes 0 when the options list has not been set.
+            _onAdditionalPartyOptionsLoaded?.Invoke(_additionalPartyOptions?.Count ?? 0);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -114,12 +115,10 @@ namespace SelsaTor.ViewModels
         {
             HasAdditionalParties = additionalPartyInformation.HasAdditionalParties;
 
-            // Clears forms left from an earlier load so the contacts below are not appended
-            // twice; with no stored contacts one empty form stays.
-            Handle_ResetContacts();
-
             if (additionalPartyInformation.Contacts != null && additionalPartyInformation.Contacts.Count > 0)
             {
+                // Clears forms left from an earlier load so the contacts below are not appended
+                // twice.
                 ContactInfoViewModels = new ObservableCollection<ContactInfoViewModel>();
                 for (int index = 0; index < additionalPartyInformation.Contacts.Count; index++)
                 {
@@ -135,6 +134,12 @@ namespace SelsaTor.ViewModels
                     contactInfoViewModel.Zip = contactInfo.Zip;
                 }
             }
+            else if (_contactInfoViewModels.Count == 0)
+                Handle_ResetContacts();
+
+            // Options are only requested if still empty after the reset above.
+            if (_additionalPartyOptions.Count == 0)
+                LoadAdditionalPartyOptions();
 
             // Called on every path, after all forms are built.
             onComplete?.Invoke();
@@ -193,20 +198,20 @@ namespace SelsaTor.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         private async Task Submit()
         {
-            if (!await Validate())
-                return;
-
-            // When skipping, the answer is reported with no contacts.
-            _submitted?.Invoke(new AdditionalPartyInformation
+            if (await Validate())
             {
-                HasAdditionalParties = _hasAdditionalParties,
-                Contacts = IsSkipping ? new List<ContactInfo>() : ContactInfoViewModels
-                                    // Forms with no name are dropped, whatever other fields they
-                                    // hold.
-                                    .Where(contactInfoViewModel => !string.IsNullOrEmpty(contactInfoViewModel.Name))
-                                    .Select(contactInfoViewModel => contactInfoViewModel.ToContactInfo())
-                                    .ToList()
-            });
+                // When skipping, the answer is reported with no contacts.
+                _submitted?.Invoke(new AdditionalPartyInformation
+                {
+                    HasAdditionalParties = _hasAdditionalParties,
+                    Contacts = IsSkipping ? new List<ContactInfo>() : ContactInfoViewModels
+                                        // Forms with no name are dropped, whatever other fields
+                                        // they hold.
+                                        .Where(contactInfoViewModel => !string.IsNullOrEmpty(contactInfoViewModel.Name))
+                                        .Select(contactInfoViewModel => contactInfoViewModel.ToContactInfo())
+                                        .ToList()
+                });
+            }
         }
     }
 }

@@ -17,7 +17,7 @@ namespace SelsaTor.ViewModels
         private bool _showHeading;
         private bool _canDelete;
         private int _id;
-        private string _displayHeadingFormat = AppResources.ContactHeadingFormat;
+        private string _displayHeadingFormat;
         private string _name;
         private string _phone;
         private string _email;
@@ -171,6 +171,7 @@ namespace SelsaTor.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ContactInfoViewModel()
         {
+            _displayHeadingFormat = AppResources.ContactHeadingFormat;
             _deleteCommand = new Command<int>
             (
                 id => Handle_Delete(id),

@@ -1,7 +1,9 @@
 using SelsaTor.Common;
 using SelsaTor.Models;
+using SelsaTor.Services;
 using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Responses;
+using Plugin.Connectivity;
 using Plugin.Geolocator;
 using System;
 using System.Collections.ObjectModel;
@@ -139,8 +141,9 @@ namespace SelsaTor.ViewModels
         #region Initialization
 
         /// <summary>
-        /// The commands are built here because they call instance methods, which a property
+        /// The back command is built here because it calls an instance method, which a property
         /// initializer cannot reference.
+        /// The browse, map and directions commands are built here for the same reason.
         /// </summary>
         public FindALocationViewModel() : base()
         {
@@ -339,9 +342,10 @@ namespace SelsaTor.ViewModels
                         ShowSelectedLocationDetails = false;
                     });
 
-                    // A false result from the position step already showed its own alert, so the
-                    // loading state is undone here and this is reported as success to keep the load
-                    // sequence moving.
+                    // A false result from the position step already showed its own alert or reset
+                    // the busy state, so this is reported as success to keep the load sequence
+                    // moving.
+                    // The loading state is undone here too, as an alert leaves it on.
                     if (!isFetchingClosestLocation)
                     {
                         IsBusy = false;

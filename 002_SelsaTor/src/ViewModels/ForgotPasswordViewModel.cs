@@ -22,7 +22,7 @@ namespace SelsaTor.ViewModels
         public bool IsEmailEnabled
         {
             get => _isEmailEnabled;
-            set => SetProperty(ref _isEmailEnabled, value, "IsEmailEnabled");
+            set => SetNameOf(ref _isEmailEnabled, value, "IsEmailEnabled");
         }
 
 
@@ -31,7 +31,7 @@ namespace SelsaTor.ViewModels
         public bool IsCodeEnabled
         {
             get => _isCodeEnabled;
-            set => SetProperty(ref _isCodeEnabled, value, "IsCodeEnabled");
+            set => SetNameOf(ref _isCodeEnabled, value, "IsCodeEnabled");
         }
 
 
@@ -40,7 +40,7 @@ namespace SelsaTor.ViewModels
         public bool HasVerifiedEmail
         {
             get => _hasVerifiedEmail;
-            set => SetProperty(ref _hasVerifiedEmail, value, "HasVerifiedEmail");
+            set => SetNameOf(ref _hasVerifiedEmail, value, "HasVerifiedEmail");
         }
 
 
@@ -49,7 +49,7 @@ namespace SelsaTor.ViewModels
         public bool HasVerifiedCode
         {
             get => _hasVerifiedCode;
-            set => SetProperty(ref _hasVerifiedCode, value, "HasVerifiedCode");
+            set => SetNameOf(ref _hasVerifiedCode, value, "HasVerifiedCode");
         }
 
 
@@ -58,7 +58,7 @@ namespace SelsaTor.ViewModels
         public bool ShowResendLink
         {
             get => _showResendLink;
-            set => SetProperty(ref _showResendLink, value, "ShowResendLink");
+            set => SetNameOf(ref _showResendLink, value, "ShowResendLink");
         }
 
 
@@ -69,7 +69,7 @@ namespace SelsaTor.ViewModels
         public string Email
         {
             get => _email;
-            set => SetProperty(ref _email, value, "Email");
+            set => SetNameOf(ref _email, value, "Email");
         }
 
         private string _activationCode;
@@ -79,7 +79,7 @@ namespace SelsaTor.ViewModels
         public string ActivationCode
         {
             get => _activationCode;
-            set => SetProperty(ref _activationCode, value, "ActivationCode");
+            set => SetNameOf(ref _activationCode, value, "ActivationCode");
         }
 
         private string _newPassword;
@@ -89,7 +89,7 @@ namespace SelsaTor.ViewModels
         public string NewPassword
         {
             get => _newPassword;
-            set => SetProperty(ref _newPassword, value, "NewPassword");
+            set => SetNameOf(ref _newPassword, value, "NewPassword");
         }
 
         private string _confirmPassword;
@@ -99,7 +99,7 @@ namespace SelsaTor.ViewModels
         public string ConfirmPassword
         {
             get => _confirmPassword;
-            set => SetProperty(ref _confirmPassword, value, "ConfirmPassword");
+            set => SetNameOf(ref _confirmPassword, value, "ConfirmPassword");
         }
 
         private string _continueButtonText;
@@ -107,7 +107,7 @@ namespace SelsaTor.ViewModels
         public string ContinueButtonText
         {
             get => _continueButtonText;
-            set => SetProperty(ref _continueButtonText, value, "ContinueButtonText");
+            set => SetNameOf(ref _continueButtonText, value, "ContinueButtonText");
         }
 
         private ChangePasswordStep _currentStep;
@@ -115,7 +115,7 @@ namespace SelsaTor.ViewModels
         public ChangePasswordStep CurrentStep
         {
             get => _currentStep;
-            set => SetProperty(ref _currentStep, value, "CurrentStep");
+            set => SetNameOf(ref _currentStep, value, "CurrentStep");
         }
 
         Action successAction;
@@ -261,8 +261,8 @@ namespace SelsaTor.ViewModels
             try
             {
                 IsBusy = true;
-                // Earlier codes for this email are cleared before a new one is sent, so only the
-                // code sent here is meant to be entered.
+                // Earlier codes for this email are cleared before moving on, so only a code issued
+                // after this point (the one sent next) is meant to be entered.
                 var clearPreviousActivationCodesResponse = await Request<ServiceResponseBase>(done => App.AsmxManager.ClearPreviousActivationCodes(Email, done));
                 var verifyEmailResponse = clearPreviousActivationCodesResponse.HasReturnError ? null : await Request<ServiceResponse<bool>>(done => App.AsmxManager.VerifyForgotPasswordEmail(Email, done));
                 IsBusy = false;

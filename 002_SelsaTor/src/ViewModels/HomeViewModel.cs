@@ -1,5 +1,4 @@
-using SelsaTor.Models.Dtos.Response;
-using SelsaTor.Services.CustomExceptions;
+using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Helper;
 using SelsaTor.Services.Responses;
 using System;
@@ -7,6 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using SelsaTor.Views;
 
 namespace SelsaTor.ViewModels
 {
@@ -14,7 +14,6 @@ namespace SelsaTor.ViewModels
     {
         #region Fields
 
-        bool _isPolicyRenewStatusFetching;
         bool _isRenewPolicyEnabled;
         bool _isMonthlyPaymentEnabled;
         bool _isPreviouslyReportedClaimsEnabled;
@@ -34,13 +33,13 @@ namespace SelsaTor.ViewModels
 
         #region Properties
 
-        public bool IsRenewPolicyEnabled { get; set; }
+        public bool IsRenewPolicyEnabled { get => _isRenewPolicyEnabled; set => SetProperty(ref _isRenewPolicyEnabled, value); }
 
-        public bool IsMonthlyPaymentEnabled { get; set; }
+        public bool IsMonthlyPaymentEnabled { get => _isMonthlyPaymentEnabled; set => SetProperty(ref _isMonthlyPaymentEnabled, value); }
 
-        public bool IsPreviouslyReportedClaimsEnabled { get; set; }
+        public bool IsPreviouslyReportedClaimsEnabled { get => _isPreviouslyReportedClaimsEnabled; set => SetProperty(ref _isPreviouslyReportedClaimsEnabled, value); }
 
-        public double MenuItemHeight { get; set; }
+        public double MenuItemHeight { get => _menuItemHeight; set => SetProperty(ref _menuItemHeight, value); }
 
         public Command MyIDCommand => _myIDCommand ?? (_myIDCommand = new Command(MyIDCommand_Tapped));
 
@@ -66,7 +65,6 @@ namespace SelsaTor.ViewModels
 
         public HomeViewModel()
         {
-            // The GeoLocation instance is created on the first Find Us tap and then reused.
             _geoLocation = new Lazy<GeoLocation>(() => new GeoLocation());
         }
 
@@ -77,6 +75,12 @@ namespace SelsaTor.ViewModels
         public override void OnPageAppearing()
         {
             CalculateMenuItemHeight();
+
+            // The menu service's callbacks show the flags it stores in the settings.
+            MenuService.Instance.OnMonthlyPaymentMenuStatusUpdated = () => IsMonthlyPaymentEnabled = SettingsService.Instance.IsMonthlyPaymentEnabled;
+            MenuService.Instance.OnRenewlPolicyMenuStatusUpdated = () => IsRenewPolicyEnabled = SettingsService.Instance.IsRenewPolicyEnabled;
+            MenuService.Instance.OnPreviousClaimsMenuStatusUpdated = () => IsPreviouslyReportedClaimsEnabled = SettingsService.Instance.IsPreviouslyReportedClaimsEnabled;
+            _ = MenuService.Instance.UpdateAllMenus();
         }
 
         #endregion
@@ -85,212 +89,62 @@ namespace SelsaTor.ViewModels
 
         /// <summary>
         /// Each appearance subscribes this instance again to the sizing message, so the height
-        /// follows the master page's content height.
+        /// follows the Home page's content height.
         /// </summary>
         private void CalculateMenuItemHeight()
         {
-            MessagingCenter.Subscribe<SelsaTorMFMaster>(this, SelsaTorMFConstants.ContentPagesSizing, (sender) =>
+            MessagingCenter.Subscribe<Home>(this, nameof(MenuItemHeight), (sender) =>
             {
-                // Each menu row takes 17% of the master content height, e.g. 700 gives 119.
+                // Each menu row takes 17% of the page's content height, e.g. 700 gives 119.
                 MenuItemHeight = sender.Content.Height * 0.17;
             });
         }
 
         private async void PreviousClaimCommand_Tapped(object parameter)
         {
-            await NavigationService.NavigateToPrevClaimsPage();
+            await NavigationService.NavigateToAsync<ReportedClaimsPage>(null);
         }
 
         private async void ManagePolicyCommand_Tapped(object parameter)
         {
-            await NavigationService.NavigateToMyPoliciesPage();
+            await NavigationService.NavigateToAsync<ManagePolicyMenu>(null);
         }
 
         private async void RenewPolicyCommand_Tapped(object parameter)
         {
-            if (_isPolicyRenewStatusFetching)
-                return;
-
-            // The name isOpen follows what the callback is given: true when the eligibility status
-            // is the true constant.
-            await GetPolicyTransactionStatus((isOpen) =>
-            {
-                if (isOpen)
-                {
-                    // This branch navigates when NetworkCheck returns true and starts a
-                    // transaction when it returns false; the second branch below also navigates
-                    // only when it returns true.
-                    if (NetworkCheck())
-                    {
-                        NavigationService.NavigateToMyPoliciesPage(hideBackButton: false);
-                        return;
-                    }
-
-                    // The StartNewTransaction result decides whether an existing transaction can
-                    // be continued; a data platform error goes to the shared handler instead.
-                    DoAuthenticatedAction(ServiceType.StartNewTransaction, async (serviceResponse) =>
-                    {
-                        if (serviceResponse is DataPlatformExceptionResponse<StartTransactionResponse> dataPlatformErrorResponse)
-                        {
-                            HandleTransactionException(dataPlatformErrorResponse);
-                            return;
-                        }
-
-                        var startTransactionResponse = serviceResponse as AzureApiResponse<StartTransactionResponse>;
-                        // A response without a transaction id cannot be continued, so a generic
-                        // error is shown.
-                        if (startTransactionResponse?.ResponseObject == null || string.IsNullOrEmpty(startTransactionResponse.ResponseObject.TransID))
-                        {
-                            await PopupNavigation.PushAsync(ControlsFactory.GetSimpleAlert(AppResources.AnErrorOccurred, AppResources.NoTransactionData));
-                            return;
-                        }
-
-                        // Continuing only happens if the user accepts the alert, which sets
-                        // AppData.IsContinueTransaction before opening the policies page.
-                        PopupNavigation.PushAsync(ControlsFactory.GetAlert(AppResources.ExistingTransaction, AppResources.ExistingTransactionRequest,
-                            () =>
-                            {
-                                AppData.IsContinueTransaction = true;
-                                NavigationService.NavigateToMyPoliciesPage(hideBackButton: false);
-                            }));
-                    });
-                }
-                else if (NetworkCheck())
-                {
-                    NavigationService.NavigateToMyPoliciesPage(hideBackButton: false);
-                }
-            });
+            await NavigationService.NavigateToAsync<RenewPolicy>(null);
         }
 
         private async void ReportClaimCommand_Tapped(object parameter)
         {
-            await NavigationService.NavigateToReportClaimWizardDetailsPage();
+            await NavigationService.NavigateToAsync<ReportClaim>(null);
         }
     
         private async void MyIDCommand_Tapped(object parameter)
         {
-            // On iOS the Wallet pass is tried first; if it opens the method returns, and if
-            // opening throws, the error is tracked and the in-app licence page is shown instead.
-            if (Device.RuntimePlatform == Device.iOS)
-            {
-                try
-                {
-                    await Launcher.OpenAsync(new Uri(WalletLogic.GetApplePassPath("MySelsaTor.pkpass")));
-                    return;
-                }
-                catch (Exception ex)
-                {
-                    ex.TrackError();
-                }
-            }
-
-            await NavigationService.NavigateToMyLicensePage();
+            await NavigationService.NavigateToAsync<MyIdCard>(null);
         }
 
         private async void MonthlyPaymentCommand_Tapped(object parameter)
         {       
-            await NavigationService.NavigateToAttachStatementPage();       
+            await NavigationService.NavigateToAsync<MakeMonthlyPayment>(null);
         }
 
         private async void PolicyDocCommand_Tapped(object parameter)
         {
-            await NavigationService.NavigateToMyPoliciesPage(hideBackButton: false);
+            await NavigationService.NavigateToAsync<MyIdCard>(null);
         }
 
         private async void ContactUsCommand_Tapped(object parameter)
         {
-            await NavigationService.NavigateToContactUsPage();
+            await NavigationService.NavigateToAsync<ContactUs>(null);
         }
 
-        /// <summary>
-        /// IsBusy stays true until one of the two callbacks runs; only the success callback
-        /// navigates, and after a failure the page stays put once the error is tracked.
-        /// </summary>
-        private void FindUsComandAsyncTapped(object parameter)
+        private async void FindUsComandAsyncTapped(object parameter)
         {
             IsBusy = true;
-
-            _geoLocation.Value.FindNearestWorkshopGeoCoord((error, address, branchName, branchAddress) =>
-            {
-                NavigationService.NavigateToFindUsPage(error, address, branchName, branchAddress);
-                IsBusy = false;
-            },
-            (exception) =>
-            {
-                exception.TrackError();
-                IsBusy = false;
-            });
-        }
-
-        /// <summary>
-        /// The callback gets true when the first eligibility item's status equals
-        /// SelsaTorMFConstants.True and false when it equals SelsaTorMFConstants.False, there is no
-        /// network, or an exception is thrown. On an authentication error, a data platform error, a
-        /// null item list or any other status it is never called.
-        /// </summary>
-        private async Task GetPolicyTransactionStatus(Action<bool> isClosed)
-        {
-            try
-            {
-                // Without a callback there is nothing to report, so no request is made.
-                if (isClosed == null)
-                    return;
-
-                // Offline the callback gets false at once and no request is sent.
-                if (!NetworkCheck())
-                {
-                    isClosed(false);
-                    return;
-                }
-
-                _isPolicyRenewStatusFetching = true;
-
-                var serviceResponse = await AzureApi.GetRenewalEligibilityStatusAsync(AppData.AppUser.IdToken, AppData.AppUser.BrokerID);
-
-                // An expired or rejected token logs the user out so the session can be restored,
-                // and the callback is skipped.
-                if (serviceResponse is AuthenticationExceptionResponse)
-                {
-                    MasterPage?.LogOut(ProgressModalDisplayType.RestoreUser);
-                    return;
-                }
-
-                if (serviceResponse is DataPlatformExceptionResponse<RenewalEligibilityResponse> dataPlatformResponse)
-                {
-                    HandleTransactionException(dataPlatformResponse);
-                    return;
-                }
-                else
-                {
-                    var response = (serviceResponse as AzureApiResponse<RenewalEligibilityResponse>)?.ResponseObject;
-
-                    // Only the first item decides the outcome; an empty list or a null Status
-                    // reaches the catch block and reports false.
-                    if (response.RenewalEligibilityResponseItems == null)
-                    {
-                        PopupNavigation.PushAsync(ControlsFactory.GetSimpleAlert(AppResources.AnErrorOccurred, AppResources.AnErrorOccurredStatusErrorOccurr));
-                        return;
-                    }
-                    else if (response.RenewalEligibilityResponseItems[0].Status.Equals(SelsaTorMFConstants.True))
-                    {
-                        _isPolicyRenewStatusFetching = false;
-                        isClosed(true);
-                    }
-                    else if (response.RenewalEligibilityResponseItems[0].Status.Equals(SelsaTorMFConstants.False))
-                        isClosed(false);
-                }
-            }
-            catch (Exception ex)
-            {
-                ex.TrackError();
-                isClosed(false);
-            }
-            finally
-            {
-                // Runs on every exit path, including the early returns, so renewal can be tapped
-                // again.
-                _isPolicyRenewStatusFetching = false;
-            }
+            await NavigationService.NavigateToAsync<FindALocation>(null);
+            IsBusy = false;
         }
 
         #endregion

@@ -99,7 +99,8 @@ namespace SelsaTor.ViewModels
         {
             if (_policeResponseOptions != null)
                 return;
-            PoliceResponseOptions = new ObservableCollection<PickerItem>();
+            _policeResponseOptions = new ObservableCollection<PickerItem>();
+            OnPropertyChanged(nameof(PoliceResponseOptions));
             _policeResponseOptionKeys = new List<string>();
 
             foreach (var item in LocalData.PoliceResponseOptions)
@@ -112,17 +113,20 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// Copies the stored report into the form; a stored date or time counts as picked.
+        /// Copies the stored report into the fields and tells the form; a stored date or time
+        /// counts as picked.
         /// </summary>
         public void Load(IncidentReport incidentReport)
         {
-            HasPoliceResponded = incidentReport.HasPoliceResponded;
-            RespondedPoliceDepartment = incidentReport.RespondedPoliceDepartment;
-            PoliceReportNumber = incidentReport.PoliceReportNumber;
-            IncidentSpotDescription = incidentReport.IncidentSpotDescription;
-            IncidentDescription = incidentReport.IncidentDescription;
-            IncidentDate = incidentReport.IncidentDate;
-            IncidentTime = incidentReport.IncidentTime;
+            _hasPoliceResponded = incidentReport.HasPoliceResponded;
+            _respondedPoliceDepartment = incidentReport.RespondedPoliceDepartment;
+            _policeReportNumber = incidentReport.PoliceReportNumber;
+            _incidentSpotDescription = incidentReport.IncidentSpotDescription;
+            _incidentDescription = incidentReport.IncidentDescription;
+            _incidentDate = incidentReport.IncidentDate;
+            _incidentTime = incidentReport.IncidentTime;
+            foreach (var name in new[] { nameof(HasPoliceResponded), nameof(RespondedPoliceDepartment), nameof(PoliceReportNumber), nameof(IncidentSpotDescription), nameof(IncidentDescription), nameof(IncidentDate), nameof(IncidentTime) })
+                OnPropertyChanged(name);
             HasPickedIncidentDate = incidentReport.IncidentDate != default(DateTime);
             HasPickedIncidentTime = incidentReport.IncidentTime != default(TimeSpan);
         }
@@ -181,7 +185,7 @@ namespace SelsaTor.ViewModels
 
             // An unpicked time is sent as the default TimeSpan rather than whatever the picker
             // last held.
-            Submitted?.Invoke(new IncidentReport
+            Submitted(new IncidentReport
             {
                 HasPoliceResponded = _hasPoliceResponded,
                 RespondedPoliceDepartment = _respondedPoliceDepartment,

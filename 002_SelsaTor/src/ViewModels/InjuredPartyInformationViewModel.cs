@@ -97,10 +97,10 @@ namespace SelsaTor.ViewModels
         /// </summary>
         private void Handle_ResetContacts()
         {
-            IsContactsRefreshing = true;
+            _isContactsRefreshing = true;
             _contactInfoViewModels.Clear();
             Handle_AddContact();
-            IsContactsRefreshing = false;
+            _isContactsRefreshing = false;
         }
 
         /// <summary>
@@ -110,7 +110,8 @@ namespace SelsaTor.ViewModels
         /// </summary>
         public void Load(InjuredPartyInformation injuredPartyInformation, Action onComplete)
         {
-            HasInjuredParties = injuredPartyInformation.HasInjuredParties;
+            _hasInjuredParties = injuredPartyInformation.HasInjuredParties;
+            OnPropertyChanged(nameof(HasInjuredParties));
 
             if (injuredPartyInformation.Contacts == null || injuredPartyInformation.Contacts.Count == 0)
             {
@@ -118,7 +119,7 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            IsContactsRefreshing = true;
+            _isContactsRefreshing = true;
             _contactInfoViewModels.Clear();
 
             foreach (var item in injuredPartyInformation.Contacts)
@@ -135,7 +136,7 @@ namespace SelsaTor.ViewModels
                 contactInfoViewModel.Zip = item.Zip;
             }
 
-            IsContactsRefreshing = false;
+            _isContactsRefreshing = false;
             onComplete?.Invoke();
         }
 
@@ -150,7 +151,7 @@ namespace SelsaTor.ViewModels
             _contactInfoViewModels[contactIndex].OnPageDisappearing();
 
             _contactInfoViewModels.RemoveAt(contactIndex);
-            IsContactsRefreshing = true;
+            _isContactsRefreshing = true;
 
             var index = 0;
             foreach (var item in _contactInfoViewModels)
@@ -159,14 +160,14 @@ namespace SelsaTor.ViewModels
                 index++;
             }
 
-            IsContactsRefreshing = false;
+            _isContactsRefreshing = false;
         }
 
-        private async void Handle_AddContact()
+        private void Handle_AddContact()
         {
             if (_contactInfoViewModels.Count >= Constants.MAX_INJURED_PARTIES)
             {
-                await NavigationService.ShowMessage(AppResources.ReportClaimStep6Heading, AppResources.MaximumInjuredPartyLimit);
+                NavigationService.ShowMessage(AppResources.ReportClaimStep6Heading, AppResources.MaximumInjuredPartyLimit);
                 return;
             }
 
@@ -221,7 +222,7 @@ namespace SelsaTor.ViewModels
             }
 
             // The contacts are sent only for Yes (0).
-            Submitted?.Invoke(new InjuredPartyInformation
+            Submitted(new InjuredPartyInformation
             {
                 HasInjuredParties = _hasInjuredParties,
                 Contacts = _hasInjuredParties != 0 ? new List<ContactInfo>() : _contactInfoViewModels.Select(c => c.ToContactInfo()).ToList()

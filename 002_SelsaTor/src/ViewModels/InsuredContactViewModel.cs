@@ -32,8 +32,8 @@ namespace SelsaTor.ViewModels
         private string _vehicleInfo;
         private string _vehicleTitle;
         private ContactInfo _otherDriverContact;
-        private ContactInfoViewModel _policyContactInfoViewModel = new ContactInfoViewModel { IsNameMandatory = true };
-        private ContactInfoViewModel _otherDriverContactInfoViewModel = new ContactInfoViewModel { IsNameMandatory = true };
+        private ContactInfoViewModel _policyContactInfoViewModel;
+        private ContactInfoViewModel _otherDriverContactInfoViewModel;
         private ObservableCollection<DriverInfo> _includedDrivers;
         private ObservableCollection<InsuredVehicleInfo> _selsaTorVehicles;
         private ObservableCollection<ContactInfoViewModel> _passengerContactInfoViewModels;
@@ -46,6 +46,8 @@ namespace SelsaTor.ViewModels
         public InsuredContactViewModel()
         {
             IsValidated = false;
+            PolicyContactInfoViewModel = new ContactInfoViewModel { IsNameMandatory = true };
+            OtherDriverContactInfoViewModel = new ContactInfoViewModel { IsNameMandatory = true };
             IncludedDrivers = new ObservableCollection<DriverInfo>();
             PassengerContactInfoViewModels = new ObservableCollection<ContactInfoViewModel>();
             SelsaTorVehicles = new ObservableCollection<InsuredVehicleInfo>();
@@ -82,11 +84,11 @@ namespace SelsaTor.ViewModels
             });
 
             //add passenger event
-            _addPassenger = new Command(async () =>
+            _addPassenger = new Command(() =>
             {
                 if (_passengerContactInfoViewModels.Count >= Constants.MAX_PASSENGERS)
                 {
-                    await NavigationService.ShowMessage(AppResources.ReportClaimStep3Heading, AppResources.MaximumPassengerLimit);
+                    NavigationService.ShowMessage(AppResources.ReportClaimStep3Heading, AppResources.MaximumPassengerLimit);
                     return;
                 }
                 _passengerContactInfoViewModels.Add(NewPassenger(_passengerContactInfoViewModels.Count));
@@ -241,7 +243,7 @@ namespace SelsaTor.ViewModels
                 OtherDriverContactInfoViewModel = new ContactInfoViewModel { IsNameMandatory = true };
 
             IsOtherDriver = driverID == default(int);
-            ShowOtherDriverContact = _isOtherDriver || _includedDrivers.Count(item => item.ID > 0) < 1;
+            ShowOtherDriverContact = _isOtherDriver || _includedDrivers.Count < 1;
 
             DriverInfo selectedDriver = _includedDrivers.FirstOrDefault(item => item.ID == driverID);
             _selectedDriverID = selectedDriver?.ID ?? 0;
@@ -259,8 +261,9 @@ namespace SelsaTor.ViewModels
         {
             // Replaces the form with a copy of the chosen driver's data, discarding anything typed
             // for another driver.
-            OtherDriverContactInfoViewModel = ContactInfoViewModel.FromContactInfo(_includedDrivers.FirstOrDefault(driver => driver.ID == driverID).AsContactInfo());
+            _otherDriverContactInfoViewModel = ContactInfoViewModel.FromContactInfo(_includedDrivers.FirstOrDefault(driver => driver.ID == driverID).AsContactInfo());
             _otherDriverContactInfoViewModel.IsNameMandatory = true;
+            OnPropertyChanged(nameof(OtherDriverContactInfoViewModel));
         }
 
         private void Handle_DeletePassenger(int passengerIndex)
@@ -289,6 +292,8 @@ namespace SelsaTor.ViewModels
         //contact data validation
         public async Task<bool> ValidateOnSubmit()
         {
+            bool isValid = true;
+
             //Vehicle
             if (string.IsNullOrEmpty(_vehicleInfo))
             {
@@ -297,23 +302,48 @@ namespace SelsaTor.ViewModels
                 return false;
             }
 
-            //Policy-Owner/Insured, the driver, then the passengers; stops at the first bad contact
-            //so focus lands on a single entry.
-            var contacts = new List<ContactInfoViewModel> { _policyContactInfoViewModel, _otherDriverContactInfoViewModel };
-            contacts.AddRange(_passengerContactInfoViewModels);
-            foreach (var contact in contacts)
+            //Policy-Owner/Insured
+            await _policyContactInfoViewModel.SetErrorIfAny();
+            if (_policyContactInfoViewModel.ErrorField != ContactField.None)
             {
-                await contact.SetErrorIfAny();
-                if (contact.ErrorField != ContactField.None)
+                _policyContactInfoViewModel.Focus(_policyContactInfoViewModel.ErrorField);
+                await NavigationService.ShowMessage(AppResources.ReportClaimStep3Heading, _policyContactInfoViewModel.ValidationMessage);
+                isValid = false;
+            }
+
+            //Includeded Driver: a policy driver's contact comes from the policy
+            if (isValid && _showOtherDriverContact)
+            {
+                await _otherDriverContactInfoViewModel.SetErrorIfAny();
+                if (_otherDriverContactInfoViewModel.ErrorField != ContactField.None)
                 {
-                    //focus on element
-                    contact.Focus(contact.ErrorField);
-                    await NavigationService.ShowMessage(AppResources.ReportClaimStep3Heading, contact == _otherDriverContactInfoViewModel && string.IsNullOrWhiteSpace(contact.Name) ? AppResources.MandatorySelsaTorSelectInsuredDriverValidation : contact.ValidationMessage);
-                    return false;
+                    _otherDriverContactInfoViewModel.Focus(_otherDriverContactInfoViewModel.ErrorField);
+                    await NavigationService.ShowMessage(AppResources.ReportClaimStep3Heading, string.IsNullOrWhiteSpace(_otherDriverContactInfoViewModel.Name) ? AppResources.MandatorySelsaTorSelectInsuredDriverValidation : _otherDriverContactInfoViewModel.ValidationMessage);
+                    isValid = false;
                 }
             }
 
-            return true;
+            //Passengers
+            if (isValid && _passengerContactInfoViewModels.Count > 0)
+            {
+                foreach (var passenger in _passengerContactInfoViewModels)
+                {
+                    await passenger.SetErrorIfAny();
+
+                    if (passenger.ErrorField != ContactField.None)
+                    {
+                        //focus on element
+                        passenger.Focus(passenger.ErrorField);
+                        await NavigationService.ShowMessage(AppResources.ReportClaimStep3Heading, passenger.ValidationMessage);
+
+                        isValid = false;
+                        // Stops at the first bad passenger so focus lands on a single entry.
+                        break;
+                    }
+                }
+            }
+
+            return isValid;
         }
 
 

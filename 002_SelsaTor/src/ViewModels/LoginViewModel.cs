@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using SelsaTor.Services;
 using SelsaTor.Common;
 using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Responses;
@@ -211,8 +212,8 @@ namespace SelsaTor.ViewModels
             }
 
             // These preferences are written only once all three fields are non-empty. They are
-            // saved before authentication, so they stay stored even if Authenticate fails; email
-            // and ZIP are kept only for a user who asked to be remembered.
+            // saved before authentication, so they stay stored even if Authenticate fails.
+            // Email and ZIP are kept only for a user who asked to be remembered.
             SettingsService.Instance.RememberedUser = _shouldRememberUser ? _email : null;
             SettingsService.Instance.ShouldRememberUser = _shouldRememberUser;
             SettingsService.Instance.RememberedZip = _shouldRememberUser ? _zip : null;

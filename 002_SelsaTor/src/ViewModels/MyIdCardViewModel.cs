@@ -10,6 +10,8 @@ using System.IO;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using SelsaTor.Services.Interfaces;
+using Plugin.Permissions;
+using Plugin.Permissions.Abstractions;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
 
@@ -156,8 +158,8 @@ namespace SelsaTor.ViewModels
         {
             IsBusy = true;
             await DownloadDocument(document);
-            // The PDF page opens whatever file folderPath points to after the download, so
-            // DownloadDocument must leave the file path in folderPath.
+            // Opens whatever file folderPath points to after the download, so DownloadDocument
+            // must leave the file path in folderPath.
             SettingsService.Instance.OpenPDFPath = folderPath;
             await NavigationService.NavigateToAsync<OpenDocumentWebView>(null);
             IsBusy = false;
@@ -170,7 +172,8 @@ namespace SelsaTor.ViewModels
             await DownloadDocument(document);
             // The attachment comes from the same folderPath written by DownloadDocument.
             List<EmailAttachment> attachments = new List<EmailAttachment> { new EmailAttachment(folderPath) };
-            // Subject, body and recipient are empty; the user picks the recipient in the composer.
+            // Subject and body are empty; only the attachment carries content.
+            // There is no recipient; the user picks one in the composer.
             EmailMessage message = new EmailMessage(string.Empty, string.Empty) { Attachments = attachments };
             await Email.ComposeAsync(message);
             IsBusy = false;
@@ -233,7 +236,7 @@ namespace SelsaTor.ViewModels
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void FetchDocumentsResponse(ServiceResponse<Documents> serviceResponse)
         {
-            if (!serviceResponse.HasReturnError)
+            if (serviceResponse.Success)
             {
                 LoadDocumentsCollectionFromData(serviceResponse.ResponseData.Table);
 

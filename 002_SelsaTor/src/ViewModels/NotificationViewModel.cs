@@ -5,10 +5,12 @@ using System.Threading.Tasks;
 
 using Rg.Plugins.Popup.Services;
 using SelsaTor.Common;
+using SelsaTor.Services;
 using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.LocalStorage;
 using SelsaTor.Services.Responses.Models;
 using SelsaTor.Views;
+using Xamarin.Essentials;
 using Xamarin.Forms;
 
 namespace SelsaTor.ViewModels
@@ -80,8 +82,8 @@ namespace SelsaTor.ViewModels
         #region Methods
 
         /// <summary>
-        /// Loads notifications from the server into the settings and the local store and refreshes
-        /// the view; IsBusy is cleared on every response, success or not.
+        /// Loads notifications into app settings and refreshes the view; IsBusy is cleared on every
+        /// response, success or not. The local store keeps them too.
         /// </summary>
         public void LoadNotifications()
         {
@@ -91,7 +93,7 @@ namespace SelsaTor.ViewModels
                         .GetNotifications(
                             async serviceResponse =>
                             {
-                                if (!serviceResponse.HasReturnError)
+                                if (serviceResponse.IsSucceed)
                                 {
                                     ViewModelUtils.StoreNotifications(serviceResponse.ResponseData.Notifications);
 
@@ -124,8 +126,8 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// Asks first, then deletes on the server and in the local store, removes it from the list
-        /// and recomputes the unread badge.
+        /// Asks first, then deletes on the server and in the local store and removes it from the list,
+        /// then recomputes the unread badge from it.
         /// </summary>
         async void Handle_Delete(Notification notification)
         {
@@ -139,7 +141,7 @@ namespace SelsaTor.ViewModels
                         .UpdateNotificationStatus(notification.ID, true, true, true,
                                             async serviceResponse =>
                                             {
-                                                if (!serviceResponse.HasReturnError)
+                                                if (serviceResponse.IsSucceed)
                                                 {
                                                     DataStorageService.Instance.UpdateNotificationStatus(notification.ID, true, true, true);
                                                     SettingsService.Instance.Notifications?.Remove(notification);
@@ -182,11 +184,11 @@ namespace SelsaTor.ViewModels
                                               notification.IsShowPopup =
                                               IsBusy = false;
 
-                                              if (!serviceResponse.HasReturnError)
+                                              if (serviceResponse.IsSucceed)
                                               {
-                                                  // Only an unread notification triggers a list
-                                                  // refresh; one already read skips straight to the
-                                                  // details.
+                                                  // Only an unread, unopened notification triggers a
+                                                  // list refresh; one already read skips straight to
+                                                  // navigation.
                                                   if (notification.OpenedOn == default(DateTime))
                                                   {
                                                       // Marked read before the list is replaced, so the
@@ -202,7 +204,7 @@ namespace SelsaTor.ViewModels
                                                                       .GetNotifications(
                                                                           async notificationsResponse =>
                                                                           {
-                                                                              if (!notificationsResponse.HasReturnError)
+                                                                              if (notificationsResponse.IsSucceed)
                                                                               {
                                                                                   ViewModelUtils.StoreNotifications(notificationsResponse.ResponseData.Notifications);
                                                                               }
@@ -211,8 +213,10 @@ namespace SelsaTor.ViewModels
                                                                       });
                                                   }
 
-                                                  // The details open straight after the refresh is
-                                                  // started, not after it completes.
+                                                  // Navigation runs straight after the refresh is
+                                                  // started, not after it completes, so the target
+                                                  // page can open before the list shows the item as
+                                                  // read.
                                                   await PopupNavigation.Instance.PushAsync(new NotificationDetailsPopup(notification.Subject,
                                                                                                                         notification.Body,
                                                                                                                         async () => await RefreshAsync()));

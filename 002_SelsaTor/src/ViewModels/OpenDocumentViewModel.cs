@@ -4,6 +4,7 @@ using System.Linq;
 using Plugin.Media;
 using Plugin.Media.Abstractions;
 using SelsaTor.Models;
+using SelsaTor.Services;
 using SelsaTor.Services.ApplicationServices;
 using Xamarin.Forms;
 

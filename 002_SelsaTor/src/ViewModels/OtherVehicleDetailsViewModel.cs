@@ -248,17 +248,43 @@ namespace SelsaTor.ViewModels
         #region Methods
 
         /// <summary>
-        /// Fills the form from saved details through the properties, so the form shows them.
+        /// Fills the form from saved details, writing backing fields directly and then raising
+        /// their property changes, so the form shows them.
         /// </summary>
         public void Load(OtherVehicleDetails otherVehicleDetails)
         {
+            _isDriverOwnerYes = false;
+            _isDriverOwnerNo = false;
+            _isDriverOwnerUnknown = false;
+
+            _isDriverOwner = otherVehicleDetails.IsDriverOwner;
+
             // IsDriverOwner codes: 1 yes, 0 no, 3 unknown. Any other value leaves all three radio
-            // flags false while IsDriverOwner still keeps the raw code.
-            Handle_CheckDriverOwner((short)otherVehicleDetails.IsDriverOwner);
-            IsDriverOwner = otherVehicleDetails.IsDriverOwner;
+            // flags false while _isDriverOwner still keeps the raw code.
+            switch (otherVehicleDetails.IsDriverOwner)
+            {
+                case 1:
+                    {
+                        _isDriverOwnerYes = true;
+                        break;
+                    }
+                case 0:
+                    {
+                        _isDriverOwnerNo = true;
+                        break;
+                    }
+                case 3:
+                    {
+                        _isDriverOwnerUnknown = true;
+                        break;
+                    }
+            }
+            OnDriverOwnerChanged();
 
             OtherVehicleInfo = otherVehicleDetails.OtherVehicleInfo;
 
+            // Driver is dereferenced without a null check, so the saved details must always carry
+            // a Driver.
             DriverContactInfoViewModel = ContactInfoViewModel.FromContactInfo(otherVehicleDetails.DriverContact);
 
             if (otherVehicleDetails.OwnerContact == null)
@@ -277,7 +303,8 @@ namespace SelsaTor.ViewModels
             // passengers below are indexed from 0.
             if (otherVehicleDetails.Passengers == null)
             {
-                var empytOwnerContactInfoViewModel = NewPassenger();
+                var empytOwnerContactInfoViewModel = new ContactInfoViewModel();
+                SetUpPassenger(empytOwnerContactInfoViewModel);
                 empytOwnerContactInfoViewModel.ID = 1;
 
                 _passengerContactInfoViewModels.Add(empytOwnerContactInfoViewModel);
@@ -290,7 +317,8 @@ namespace SelsaTor.ViewModels
                      i < passengersCount;
                      i++)
                 {
-                    var passengerContactInfoViewModel = NewPassenger();
+                    var passengerContactInfoViewModel = new ContactInfoViewModel();
+                    SetUpPassenger(passengerContactInfoViewModel);
 
                     passengerContactInfoViewModel.ID = i;
                     // ElementAtOrDefault within the Count bound never yields default, but a null
@@ -315,31 +343,40 @@ namespace SelsaTor.ViewModels
         /// </summary>
         void Handle_CheckDriverOwner(short isOwner)
         {
-            IsDriverOwnerYes = false;
-            IsDriverOwnerNo = false;
-            IsDriverOwnerUnknown = false;
-            IsDriverOwner = isOwner;
+            _isDriverOwnerYes = false;
+            _isDriverOwnerNo = false;
+            _isDriverOwnerUnknown = false;
+            _isDriverOwner = isOwner;
             _ownerContactInfoViewModel.IsNameMandatory = isOwner == 0;
 
             switch (isOwner)
             {
                 case 1:
                     {
-                        IsDriverOwnerYes = true;
+                        _isDriverOwnerYes = true;
                         break;
                     }
                 case 0:
                     {
-                        IsDriverOwnerNo = true;
+                        _isDriverOwnerNo = true;
                         OwnerSelected?.Invoke();
                         break;
                     }
                 case 3:
                     {
-                        IsDriverOwnerUnknown = true;
+                        _isDriverOwnerUnknown = true;
                         break;
                     }
             }
+            OnDriverOwnerChanged();
+        }
+
+        void OnDriverOwnerChanged()
+        {
+            OnPropertyChanged(nameof(IsDriverOwner));
+            OnPropertyChanged(nameof(IsDriverOwnerYes));
+            OnPropertyChanged(nameof(IsDriverOwnerNo));
+            OnPropertyChanged(nameof(IsDriverOwnerUnknown));
         }
 
         /// <summary>
@@ -483,7 +520,8 @@ namespace SelsaTor.ViewModels
                             0 :
                             _passengerContactInfoViewModels.Max(n => n.ID);
 
-            var empytOwnerContactInfoViewModel = NewPassenger();
+            var empytOwnerContactInfoViewModel = new ContactInfoViewModel();
+            SetUpPassenger(empytOwnerContactInfoViewModel);
             empytOwnerContactInfoViewModel.ID = lastIndex + 1;
 
             _passengerContactInfoViewModels.Add(empytOwnerContactInfoViewModel);
@@ -492,15 +530,12 @@ namespace SelsaTor.ViewModels
             IsPassengersRefreshing = false;
         }
 
-        ContactInfoViewModel NewPassenger()
+        void SetUpPassenger(ContactInfoViewModel passengerContactInfoViewModel)
         {
-            return new ContactInfoViewModel
-            {
-                DisplayHeadingFormat = AppResources.PassengerContactHeadingFormat,
-                ShowHeading = true,
-                CanDelete = true,
-                OnDelete = Handle_DeletePassenger
-            };
+            passengerContactInfoViewModel.DisplayHeadingFormat = AppResources.PassengerContactHeadingFormat;
+            passengerContactInfoViewModel.ShowHeading = true;
+            passengerContactInfoViewModel.CanDelete = true;
+            passengerContactInfoViewModel.OnDelete = Handle_DeletePassenger;
         }
 
         void Handle_DriverOwnerChecked(short isOwner)

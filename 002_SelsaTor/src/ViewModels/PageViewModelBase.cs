@@ -69,6 +69,35 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
+        /// The view models' other names for the members above: SetNameOf and SetValue are
+        /// SetProperty, RaisePropertyChanged and NotifyPropertyChanged are OnPropertyChanged,
+        /// IndicatorVisible is IsBusy and PageTitle is Title.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected bool SetNameOf<T>(ref T backingStore, T value, [CallerMemberName] string propertyName = null) => SetProperty(ref backingStore, value, propertyName);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected bool SetValue<T>(ref T backingStore, T value, [CallerMemberName] string propertyName = null) => SetProperty(ref backingStore, value, propertyName);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void RaisePropertyChanged([CallerMemberName] string propertyName = null) => OnPropertyChanged(propertyName);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void NotifyPropertyChanged([CallerMemberName] string propertyName = null) => OnPropertyChanged(propertyName);
+
+        public bool IndicatorVisible
+        {
+            get => IsBusy;
+            set => IsBusy = value;
+        }
+
+        public string PageTitle
+        {
+            get => Title;
+            set => Title = value;
+        }
+
+        /// <summary>
         /// The name the page is logged under.
         /// </summary>
         public virtual string DisplayName => GetType().Name;

@@ -566,7 +566,7 @@ namespace SelsaTor.ViewModels
             // any other value means it ends or submits the current step.
             if (_viewMode == 0)
             {
-                await LoadStartMessageBox();
+                LoadStartMessageBox();
             }
             else
             {
@@ -612,6 +612,17 @@ namespace SelsaTor.ViewModels
             {
                 return _payOnSpecificDayCommand ?? (_payOnSpecificDayCommand = new Command(async () =>
                 {
+                    // Ticked already: paying on a day is turned off once the user confirms.
+                    if (_payOnSpecificDayChecked)
+                    {
+                        if (await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, AppResources.ConfirmNotPayingOnSpecificDay, AppResources.YesOption, AppResources.NoOption))
+                        {
+                            PayOnSpecificDayChecked = false;
+                            await UpdatePaymentOptionOnSpecificDateOptionAsync();
+                        }
+                        return;
+                    }
+
                     // An action sheet of the days 1 to 31 stands in for the due-day popup: the day
                     // chosen is kept and paying on it is turned on; cancelling changes nothing.
                     var day = await NavigationService.ShowMessage(AppResources.MakePaymentOnSpecificDay, AppResources.CancelText, null, Enumerable.Range(1, 31).Select(d => d.ToString(CultureInfo.InvariantCulture)).ToArray());
@@ -825,7 +836,7 @@ namespace SelsaTor.ViewModels
             SettingsService.Instance.NearestOfficePhoneNumber = office.PhoneNumber;
         }
 
-        private async Task LoadStartMessageBox()
+        private async void LoadStartMessageBox()
         {
             // The busy state shown by StartOrEndRenewal is cleared here, just before the
             // confirmation appears, so the confirmation is not covered.
@@ -951,12 +962,12 @@ namespace SelsaTor.ViewModels
             var response = await Request<ServiceResponseBase>((apiKey, deviceKey, policyGUID, done) => App.AsmxManager.SetPolicyPaymentOnSpecificDateOption(apiKey, deviceKey, policyGUID, _payOnSpecificDayChecked, done));
             if (response.HasReturnError)
             {
-                PayOnSpecificDayChecked = false;
+                PayOnSpecificDayChecked = !_payOnSpecificDayChecked;
                 await NavigationService.ShowMessage(AppResources.RenewPolicyHeading, response.ReturnMessage);
                 return;
             }
 
-            PayOnSpecificDayMessage = AppResources.MakePaymentOnSpecificDay + ": " + _dueDay.ToString(CultureInfo.InvariantCulture);
+            PayOnSpecificDayMessage = _payOnSpecificDayChecked ? AppResources.MakePaymentOnSpecificDay + ": " + _dueDay.ToString(CultureInfo.InvariantCulture) : string.Empty;
         }
 
         /// <summary>
@@ -1179,8 +1190,9 @@ namespace SelsaTor.ViewModels
             }
 
             // Runs after the move to the next step finishes, and toggles the step that was just
-            // finished.
-            Handle_ExpandOrCollapse(currentStepIndex, true);
+            // finished; a step that was refused stays open.
+            if (_currentStep != currentStepIndex)
+                Handle_ExpandOrCollapse(currentStepIndex, true);
         }
 
         /// <summary>
@@ -1290,7 +1302,6 @@ namespace SelsaTor.ViewModels
             Handle_ExpandOrCollapse(RenewPolicyConstants.Step3);
 
             IsBusy = true;
-            ResetPaymentUI();
             await FetchRenewalPaymentAmountAsync();
             await FetchPaymentOptionOnSpecificDateOptionAsync();
             await FetchSavedPaymentsAsync();
@@ -1362,6 +1373,11 @@ namespace SelsaTor.ViewModels
             ShowStep2Index = false;
             ShowStep3Index = false;
             SelectedPaymentPlanIndex = -1;
+            HasCheckedPhoneNumbersChecklist = false;
+            HasCheckedVehiclesChecklist = false;
+            HasCheckedIncludedDriversChecklist = false;
+            HasCheckedExcludedDriversChecklist = false;
+            HasCheckedExcludedDriversFromSpecificVehicleChecklist = false;
 
             _isSavedAccount = false;
             _selectedSavedPaymentID = null;

@@ -42,7 +42,7 @@ namespace SelsaTor.ViewModels
                 if (this._isSubmitting != value)
                 {
                     this._isSubmitting = value;
-                    this.OnPropertyChanged(nameof(this.IsSubmitting));
+                    this.NotifyPropertyChanged(nameof(this.IsSubmitting));
                 }
             }
         }
@@ -80,7 +80,7 @@ namespace SelsaTor.ViewModels
                 if(this._imageViewHeight != value)
                 {
                     this._imageViewHeight = value;
-                    this.OnPropertyChanged(nameof(this.ImageViewHeight));
+                    this.NotifyPropertyChanged(nameof(this.ImageViewHeight));
                 }
             }
         }
@@ -96,7 +96,7 @@ namespace SelsaTor.ViewModels
                 if (value != this._enableSubmit)
                 {
                     this._enableSubmit = value;
-                    this.OnPropertyChanged(nameof(this.EnableSubmit));
+                    this.NotifyPropertyChanged(nameof(this.EnableSubmit));
                 }
             }
         }
@@ -111,7 +111,7 @@ namespace SelsaTor.ViewModels
                 if (this._hasClaimTrackingInformationMessage != value)
                 {
                     this._hasClaimTrackingInformationMessage = value;
-                    this.OnPropertyChanged(nameof(this.HasClaimTrackingInformationMessage));
+                    this.NotifyPropertyChanged(nameof(this.HasClaimTrackingInformationMessage));
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace SelsaTor.ViewModels
                 if (value != this._claimNumber)
                 {
                     this._claimNumber = value;
-                    this.OnPropertyChanged(nameof(this.ClaimNumber));
+                    this.NotifyPropertyChanged(nameof(this.ClaimNumber));
                 }
             }
         }
@@ -141,7 +141,7 @@ namespace SelsaTor.ViewModels
                 if (value != this._dateOfIncident)
                 {
                     this._dateOfIncident = value;
-                    this.OnPropertyChanged(nameof(this.DateOfIncident));
+                    this.NotifyPropertyChanged(nameof(this.DateOfIncident));
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace SelsaTor.ViewModels
                 if (value != this._claimTrackingInformationMessage)
                 {
                     this._claimTrackingInformationMessage = value;
-                    this.OnPropertyChanged(nameof(this.ClaimTrackingInformationMessage));
+                    this.NotifyPropertyChanged(nameof(this.ClaimTrackingInformationMessage));
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace SelsaTor.ViewModels
                 if (value != this._createdOn)
                 {
                     this._createdOn = value;
-                    this.OnPropertyChanged(nameof(this.CreatedOn));
+                    this.NotifyPropertyChanged(nameof(this.CreatedOn));
                 }
             }
 
@@ -187,7 +187,7 @@ namespace SelsaTor.ViewModels
                 if (value != this._status)
                 {
                     this._status = value;
-                    this.OnPropertyChanged(nameof(this.Status));
+                    this.NotifyPropertyChanged(nameof(this.Status));
                 }
             }
         }
@@ -202,7 +202,7 @@ namespace SelsaTor.ViewModels
                 if (value != this._policyNumber)
                 {
                     this._policyNumber = value;
-                    this.OnPropertyChanged(nameof(this.PolicyNumber));
+                    this.NotifyPropertyChanged(nameof(this.PolicyNumber));
                 }
             }
         }
@@ -217,7 +217,7 @@ namespace SelsaTor.ViewModels
                 if (value != this._notes)
                 {
                     this._notes = value;
-                    this.OnPropertyChanged(nameof(this.Notes));
+                    this.NotifyPropertyChanged(nameof(this.Notes));
                 }
             }
         }
@@ -232,7 +232,7 @@ namespace SelsaTor.ViewModels
                 if (this._hasSelectedImage != value)
                 {
                     this._hasSelectedImage = value;
-                    this.OnPropertyChanged(nameof(this.HasSelectedImage));
+                    this.NotifyPropertyChanged(nameof(this.HasSelectedImage));
                 }
             }
         }
@@ -247,7 +247,7 @@ namespace SelsaTor.ViewModels
                 // Always notifies, even for the same instance, so that replacing the collection
                 // makes the view rebind.
                 this._selectedImages = value;
-                this.OnPropertyChanged(nameof(this.SelectedImages));
+                this.NotifyPropertyChanged(nameof(this.SelectedImages));
             }
         }
 
@@ -401,12 +401,12 @@ namespace SelsaTor.ViewModels
                         this.LoadNotes();
                         this.EnableSubmit = true;
 
-                        this.OnPropertyChanged(nameof(this.ClaimNumber));
-                        this.OnPropertyChanged(nameof(this.Status));
-                        this.OnPropertyChanged(nameof(this.PolicyNumber));
-                        this.OnPropertyChanged(nameof(this.CreatedOn));
-                        this.OnPropertyChanged(nameof(this.DateOfIncident));
-                        this.OnPropertyChanged(nameof(this.ClaimTrackingInformationMessage));
+                        this.NotifyPropertyChanged(nameof(this.ClaimNumber));
+                        this.NotifyPropertyChanged(nameof(this.Status));
+                        this.NotifyPropertyChanged(nameof(this.PolicyNumber));
+                        this.NotifyPropertyChanged(nameof(this.CreatedOn));
+                        this.NotifyPropertyChanged(nameof(this.DateOfIncident));
+                        this.NotifyPropertyChanged(nameof(this.ClaimTrackingInformationMessage));
                     }
                     else this.NavigationService.ShowMessage(AppResources.AppName, serviceReponse.ReturnMessage);
                 });

@@ -14,7 +14,8 @@ namespace SelsaTor.ViewModels
 {
 	/// <summary>
 	/// Collects the reporter's type, contact, carrier and policy data for a claim. SaveAndNext is
-	/// enabled only while GetIsFormValid holds; the contact is checked when it runs.
+	/// enabled only while GetIsFormValid holds.
+	/// The contact is checked when it runs.
 	/// </summary>
 	public class ReporterContactViewModel : PageViewModelBase
     {
@@ -29,7 +30,7 @@ namespace SelsaTor.ViewModels
         private string _claimNumber;
         private ContactInfo _insuredContact;
         private ClaimReporter _claimReporter;
-        private ContactInfoViewModel _contactDetailsViewModel = new ContactInfoViewModel { IsNameMandatory = true, IsPhoneMandatory = true };
+        private ContactInfoViewModel _contactDetailsViewModel;
         private Command _saveAndNext;
         private ObservableCollection<PickerItem> _reporters = new ObservableCollection<PickerItem>();
         private Action<ReporterContactField> _onFocus;
@@ -69,7 +70,9 @@ namespace SelsaTor.ViewModels
             {
                 // Returning on an equal value keeps a repeated picker event from clearing the
                 // contact.
-                if (_reporterType == value || value < 0)
+                if (_reporterType == value)
+                    return;
+                if (value < 0)
                     return;
 
                 _reporterType = value;
@@ -202,6 +205,7 @@ namespace SelsaTor.ViewModels
 
         public ReporterContactViewModel()
         {
+            _contactDetailsViewModel = new ContactInfoViewModel { IsNameMandatory = true, IsPhoneMandatory = true };
             LoadReporterTypes();
         }
 
@@ -307,8 +311,9 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// Each failed check moves focus to the first invalid field, tells the user, and returns
-        /// false without submitting.
+        /// Each failed check moves focus to the first invalid field and returns false without
+        /// submitting.
+        /// The user is told what is missing.
         /// </summary>
         private async Task<bool> ValidateForm()
         {

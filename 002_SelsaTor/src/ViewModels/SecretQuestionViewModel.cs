@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using SelsaTor.Common;
 using Xamarin.Forms;
 using SelsaTor.Services;
+using SelsaTor.Services.Requests;
 using Xamarin.Forms.Xaml;
 using SelsaTor.Services.Responses;
 using Xamarin.Forms.GoogleMaps;
@@ -15,8 +16,8 @@ using SelsaTor.Models;
 namespace SelsaTor.ViewModels
 {
     /// <summary>
-    /// Password recovery: the user answers two security questions. No SelsaTor operation
-    /// validates them, so nothing is sent.
+    /// Password recovery: the user answers two security questions, and the encrypted answers are
+    /// sent for validation.
     /// </summary>
     internal class SecretQuestionViewModel : PageViewModelBase
     {
@@ -37,6 +38,8 @@ namespace SelsaTor.ViewModels
 
         public SecretQuestionViewModel()
         {
+            // Login navigation stays suppressed while this recovery flow is open.
+            NavigationService.SuppressLoginNavigation = true;
         }
 
         #endregion
@@ -48,6 +51,15 @@ namespace SelsaTor.ViewModels
             get
             {
                 return _continueCommand ?? (_continueCommand = new Command(async () => await ValidateContinue()));
+            }
+        }
+
+        private Command _answer1TxtChanged;
+        public Command Answer1TxtChanged
+        {
+            get
+            {
+                return _answer1TxtChanged ?? (_answer1TxtChanged = new Command(async () => await CallApi()));
             }
         }
         #endregion
@@ -65,7 +77,9 @@ namespace SelsaTor.ViewModels
 
 
         /// <summary>
-        /// Both hints are set to the same question text.
+        /// Picking a question re-enables the previously chosen question in the list and disables
+        /// the new one, so the same question cannot be picked twice. Both hints are set to the same
+        /// question text.
         /// </summary>
         public QuestionsForgotPassword SelectedQuestion
         {
@@ -76,12 +90,37 @@ namespace SelsaTor.ViewModels
                 OnPropertyChanged();
 
                 // A null value throws here, after the change notification has already been raised.
-                _questionHint1 = _selectedQuestion.Question;
-                _questionHint2 = _selectedQuestion.Question;
+                _hint = _selectedQuestion.Hint;
+
+                if (_securityQuestionArray != null)
+                    foreach (var item in _securityQuestionArray)
+                    {
+                        if (item.Text == _questionHint1)
+                            item.IsEnabled = true;
+
+                        if (item.Text == _questionHint2)
+                            item.IsEnabled = true;
+                    }
+
+
+
+                _questionHint1 = _selectedQuestion.Text;
+                _questionHint2 = _selectedQuestion.Text;
 
 
                 QuestionHint1 = _questionHint1;
                 QuestionHint2 = _questionHint2;
+
+
+                if (_securityQuestionArray != null)
+                    foreach (var item in _securityQuestionArray)
+                    {
+                        if (item.Text == _questionHint1)
+                            item.IsEnabled = false;
+
+                        if (item.Text == _questionHint2)
+                            item.IsEnabled = false;
+                    }
             }
         }
 
@@ -138,51 +177,94 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// Both answers must be non-empty. Whitespace counts as an answer.
+        /// Both answers must be non-empty before anything is sent. Whitespace counts as an answer.
         /// </summary>
         private async Task ValidateContinue()
         {
             if (string.IsNullOrEmpty(_answer1))
             {
-                await NavigationService.ShowMessage(AppResources.AppName, AppResources.EnterBothAnswer);
+                NavigationService.ShowErrorMessage(AppResources.SecretQuestionActivity_Answer1Required);
                 return;
             }
 
             if (string.IsNullOrEmpty(_answer2))
             {
-                await NavigationService.ShowMessage(AppResources.AppName, AppResources.EnterBothAnswer);
+                NavigationService.ShowErrorMessage(AppResources.SecretQuestionActivity_Answer2Required);
                 return;
             }
+
+            await SubmitForm();
+        }
+
+        private async Task SubmitForm()
+        {
+            NavigationService.ShowActivity(string.Empty);
+
+            var request = CreateValidateForgotPasswordRequest();
+            var response = await Services.ValidateForgotPassword(request);
+            // This is async void and is not awaited, so SubmitForm finishes before the result is
+            // handled.
+            ValidateForgotPasswordAsync(response);
         }
 
         private async void ValidateForgotPasswordAsync(ServiceResponseBase ApiServiceResponse)
         {
-            switch (ApiServiceResponse.HasReturnError)
+            switch (ApiServiceResponse.Result)
             {
-                // Every branch hides the busy indicator.
-                case false:
-                    await NavigationService.GoBackAsync();
-                    IsBusy = false;
+                // Every branch hides the activity indicator that SubmitForm showed.
+                case ServiceResult.Success:
+                    NavigationService.GoBack();
+                    NavigationService.HideActivity();
+                    break;
+                case ServiceResult.InvalidPassword:
+                    System.Diagnostics.Debug.WriteLine("Error");
+                    NavigationService.ShowAlert(string.Empty, "Access Denied. Incorrect Consumer Login or Password.", AppResources.OK);
+                    NavigationService.HideActivity();
                     break;
                 default:
 
                     // This exact service message is shown as the update-required message instead
                     // of the raw text.
-                    if (string.Equals(ApiServiceResponse.ReturnMessage, "Service temporarily not available"))
-                        await NavigationService.ShowMessage(string.Empty, AppResources.AppVersionOutdated);
+                    if (string.Equals(ApiServiceResponse.Message, "Service temporarily not available"))
+                        NavigationService.ShowAlert(string.Empty, Strings.UpdateRequiredMessage, Strings.OKButtonTitle);
                     else
-                        await NavigationService.ShowMessage(string.Empty, ApiServiceResponse.ReturnMessage);
-                    IsBusy = false;
+                        NavigationService.ShowAlert(string.Empty, ApiServiceResponse.Message, Strings.OKButtonTitle);
+                    NavigationService.HideActivity();
                     break;
             }
         }
 
+        /// <summary>
+        /// The username, first answer and both question texts are encrypted. A missing company or
+        /// carrier is sent as an empty string.
+        /// </summary>
+        private ForgotPasswordRequest CreateValidateForgotPasswordRequest()
+        {
+            return new ForgotPasswordRequest
+            {
+                Username = EncryptionManager.Encrypt(UserSession.AuthenticatedUser.Username),
+                CompanyId = UserSession.SessionCompany?.id ?? string.Empty,
+                CarrierId = UserSession.SessionCompany?.carrier_id ?? string.Empty,
+                Ag = EncryptionManager.Encrypt(_answer1),
+                Data = UserSession.DataLocation,
+                SecretQuestionOne = EncryptionManager.Encrypt(_questionHint1),
+                SecretQuestionTwo = EncryptionManager.Encrypt(_questionHint2),
+            };
+        }
+
         private async Task ValidateAnswerForgotPassword(ServiceResponseBase response, object parameter)
         {
-            await NavigationService.GoBackAsync();
+            NavigationService.GoBack();
         }
 
         #endregion /Commands
+
+        private async Task CallApi()
+        {
+            var request = CreateValidateForgotPasswordRequest();
+            var response = await Services.ValidateSecurityQuestion(request);
+            ValidateAnswerForgotPassword(response, null);
+        }
 
     }
 }

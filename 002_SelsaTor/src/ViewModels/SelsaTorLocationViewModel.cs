@@ -32,7 +32,7 @@ namespace SelsaTor.ViewModels
         public List<LocationTable> Annotations
         {
             get => _annotations;
-            set => SetProperty(ref _annotations, value, "Annotations");
+            set => SetNameOf(ref _annotations, value, "Annotations");
         }
 
         public SelsaTorLocationViewModel() : base()

@@ -2,6 +2,7 @@ using SelsaTor.Common;
 using SelsaTor.Services.Interfaces;
 using SelsaTor.Services.LocalStorage;
 using SelsaTor.Models;
+using SelsaTor.Services;
 using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Responses;
 using SelsaTor.Views;
@@ -44,13 +45,13 @@ namespace SelsaTor.ViewModels
         public bool IsTouchIdEnabled
         {
             get => _isTouchIdEnabled;
-            set => SetProperty(ref _isTouchIdEnabled, value);
+            set => SetValue(ref _isTouchIdEnabled, value);
         }
        
         public bool IsFaceIdEnabled
         {
             get => _isFaceIdEnabled;
-            set => SetProperty(ref _isFaceIdEnabled, value);
+            set => SetValue(ref _isFaceIdEnabled, value);
         }
 
         private Xamarin.Forms.Command _aboutUs;
@@ -120,11 +121,12 @@ namespace SelsaTor.ViewModels
 
 			_delete = new Xamarin.Forms.Command(async () =>
 			{
-				// The user confirms first; then the account is deleted, then the session is logged
-				// out, and only then is the app sent back to the login page.
+				// The user confirms first.
 				if (!await App.Current.MainPage.DisplayAlert("", AppResources.ConfirmDeleteAccount, AppResources.YesOption, AppResources.NoOption))
 					return;
 				IsBusy = true;
+				// The account is deleted first, then the session is logged out, and only then is
+				// the app sent back to the login page.
 				await Delete_Account();
 				await LogOut();
 				Device.BeginInvokeOnMainThread(() =>
@@ -146,8 +148,8 @@ namespace SelsaTor.ViewModels
             };
             _selectedLanguage = LocalizedResources.Instance.CurrentCulture.Name == Constants.APPLANGUAGE_SPANISH_CULTURE ? Constants.APPLANGUAGE_SPANISH_NAME : Constants.APPLANGUAGE_ENGLISH_NAME;
 
-            // The switches are set from the kept Touch ID and Face ID choices once, when the view
-            // model is built. They are not refreshed when the page appears again.
+            // The switches are set from the kept Touch ID and Face ID choices once, when the view model
+            // is built. They are not refreshed when the page appears again.
             LoadBiometricSwitches();
         }
 
@@ -165,8 +167,9 @@ namespace SelsaTor.ViewModels
         private void SetLanguage()
         {
 
-            // These cases match the display names in Languages; the chosen culture is kept in the
-            // settings, set on AppResources and announced to the pages.
+            // These cases match the display names in Languages; a name that matches none of them
+            // leaves the culture unchanged, but the main tabs are still rebuilt. The chosen culture
+            // is kept in the settings, set on AppResources and announced to the pages.
             switch (_selectedLanguage)
             {
                 case Constants.APPLANGUAGE_ENGLISH_NAME:
@@ -199,9 +202,9 @@ namespace SelsaTor.ViewModels
             {
                 if (DependencyService.Get<IDeviceHelper>() != null)
                 {
-                    // The four branches compare the switch field with the kept choice. When
+                    // The four branches compare the switch field with the stored user flag. When
                     // both are off, the device confirms the owner before enabling. When both are on,
-                    // the user must confirm before disabling. If they differ, the kept choice
+                    // the user must confirm before disabling. If they differ, the stored flag
                     // decides: on is cleared without a prompt, and off is enabled
                     // once the device confirms.
                     if(_isFaceIdEnabled == false && SettingsService.Instance.FaceIdEnabled == false)
@@ -354,8 +357,8 @@ namespace SelsaTor.ViewModels
                 }
                 else
                 {
-                    // When the device offers no biometric check, only the fingerprint state is
-                    // cleared here. The face flag is left as it was.
+                    // When the device offers no biometric check, only the fingerprint state is cleared here. The
+                    // face flag is left as it was.
                     IsTouchIdEnabled = false;
                     SettingsService.Instance.TouchIdEnabled = false;
 					await App.Current.MainPage.DisplayAlert("", AppResources.NotImplemented, AppResources.OKText);
@@ -415,8 +418,8 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// When no user is signed in, both switches stay at their default of false, with no image
-        /// path set.
+        /// When no user is signed in, both switches stay at their default of false, with no image path
+        /// set.
         /// </summary>
         async void LoadBiometricSwitches()
         {
@@ -457,7 +460,8 @@ namespace SelsaTor.ViewModels
             try
             {
                 // VersionTracking.CurrentVersion reports the installed app version string from
-                // Xamarin.Essentials; Constants.AppVersion is the build number.
+                // Xamarin.Essentials.
+                // Constants.AppVersion is the build number.
                 var AppVersion = VersionTracking.CurrentVersion + " (" + Constants.AppVersion + ")";
                 await App.Current.MainPage.DisplayAlert(AppResources.VersionLabel, AppVersion, AppResources.OKText);
             }
@@ -475,7 +479,7 @@ namespace SelsaTor.ViewModels
             // kept on the device for this user.
             async void MyLogOutMethodResponse(ServiceResponseBase ApiServiceResponse)
             {
-                if (!ApiServiceResponse.HasReturnError)
+                if (ApiServiceResponse.Success)
                 {
                     try
                     {
@@ -501,8 +505,8 @@ namespace SelsaTor.ViewModels
                 hasReceivedResponse.SetResult(!ApiServiceResponse.HasReturnError);
             }
 
-            // The keys are read before the response arrives, while the session is still
-            // populated.
+            // The keys are read before the response arrives, while the session is
+            // still populated.
             App.AsmxManager.DeleteLoginCredentialKey(
                 SettingsService.Instance.ApiAuthenticateKey,
                 SettingsService.Instance.LoginAuthenticateKey,
@@ -523,7 +527,7 @@ namespace SelsaTor.ViewModels
             async void hasCallback(SelsaTor.Services.Responses.ServiceResponseBase ApiServiceResponse)
             {
  
-                if (!ApiServiceResponse.HasReturnError)
+                if (ApiServiceResponse.Success)
                 {
                     try
                     {

@@ -199,7 +199,7 @@ namespace SelsaTor.ViewModels
         public Command SignUpCommand => _signUpCommand ??
                              (_signUpCommand = new Command(async () =>
                              {
-                                 IsBusy = true;
+                                 IndicatorVisible = true;
 
                                  // The steps run strictly in sequence, and each one starts only if
                                  // the one before it returned true. FetchPolicyNumber comes first
@@ -209,7 +209,7 @@ namespace SelsaTor.ViewModels
                                  
                                  if (!hasFetchedPolicyNumber)
                                  {
-                                     IsBusy = false;
+                                     IndicatorVisible = false;
                                      return;
                                  }
 
@@ -218,7 +218,7 @@ namespace SelsaTor.ViewModels
 
                                  if (!hasFetchedDeviceAuthenticationKey)
                                  {
-                                     IsBusy = false;
+                                     IndicatorVisible = false;
                                      return;
                                  }
 
@@ -227,7 +227,7 @@ namespace SelsaTor.ViewModels
 
                                  if (!hasFetchedLoginAuthenticationKey)
                                  {
-                                     IsBusy = false;
+                                     IndicatorVisible = false;
                                      return;
                                  }
 
@@ -236,7 +236,7 @@ namespace SelsaTor.ViewModels
 
                                  if (!hasFetchedAPIAuthenticationKey)
                                  {
-                                     IsBusy = false;
+                                     IndicatorVisible = false;
                                      return;
                                  }
 
@@ -245,11 +245,11 @@ namespace SelsaTor.ViewModels
 
                                  if (!hasFetchedPolicyID)
                                  {
-                                     IsBusy = false;
+                                     IndicatorVisible = false;
                                      return;
                                  }
 
-                                 IsBusy = false;
+                                 IndicatorVisible = false;
 
                                  // Every fetch step must succeed for this point to be reached. The
                                  // keys are stored in the settings by now, so the new account is
@@ -270,9 +270,10 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// A question that already fills a slot only updates that slot's answer. Otherwise the
-        /// question goes into the first empty slot, slot 1 before slot 2. When both slots are taken
-        /// by other questions, the choice is ignored.
+        /// This handles a question and answer chosen in the popup. A question that already fills a
+        /// slot only updates that slot's answer. Otherwise the question goes into the first empty
+        /// slot, slot 1 before slot 2. When both slots are taken by other questions, the choice is
+        /// ignored.
         /// </summary>
         void Question_Selected(Questions q, string answer)
         {
@@ -311,7 +312,7 @@ namespace SelsaTor.ViewModels
         public Command SecurityQuestionCommand => _securityQuestionCommand ??
                                         (_securityQuestionCommand = new Command(() =>
                                         {
-                                            IsBusy = true;
+                                            IndicatorVisible = true;
 
                                             App.AsmxManager.GetSecurityQuestions((SecurityQuestionResponse) => Device.BeginInvokeOnMainThread(async () =>
                                             {
@@ -352,20 +353,20 @@ namespace SelsaTor.ViewModels
 
                                                 // The indicator is hidden after the popup call
                                                 // returns, or at once when there is no data to show.
-                                                IsBusy = false;
+                                                IndicatorVisible = false;
                                             }));
                                         }));
 
         /// <summary>
-        /// This method validates every field and then asks the backend to create the account for the
-        /// policy number. All checks run instead of stopping at the first one, so every invalid field
-        /// gets its error flag in a single pass, and the flags of fields now valid are cleared. It
-        /// returns false on any validation failure, on a declined response (whose message is
-        /// shown), or when no response arrives before the wait limit.
+        /// This method validates every field and then asks the backend to create the account. All
+        /// checks run instead of stopping at the first one, so every invalid field gets its error
+        /// flag in a single pass, and the flags of fields now valid are cleared. It returns false on
+        /// any validation failure, on a declined response (whose message is shown), or when no
+        /// response arrives before the wait limit.
         /// </summary>
         async Task<bool> FetchPolicyNumber()
         {
-            IsBusy = true;
+            IndicatorVisible = true;
 
             bool hasFetchedPolicyNumber = false;
             bool hasReceivedResponse = false;
@@ -547,7 +548,7 @@ namespace SelsaTor.ViewModels
 
             if (!hasFetchedPolicyNumber)
             {
-                IsBusy = false;
+                IndicatorVisible = false;
             }
     
             return hasFetchedPolicyNumber;
@@ -567,7 +568,7 @@ namespace SelsaTor.ViewModels
         /// </summary>
         async Task<bool> FetchDeviceAuthenticationKey()
         {
-            IsBusy = true;
+            IndicatorVisible = true;
 
             bool hasFetchedDeviceAuthenticationKey = false;
             bool hasReceivedResponse = false;
@@ -635,7 +636,7 @@ namespace SelsaTor.ViewModels
 
             if (!hasFetchedDeviceAuthenticationKey)
             {
-                IsBusy = false;
+                IndicatorVisible = false;
             }
 
             return hasFetchedDeviceAuthenticationKey;
@@ -647,7 +648,7 @@ namespace SelsaTor.ViewModels
         /// </summary>
         async Task<bool> FetchLoginAuthenticationKey()
         {
-            IsBusy = true;
+            IndicatorVisible = true;
 
             bool hasFetchedLoginAuthenticationKey = false;
             bool hasReceivedResponse = false;
@@ -701,7 +702,7 @@ namespace SelsaTor.ViewModels
 
             if (!hasFetchedLoginAuthenticationKey)
             {
-                IsBusy = false;
+                IndicatorVisible = false;
             }
 
             return hasFetchedLoginAuthenticationKey;
@@ -713,9 +714,9 @@ namespace SelsaTor.ViewModels
         /// </summary>
         private async Task<bool> FetchAPIAuthenticationKey()
         {
-            IsBusy = true;
+            IndicatorVisible = true;
 
-            IsBusy = true;
+            IndicatorVisible = true;
 
             bool hasFetchedAPIAuthenticationKey = false;
             bool hasReceivedResponse = false;
@@ -777,7 +778,7 @@ namespace SelsaTor.ViewModels
         /// </summary>
         private async Task<bool> FetchPolicyID()
         {
-            IsBusy = true;
+            IndicatorVisible = true;
 
             bool hasFetchedPolicyID = false;
             bool hasReceivedResponse = false;

@@ -24,7 +24,7 @@ namespace SelsaTor.ViewModels
         int _lastImageID;
         int _imageViewHeight;
         PageViewModelBase _parentViewModel;
-        ObservableCollection<MediaFile> _selectedImages = new ObservableCollection<MediaFile>();
+        ObservableCollection<MediaFile> _selectedImages;
         Xamarin.Forms.Command _selectImages;
         Xamarin.Forms.Command<int> _deleteImage;
         Action _onSelectedImagesUpdated;
@@ -58,9 +58,10 @@ namespace SelsaTor.ViewModels
         public UploadImagesViewModel()
         {
             Title = AppResources.ReportClaimStep8Heading;
+            _selectedImages = new ObservableCollection<MediaFile>();
 
-            // The command can only execute while the view model is not busy; the gallery needs the
-            // storage permission.
+            // The command can only execute while the view model is not busy.
+            // The gallery needs the storage permission.
             _selectImages = new Xamarin.Forms.Command(async () =>
             {
                 if (await RequestStoragePermission())
@@ -130,7 +131,7 @@ namespace SelsaTor.ViewModels
 
         async void Handle_DeleteImage(int imageID)
         {
-            var answer = await NavigationService.ShowMessage(AppResources.ReportClaimStep8Heading, AppResources.ConfirmDeleteImage, AppResources.YesOption, AppResources.CancelText);
+            var answer = await App.Current.MainPage.DisplayAlert("Delete Image", "Are you sure about deleting this image?", "Yes", "Cancel");
 
             if (answer.Equals(true))
             {
@@ -260,7 +261,7 @@ namespace SelsaTor.ViewModels
             return result;
         }
 
-        public void UpdateUploadDone(int imageID)
+        public async void UpdateUploadDone(int imageID)
         {
             var image = _selectedImages.FirstOrDefault(m => m.ImageID == imageID);
             if (image != null)

@@ -7,11 +7,13 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using Xamarin.Forms;
 
+using Plugin.Media;
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
 
 using SelsaTor.Common;
 using SelsaTor.Models;
+using SelsaTor.Services;
 using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Responses;
 using SelsaTor.Views;
@@ -28,9 +30,9 @@ namespace SelsaTor.ViewModels
         bool _hasSubscribedImagePicker = false;
         int _lastVehicleImageID = 0;
         /// <summary>
-        /// Initial height depends on the platform: 245 on Android, 220 elsewhere.
+        /// Initial height depends on the platform: 220 on iOS and WinPhone, 245 on Android.
         /// </summary>
-        int _vehicleImageViewHeight = Device.RuntimePlatform == Device.Android ? 245 : 220;
+        int _vehicleImageViewHeight = Device.OnPlatform( iOS: 220, Android: 245, WinPhone: 220 );
         string _vehicleImageDescription = null;
         ObservableCollection<MediaFile> _selectedVehicleImages = new ObservableCollection<MediaFile>();
         Command _backToMenu;
@@ -297,7 +299,7 @@ namespace SelsaTor.ViewModels
                 // at a time: the three slots share one service event.
                 async void Handle_OnVehicleImageUploadReceived( ServiceResponseBase uploadReponse )
                 {
-                    if ( !uploadReponse.HasReturnError )
+                    if ( uploadReponse.Success )
                     {
                         // UpdateUploadDone and the list changes run on the main thread because
                         // they change the bound ObservableCollection; images[0] is read there, so
@@ -386,9 +388,8 @@ namespace SelsaTor.ViewModels
         }
         async Task UpdateMaxVehicleImages()
         {
-                // Once the vehicle image count reaches IMAGE_UPLOAD_BATCH_COUNT, the page disables
-                // picking. The alert is shown only once per view model, even if images are later
-                // removed.
+                // Once the vehicle image count reaches IMAGE_UPLOAD_BATCH_COUNT, the page disables picking. The
+                // alert is shown only once per view model, even if images are later removed.
                 if ( _selectedVehicleImages.Count >= Constants.IMAGE_UPLOAD_BATCH_COUNT )
                 {
                     if ( !_hasAlertedMaxVehicleImages )

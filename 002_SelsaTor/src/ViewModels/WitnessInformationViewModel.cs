@@ -132,7 +132,7 @@ namespace SelsaTor.ViewModels
                 return;
             }
 
-            IsContactsRefreshing = true;
+            _isContactsRefreshing = true;
             try
             {
                 for (int i = 0; i < _contactInfoViewModels.Count; i++)
@@ -142,7 +142,7 @@ namespace SelsaTor.ViewModels
             }
             finally
             {
-                IsContactsRefreshing = false;
+                _isContactsRefreshing = false;
             }
         }
 
@@ -152,9 +152,10 @@ namespace SelsaTor.ViewModels
         /// </summary>
         public void Load(WitnessInformation witnessInformation, Action onComplete)
         {
-            IsContactsRefreshing = true;
+            _isContactsRefreshing = true;
 
-            HasWitness = witnessInformation.HasWitness;
+            _hasWitness = witnessInformation.HasWitness;
+            OnPropertyChanged(nameof(HasWitness));
             _contactInfoViewModels.Clear();
 
             // An empty contact list still yields one blank contact, so the page always shows
@@ -177,7 +178,7 @@ namespace SelsaTor.ViewModels
                 }
             }
 
-            IsContactsRefreshing = false;
+            _isContactsRefreshing = false;
             onComplete?.Invoke();
         }
 
@@ -185,11 +186,11 @@ namespace SelsaTor.ViewModels
         /// New entries get the removal callback and the witness heading; an entry's ID is its
         /// position in the list.
         /// </summary>
-        async void Handle_AddContact()
+        void Handle_AddContact()
         {
             if (_contactInfoViewModels.Count >= Constants.MAX_WITNESSES)
             {
-                await NavigationService.ShowMessage(AppResources.ReportClaimStep7Heading, AppResources.MaximumWitnessLimit);
+                NavigationService.ShowMessage(AppResources.ReportClaimStep7Heading, AppResources.MaximumWitnessLimit);
                 return;
             }
 
@@ -231,7 +232,8 @@ namespace SelsaTor.ViewModels
             witnessInformation.Contacts = new List<ContactInfo>();
 
             // One ContactInfo is added per entry, copied from the entry, for Yes (0) only.
-            foreach (var contactInfoViewModel in _hasWitness == 0 ? _contactInfoViewModels : new ObservableCollection<ContactInfoViewModel>())
+            if (_hasWitness == 0)
+            foreach (var contactInfoViewModel in _contactInfoViewModels)
             {
                 await contactInfoViewModel.SetErrorIfAny();
                 if (contactInfoViewModel.ErrorField != ContactField.None)

@@ -15,5 +15,18 @@ namespace SelsaTor.Views
         }
 
         #endregion constructors
+
+        #region event handlers
+
+        /// <summary>
+        /// Tells the view model the page's new size, so the menu rows follow its height.
+        /// </summary>
+        protected override void OnSizeAllocated(double width, double height)
+        {
+            base.OnSizeAllocated(width, height);
+            MessagingCenter.Send(this, nameof(ViewModels.HomeViewModel.MenuItemHeight));
+        }
+
+        #endregion event handlers
     }
 }

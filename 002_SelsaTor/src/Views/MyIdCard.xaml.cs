@@ -1,4 +1,5 @@
 using SelsaTor.Common;
+using SelsaTor.Services;
 using SelsaTor.Services.Responses;
 using SelsaTor.ViewModels;
 using Xamarin.Essentials;

@@ -1,53 +1,79 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Reflection;
+using System.Globalization;
+using System.Linq;
 using Xamarin.Forms;
-using SelsaTor.Helpers;
+using SelsaTor.Common;
 using SelsaTor.Models;
-using SelsaTor.Services.Responses.Models;
-using Rg.Plugins.Popup.Services;
-using SelsaTor.Views.Popups;
+using SelsaTor.Models.LocalStorageModels;
+using SelsaTor.Services.ApplicationServices;
+using SelsaTor.Services.LocalStorage;
+using SelsaTor.Services.Responses;
+using SelsaTor.ViewModels;
 
 namespace SelsaTor.Views
 {
     public partial class ReportClaim : AppPageBase
     {
         /// <summary>
-        /// Set only by SetOtherDriver; when true, SubmitInsuredContact leaves the reporter's email
-        /// off the insured contact.
+        /// One view model per step; each hands its checked model to Submitted, and the page saves
+        /// it as the local draft before going on.
         /// </summary>
-        bool _isOtherDriver;
+        readonly ReporterContactViewModel _reporterContactVM = new ReporterContactViewModel();
+        readonly IncidentReportViewModel _incidentReportVM = new IncidentReportViewModel();
+        readonly InsuredContactViewModel _insuredContactVM = new InsuredContactViewModel();
+        readonly OtherVehicleDetailsViewModel _otherVehicleDetailsVM = new OtherVehicleDetailsViewModel();
+        readonly AdditionalPartyInformationViewModel _additionalPartyInformationVM = new AdditionalPartyInformationViewModel();
+        readonly InjuredPartyInformationViewModel _injuredPartyInformationVM = new InjuredPartyInformationViewModel();
+        readonly WitnessInformationViewModel _witnessInformationVM = new WitnessInformationViewModel();
+        readonly UploadImagesViewModel uploadImagesVM = new UploadImagesViewModel();
+
+        int _step;
+        ClaimReporter _claimReporter;
+        IncidentReport _incidentReport;
+        InsuredContact _selsaTorInsuredContact;
+        OtherVehicleDetails _otherVehicleDetails;
+        AdditionalPartyInformation _additionalPartyInformation;
+        InjuredPartyInformation _injuredPartyInformation;
+        WitnessInformation _witnessInformation;
 
         public ReportClaim()
         {
             InitializeComponent();
-            _size = 50;
-            _setScoll = true;
-            _appPage = Helpers.AppHelpers.GetAppPage(this.GetType().Name);
-            _svVM.QuestionLabelContent = "";
+            svReporterContact.BindingContext = _reporterContactVM;
+            svReport.BindingContext = _incidentReportVM;
+            svSelsaTorInsuredContact.BindingContext = _insuredContactVM;
+            svOtherVehicleDetails.BindingContext = _otherVehicleDetailsVM;
+            svAdditionalPartyInformation.BindingContext = _additionalPartyInformationVM;
+            svInjuredPartyInformation.BindingContext = _injuredPartyInformationVM;
+            svWitnessInformation.BindingContext = _witnessInformationVM;
+            svUploadImages.BindingContext = uploadImagesVM;
+
+            _reporterContactVM.Submitted = SaveReporterContact;
+            _incidentReportVM.Submitted = SubmitIncidentReport;
+            _insuredContactVM.Submitted = SubmitInsuredContact;
+            _otherVehicleDetailsVM.Submitted = SubmitOtherVehicleDetails;
+            _additionalPartyInformationVM.Submitted = SubmitAdditionalPartyInformation;
+            _injuredPartyInformationVM.Submitted = SubmitInjuredPartyInformation;
+            _witnessInformationVM.Submitted = SubmitWitnessInformation;
         }
 
         public ReportClaim(object parameter)
+            : this()
         {
-            InitializeComponent();
-            _size = 50;
-            _setScoll = true;
-            _appPage = Helpers.AppHelpers.GetAppPage(this.GetType().Name);
-            _svVM.QuestionLabelContent = "";
         }
 
         /// <summary>
-        /// Step 0 leaves the wizard by replacing the root page with a new MainPage; steps 1 to 7
+        /// Step 0 leaves the wizard by replacing the root page with a new MainPage; steps 1 to 8
         /// show exactly one section, and any other step hides all of them.
         /// </summary>
         void UpdateView(int step)
         {
-            // Returns before touching _pageContents, so FinishClaim does not depend on the content
-            // list or the loading circle.
+            // Returns before touching the sections, so FinishClaim does not depend on them or the
+            // loading circle.
             if (step == 0)
             {
-                APP.RootPage = new NavigationPage(new MainPage());
+                AppNavigationService.Instance.ResetApplicationMainPage<MainPage>(null);
                 return;
             }
 
@@ -58,226 +84,93 @@ namespace SelsaTor.Views
             svAdditionalPartyInformation.IsVisible = step == 5;
             svInjuredPartyInformation.IsVisible = step == 6;
             svWitnessInformation.IsVisible = step == 7;
+            svUploadImages.IsVisible = step == 8;
 
+            // The step that comes on screen gets its appearing call.
             switch (step)
             {
                 case 1:
-                    BindReporterContactView();
+                    reporterContact.OnPageAppearing();
                     break;
                 case 2:
-                    BindIncidentReportView();
+                    _incidentReportVM.OnPageAppearing();
                     break;
                 case 3:
-                    BindSelsaTorInsuredContactView();
+                    _insuredContactVM.OnPageAppearing();
                     break;
                 case 4:
-                    BindOtherVehicleDetailsView();
+                    _otherVehicleDetailsVM.OnPageAppearing();
                     break;
                 case 5:
-                    BindAdditionalPartyInformationView();
+                    additionalPartyInformation.OnPageAppearing();
                     break;
                 case 6:
-                    BindInjuredPartyInformationView();
+                    _injuredPartyInformationVM.OnPageAppearing();
                     break;
                 case 7:
-                    BindWitnessInformationView();
+                    witnessInformation.OnPageAppearing();
                     break;
-                // Step 8 has no visibility flag of its own here, so every step section is hidden
-                // while the upload view is bound.
                 case 8:
-                    BindUploadImagesView();
+                    uploadImagesVM.OnPageAppearing();
                     break;
                 default:
                     break;
             }
-            // Relies on LoadStep having set _pageContentsIndex first; an empty _pageContents makes
-            // the index -1 and this read throws.
-            _svVM.QuestionLabelContent = _pageContents[_pageContentsIndex].Description;
             loadingCircle.IsRunning = false;
             loadingCircle.IsVisible = false;
         }
 
+        /// <summary>
+        /// The first time the page appears it asks whether to continue a saved claim: yes loads
+        /// every saved step and opens the one after the last saved, no starts a new draft at step 1.
+        /// </summary>
         protected override async void OnAppearing()
         {
             base.OnAppearing();
-            // A stored step of 0 or below restarts at step 1, so the wizard resumes where
-            // APP.CurrentStep left it and never exits on appearing.
-            SetCurrentStep(APP.CurrentStep > 0 ? APP.CurrentStep : 1);
+            uploadImages.InitImageUpload();
+            if (_step > 0)
+                return;
+            _step = -1;
+
+            // The steps' picker answers are in place before any saved answer is set.
+            foreach (var viewModel in new PageViewModelBase[] { _reporterContactVM, _incidentReportVM, _additionalPartyInformationVM, _injuredPartyInformationVM, _witnessInformationVM })
+                viewModel.OnPageAppearing();
+
+            var settings = SettingsService.Instance;
+            if (settings.HasSavedReportClaim &&
+                await AppNavigationService.Instance.ShowMessage(AppResources.ReportClaimHeading, AppResources.ConfirmContinuePendingClaimReport, AppResources.YesOption, AppResources.NoOption))
+            {
+                LoadSavedClaim();
+                SetCurrentStep(Math.Min(settings.LastSavedReportClaimStep + 1, 8));
+                return;
+            }
+
+            DataStorageService.Instance.ClearReportClaimSave();
+            DataStorageService.Instance.InitReportClaimSave();
+            settings.HasSavedReportClaim = false;
+            settings.LastSavedReportClaimStep = 0;
+            _insuredContactVM.Load(new InsuredContact { PolicyNumber = settings.PolicyNumber, Passengers = new List<ContactInfo>() });
+            SetCurrentStep(1);
         }
 
-        void BindReporterContactView()
+        protected override void OnDisappearing()
         {
-            _selsaTor.Content = _pageContents[_pageContentsIndex].ReportClaimSelsaTorContent;
-            _firstNames.Placeholder = _pageContents[_pageContentsIndex].ReportClaimFirstNamesPlaceholder;
-            _surname.Placeholder = _pageContents[_pageContentsIndex].ReportClaimSurnamePlaceholder;
-            _contactNumber.Placeholder = _pageContents[_pageContentsIndex].ReportClaimContactNumberPlaceholder;
-            _btnSaveReporterContact.Content = _pageContents[_pageContentsIndex].ReportClaimSaveReporterContactButtonContent;
-        }
-
-        void BindIncidentReportView()
-        {
-            // incident in clear question
-            _didIncidentOccur.Source = _pageContents[_pageContentsIndex].ReportClaimQuestion;
-
-            // incident in clear question option content
-            _button1.Content = _pageContents[_pageContentsIndex].ReportClaimOption1;
-            _button2.Content = _pageContents[_pageContentsIndex].ReportClaimOption2;
-            _button3.Content = _pageContents[_pageContentsIndex].ReportClaimOption3;
-
-            // input fields
-            _incidentDate.Placeholder = _pageContents[_pageContentsIndex].ReportClaimIncidentDatePlaceholder;
-            _incidentDescription.Placeholder = _pageContents[_pageContentsIndex].ReportClaimIncidentDescriptionPlaceholder;
-            _locationAddress.Placeholder = _pageContents[_pageContentsIndex].ReportClaimLocationAddressPlaceholder;
-            _location.Placeholder = _pageContents[_pageContentsIndex].ReportClaimLocationPlaceholder;
-
-            // page button content
-            _btnSave.Content = _pageContents[_pageContentsIndex].ReportClaimSaveButtonContent;
-        }
-
-        void BindSelsaTorInsuredContactView()
-        {
-            // selsator insured contact question option content
-            _selsaTorInsuredOption1.Content = _pageContents[_pageContentsIndex].ReportClaimOption1;
-            _selsaTorInsuredOption2.Content = _pageContents[_pageContentsIndex].ReportClaimOption2;
-            _selsaTorInsuredOption3.Content = _pageContents[_pageContentsIndex].ReportClaimOption3;
-
-            // input fields
-            _selsaTorInsuredFirstNames.Placeholder = _pageContents[_pageContentsIndex].ReportClaimSelsaTorInsuredFirstNamesPlaceholder;
-            _selsaTorInsuredSurname.Placeholder = _pageContents[_pageContentsIndex].ReportClaimSelsaTorInsuredSurnamePlaceholder;
-            _selsaTorInsuredContactNumber.Placeholder = _pageContents[_pageContentsIndex].ReportClaimSelsaTorInsuredContactNumberPlaceholder;
-            _selsaTorInsuredAddress.Placeholder = _pageContents[_pageContentsIndex].ReportClaimSelsaTorInsuredAddressPlaceholder;
-            _btnSaveSelsaTorInsured.Content = _pageContents[_pageContentsIndex].ReportClaimSaveButtonContent;   
-        }
-
-        void BindOtherVehicleDetailsView()
-        {
-            _makeAndModel.Placeholder = _pageContents[_pageContentsIndex].ReportClaimMakeAndModelPlaceholder;
-            _yearOfManufacture.Placeholder = _pageContents[_pageContentsIndex].ReportClaimYearOfManufacturePlaceholder;
-            _licenceNumber.Placeholder = _pageContents[_pageContentsIndex].ReportClaimLicenceNumberPlaceholder;
-            _btnSaveOtherVehigle.Content = _pageContents[_pageContentsIndex].ReportClaimSaveButtonContent;
-        }
-
-        void BindAdditionalPartyInformationView()
-        {
-            _partyFirstNames.Placeholder = _pageContents[_pageContentsIndex].ReportClaimFirstNamesPlaceholder;
-            _partySurname.Placeholder = _pageContents[_pageContentsIndex].ReportClaimSurnamePlaceholder;
-            _partyContactNumber.Placeholder = _pageContents[_pageContentsIndex].ReportClaimContactNumberPlaceholder;
-            _btnSaveAdditionalParty.Content = _pageContents[_pageContentsIndex].ReportClaimSaveButtonContent;
-        }
-
-        void BindInjuredPartyInformationView()
-        {
-            _injuredFirstNames.Placeholder = _pageContents[_pageContentsIndex].ReportClaimFirstNamesPlaceholder;
-            _injuredSurname.Placeholder = _pageContents[_pageContentsIndex].ReportClaimSurnamePlaceholder;
-            _injuredContactNumber.Placeholder = _pageContents[_pageContentsIndex].ReportClaimContactNumberPlaceholder;
-            _hospitalName.Placeholder = _pageContents[_pageContentsIndex].ReportClaimHospitalNamePlaceholder;
-            _injuryDescription.Placeholder = _pageContents[_pageContentsIndex].ReportClaimInjuryDescriptionPlaceholder;
-            _btnSaveInjured.Content = _pageContents[_pageContentsIndex].ReportClaimSaveButtonContent;
-        }
-
-        void BindWitnessInformationView()
-        {
-            _witnessFirstNames.Placeholder = _pageContents[_pageContentsIndex].ReportClaimFirstNamesPlaceholder;
-            _witnessSurname.Placeholder = _pageContents[_pageContentsIndex].ReportClaimSurnamePlaceholder;
-            _witnessContactNumber.Placeholder = _pageContents[_pageContentsIndex].ReportClaimContactNumberPlaceholder;
-            _witnessStatement.Placeholder = _pageContents[_pageContentsIndex].ReportClaimWitnessStatementPlaceholder;
-            _buttonSaveWitness.Content = _pageContents[_pageContentsIndex].ReportClaimSaveButtonContent;
-        }
-
-        void BindUploadImagesView()
-        {
-            // The registration number is shown only to a guest with no access token whose claim
-            // has no registration number; the null test is already covered by IsNullOrEmpty.
-            bool _isRegistrationNumberViewable = ((_claim.VehicleRegistrationNumber == null || string.IsNullOrEmpty(_claim.VehicleRegistrationNumber)) && _accessToken == null) && _isGuest;
-            image1_title.Content = _pageContents[_pageContentsIndex].ReportClaimUploadImagesContent;
-            image2_title.Content = _pageContents[_pageContentsIndex].ReportClaimUploadImagesContent;
-            image3_title.Content = _pageContents[_pageContentsIndex].ReportClaimUploadImagesContent;
-            image4_title.Content = _pageContents[_pageContentsIndex].ReportClaimUploadImagesContent;
-            image5_title.Content = _pageContents[_pageContentsIndex].ReportClaimUploadImagesContent;
-            image6_title.Content = _pageContents[_pageContentsIndex].ReportClaimUploadImagesContent;
-            image7_title.Content = _pageContents[_pageContentsIndex].ReportClaimUploadImagesContent;
-            image8_title.Content = _pageContents[_pageContentsIndex].ReportClaimUploadImagesContent;
-            image9_title.Content = _pageContents[_pageContentsIndex].ReportClaimUploadImagesContent;
-            // Assumes a logged-in member with a group; a null _loggedInMember or Group throws
-            // here.
-            company_logo.Source = _loggedInMember.Group.ImageURL;
-            _model.Text = _pageContents[_pageContentsIndex].ReportClaimModelTitle;
-            uploadImagesVM.ReporterName = _claim.ReporterName;
-            uploadImagesVM.RegistrationNumberVisibility = _isRegistrationNumberViewable;
-            uploadImagesVM.VehicleRegistrationNumber = _claim.VehicleRegistrationNumber;
-            uploadPictures.Text = _pageContents[_pageContentsIndex].ReportClaimUploadImagesContent;
-            continueButton.Content = _pageContents[_pageContentsIndex].ReportClaimFinishClaimContent;
-            desctiption.Text = _pageContents[_pageContentsIndex].ReportClaimDetailsDescription;
-            // Cleared again by FinishClaim before leaving the wizard.
-            _isUploadImagesViewActive = true;
+            base.OnDisappearing();
+            uploadImagesVM.UnSubscribeMediaPickedEvent();
         }
 
         #region Navigation Callbacks 
         /// <summary>
-        /// Maps step n to content index n - 1 while step is below the content count, otherwise
-        /// clamps to the last entry; with 5 entries, step 4 uses index 3 and step 8 uses index 4.
+        /// Renders step n; steps above 8 and below 0 show no section.
         /// </summary>
         private void LoadStep(int step)
         {
-            if (step < _pageContents.Count)
-            {
-                _pageContentsIndex = step - 1;
-            }
-            else
-            {
-                _pageContentsIndex = _pageContents.Count - 1;
-            }
             UpdateView(step);
         }
 
         /// <summary>
-        /// The spinner is turned on before validation, so every path must end in the success or
-        /// error handler to hide it again.
-        /// </summary>
-        private void SaveReporterContact()
-        {
-            loadingCircle.IsVisible = true;
-            loadingCircle.IsRunning = true;
-
-            ClaimReporter claimReporter = new ClaimReporter()
-            {
-                ClaimId = _claimId,
-                FirstName = _firstNames.Text,
-                Surname = _surname.Text,
-                ContactNumber = _contactNumber.Text
-            };
-            bool isValidReporterDetails = true;
-            // Only first name and surname are required; an empty contact number is still sent.
-            if (string.IsNullOrEmpty(claimReporter.FirstName) || string.IsNullOrEmpty(claimReporter.Surname))
-            {
-                isValidReporterDetails = false;
-            }
-
-            if (isValidReporterDetails)
-            {
-                ApiRepository.ReportClaimReporterDetails(claimReporter, (success) =>
-                {
-                    if (success)
-                    {
-                        onSaveReporterContactSuccess(claimReporter);
-                    }
-                    else
-                    {
-                        // The flag passed to the error handlers is not read by them; they only
-                        // re-enable the button and stop the spinner.
-                        onSaveReporterContactError(!success);
-                    }
-                });
-            }
-            else
-            {
-                onSaveReporterContactError(!isValidReporterDetails);
-            }
-        }
-
-        /// <summary>
-        /// Going back from step 1 reaches step 0, which closes the wizard; APP.CurrentStep is not
-        /// updated here.
+        /// Going back from step 1 reaches step 0, which closes the wizard; the saved step is not
+        /// changed here.
         /// </summary>
         private void GoBack()
         {
@@ -285,96 +178,98 @@ namespace SelsaTor.Views
             LoadStep(_step);
         }
 
-        private void ShowExampleImage(int imageID)
-        {
-            // Pads one-digit ids with a leading zero, so 7 becomes "07" and 12 stays "12".
-            string imageIDAsString = imageID.ToString();
-
-            if (imageIDAsString.Length == 1)
-            {
-                imageIDAsString = "0" + imageIDAsString;
-            }
-            _fileName = "Claim_Z206M_1.6_I_" + imageIDAsString + ".JPEG";
-            // There is no "E6" key, so id 6 leaves _byteData unchanged from the previous example.
-            Dictionary<string, string> images = new Dictionary<string, string>
-            {
-                {"E1",  AppConstants.ImageSources.WIDESCREEN_DAMAGE_OVERVIEW},
-                {"E2", AppConstants.ImageSources.WIDESCREEN_DAMAGE_CLOSE_RANGE},
-                {"E3", AppConstants.ImageSources.WIDESCREEN_DAMAGE_VERY_CLOSED},
-                {"E4",  AppConstants.ImageSources.WIDESCREEN_REGISTRATION_PLATE_DAMAGE},
-                {"E5", AppConstants.ImageSources.WIDESCREEN_HIGH_RES_CAR_BADGE},
-                {"E7", AppConstants.ImageSources.WIDESCREEN_REVERSE_VIN_PLATE},
-                {"E8", AppConstants.ImageSources.WIDESCREEN_FRAME_NUMBERS},
-                {"E9", AppConstants.ImageSources.WIDESCREEN_REGISTRATION_PLATE},
-            };
-            Assembly assembly = typeof(ReportClaim).GetTypeInfo().Assembly;
-            string image;
-            // Keys are "E" plus the unpadded id, so ids above 9 find no image.
-            if (images.TryGetValue("E" + imageID, out image))
-            {
-                Stream stream = assembly.GetManifestResourceStream(image);
-                _byteData = AppHelpers.ReadAllBytes(stream);
-            }
-            SendAppActionRequest(AppConstants.AppActions.CLICKED_VIEW_REPORT_CLAIM_EXPAMPLES);
-        }
-
         /// <summary>
-        /// The single entry point for changing step: it resets the spinner and the button, stores
-        /// the step in APP.CurrentStep so it survives reappearing, then renders.
+        /// The single entry point for changing step: it resets the spinner, remembers the step,
+        /// then renders.
         /// </summary>
         private void SetCurrentStep(int step)
         {
             loadingCircle.IsRunning = false;
             loadingCircle.IsVisible = false;
-            _isBtnEnabled = true;
             _step = step;
-            APP.CurrentStep = step;
             LoadStep(step);
         }
 
         /// <summary>
-        /// Does not save; it just moves on, so APP.CurrentStep keeps the old step.
+        /// Does not save; it just moves on, so the saved step stays as it was.
         /// </summary>
         private void GoNext()
         {
             _step += 1;
             LoadStep(_step);
         }
-
-        private void SelectIncidentOption(int selectedOption)
-        {
-            _isInClearOption = selectedOption;
-            // Option 3 sets both the hazard and the dispute arbitration answers to 1 and asks for
-            // a reason.
-            if (selectedOption == 3)
-            {
-                _isHazardOption = 1;
-                _isDisputeArbitrationOption = 1;
-                var reasonPopup = new ReasonForEmptyClaimPopup();
-                PopupNavigation.PushAsync(reasonPopup);
-                // Runs right after the popup is pushed, not after it closes, so it copies whatever
-                // _reasonMessage held before this popup.
-                var oldReasonMessage = _incidentDescription.Text;
-                if (_reasonMessage != oldReasonMessage)
-                {
-                    Device.BeginInvokeOnMainThread(() =>
-                    {
-                        _incidentDescription.Text = _reasonMessage;
-                    });
-                }
-                reasonPopup.Disappearing += (sender1, e1) =>
-                {
-                    SendAppActionRequest(AppConstants.AppActions.CLOSED_REPORT_CLAIM_REASONS);
-                };
-            }
-        }
         #endregion
 
         #region Save 
+        /// <summary>
+        /// Saves one step of the draft: its own row, then its contacts category by category (each
+        /// category replaced). On success the draft is marked saved up to this step; on failure
+        /// the user is told and false returned.
+        /// </summary>
+        private bool SaveStep(int step, ServiceResponseBase rowSaved, params KeyValuePair<ContactCategory, IEnumerable<ContactInfo>>[] contacts)
+        {
+            var store = DataStorageService.Instance;
+            var hasSaveError = rowSaved.HasReturnError;
+            foreach (var category in contacts)
+            {
+                hasSaveError |= store.ClearReportClaimContacts(category.Key).HasReturnError;
+                hasSaveError |= store.SaveReportClaimContacts(category.Value.Where(contact => contact != null).Select(contact => ToReportClaimContact(contact, category.Key)).ToList()).HasReturnError;
+            }
+
+            if (hasSaveError)
+            {
+                AppNavigationService.Instance.ShowMessage(AppResources.ReportClaimHeading, AppResources.ErrorSavingLocally);
+                return false;
+            }
+
+            var settings = SettingsService.Instance;
+            settings.HasSavedReportClaim = true;
+            settings.LastSavedReportClaimStep = Math.Max(settings.LastSavedReportClaimStep, step);
+            return true;
+        }
+
+        static KeyValuePair<ContactCategory, IEnumerable<ContactInfo>> Contacts(ContactCategory category, params ContactInfo[] contacts)
+        {
+            return new KeyValuePair<ContactCategory, IEnumerable<ContactInfo>>(category, contacts);
+        }
+
+        static KeyValuePair<ContactCategory, IEnumerable<ContactInfo>> Contacts(ContactCategory category, IEnumerable<ContactInfo> contacts)
+        {
+            return new KeyValuePair<ContactCategory, IEnumerable<ContactInfo>>(category, contacts ?? new List<ContactInfo>());
+        }
+
+        /// <summary>
+        /// The spinner is turned on before validation, so every path must end in the success or
+        /// error handler to hide it again.
+        /// The reporter type is kept as its name, or as the description typed for Other.
+        /// </summary>
+        private void SaveReporterContact(ClaimReporter claimReporter)
+        {
+            loadingCircle.IsVisible = true;
+            loadingCircle.IsRunning = true;
+
+            var reporter = new ReportClaimReporterContact
+            {
+                PersonReportingLossType = claimReporter.ReporterType == (int)ClaimReporterType.Other ? claimReporter.CustomReporterType : ((ClaimReporterType)claimReporter.ReporterType).ToString(),
+                ClaimantInsuranceCarrier = claimReporter.InsuranceCarrier,
+                ClaimantInsurancePolicyNumber = claimReporter.PolicyNumber,
+                ClaimantInsuranceClaimNumber = claimReporter.ClaimNumber
+            };
+
+            bool isValidReporterDetails = SaveStep(1, DataStorageService.Instance.SaveReportClaimReporter(reporter), Contacts(ContactCategory.Reporter, claimReporter.ContactDetails));
+            if (isValidReporterDetails)
+            {
+                onSaveReporterContactSuccess(claimReporter);
+            }
+            else
+            {
+                onSaveReporterContactError(!isValidReporterDetails);
+            }
+        }
+
         private void onSaveReporterContactSuccess(ClaimReporter reporterContact)
         {
             _claimReporter = reporterContact;
-            _claimReporter.ClaimId = _claimId;
             _step = 2;
             loadingCircle.IsVisible = false;
             loadingCircle.IsRunning = false;
@@ -383,53 +278,40 @@ namespace SelsaTor.Views
 
         private void onSaveReporterContactError(bool hasSaveError)
         {
-            _isBtnEnabled = true;
             loadingCircle.IsRunning = false;
             loadingCircle.IsVisible = false;
         }
 
         /// <summary>
-        /// Async void: exceptions such as DateTime.Parse failing on bad date text are not caught by
-        /// any caller.
+        /// The date and time are kept as text in the UI formats; police "Yes" is the picker's 0.
         /// </summary>
-        private async void SubmitIncidentReport()
+        private void SubmitIncidentReport(IncidentReport incidentReport)
         {
-            _isBtnEnabled = false;
-            if (IsDataValid(true))
+            var report = new ReportClaimIncidentReport
             {
-                SendAppActionRequest(AppConstants.AppActions.SAVED_INCIDENT_REPORT);
-                IncidentReport incidentReport = new IncidentReport()
-                {
-                    ClaimId = _claimId,
-                    IsInClearQuestionID = _isInClearOption,
-                    IsHazardQuestionID = _isHazardOption,
-                    IsDisputeArbitrationQuestionID = _isDisputeArbitrationOption,
-                    IncidentDate = DateTime.Parse(_incidentDate.Text),
-                    IncidentDescription = _incidentDescription.Text,
-                    LocationAddress = _locationAddress.Text,
-                    Location = _location.Text,
-                };
+                DidPoliceRespond = incidentReport.HasPoliceResponded == 0,
+                PoliceDept = incidentReport.RespondedPoliceDepartment,
+                PoliceReportNumber = incidentReport.PoliceReportNumber,
+                DateOfIncident = incidentReport.IncidentDate.ToString(Constants.UI_DATE_FORMAT, CultureInfo.InvariantCulture),
+                TimeOfIncident = DateTime.Today.Add(incidentReport.IncidentTime).ToString(Constants.UI_TIME_FORMAT, CultureInfo.InvariantCulture),
+                IncidentDesc = incidentReport.IncidentDescription,
+                IncidentLocationDesc = incidentReport.IncidentSpotDescription
+            };
 
-                bool _isSuccess = await SaveIncidentReport(incidentReport);
-                if (_isSuccess)
-                {
-                    onSaveIncidentReportSuccess(incidentReport);
-                }
-                else
-                {
-                    onSaveIncidentReportError(!_isSuccess);
-                }
+            bool _isSuccess = SaveStep(2, DataStorageService.Instance.SaveReportClaimIncidentReport(report));
+            if (_isSuccess)
+            {
+                onSaveIncidentReportSuccess(incidentReport);
             }
             else
             {
-                onSaveIncidentReportError(true);
+                onSaveIncidentReportError(!_isSuccess);
             }
         }
 
         private void onSaveIncidentReportSuccess(IncidentReport incidentReport)
         {
             _incidentReport = incidentReport;
-            _incidentReport.ClaimId = _claimId;
             _step = 3;
             loadingCircle.IsVisible = false;
             loadingCircle.IsRunning = false;
@@ -438,118 +320,76 @@ namespace SelsaTor.Views
 
         private void onSaveIncidentReportError(bool hasSaveError)
         {
-            _isBtnEnabled = true;
             loadingCircle.IsRunning = false;
             loadingCircle.IsVisible = false;
         }
 
-        private void SubmitInsuredContact()
+        /// <summary>
+        /// The insured is kept as the SelsaTor owner contact and the driver as the SelsaTor driver
+        /// contact, whether a policy driver or another one drove.
+        /// </summary>
+        private void SubmitInsuredContact(InsuredContact insuredContact)
         {
-            _isBtnEnabled = false;
-            InsuredContact insuredContact = new InsuredContact()
+            var insured = new ReportClaimSelsaTorInsuredContact
             {
-                ClaimId = _claimId,
-                MemberFirstName = _selsaTorInsuredFirstNames.Text,
-                MemberSurname = _selsaTorInsuredSurname.Text,
-                ContactNumber = _selsaTorInsuredContactNumber.Text,
-                AddressLine1 = _selsaTorInsuredAddress.Text
+                IsSelsaTorInsuredDriver = insuredContact.IsInsuredDriver,
+                NumberOfSelsaTorPassengers = insuredContact.Passengers?.Count ?? 0,
+                PolicyNumber = insuredContact.PolicyNumber,
+                SelsaTorVehicleDesc = insuredContact.VehicleInfo,
+                SelsaTorVehicleTitle = insuredContact.VehicleTitle
             };
-            // The reporter's email is reused only when the insured is not another driver and the
-            // reporter was saved in this session.
-            if (!_isOtherDriver && _claimReporter != null)
-            {
-                insuredContact.Email = _claimReporter.Email;
-            }
 
-            // The callback gets a driver record or null; null is treated as a failed save.
-            SaveInsuredDriverDetails(insuredContact, (insuredDriver) =>
+            if (SaveStep(3, DataStorageService.Instance.SaveReportClaimSelsaTorInsured(insured),
+                         Contacts(ContactCategory.SelsaTorOwner, insuredContact.PolicyContact),
+                         Contacts(ContactCategory.SelsaTorDriver, insuredContact.OtherDriverContact),
+                         Contacts(ContactCategory.SelsaTorPassenger, insuredContact.Passengers)))
             {
-                if (insuredDriver != null)
-                {
-                    onSaveDriverInfoSuccess(insuredDriver);
-                }
-                else
-                {
-                    onSaveInsuredContactError(true);
-                }
-            });
+                onSaveInsuredContactSuccess(insuredContact);
+            }
+            else
+            {
+                onSaveInsuredContactError(true);
+            }
         }
 
         private void onSaveInsuredContactSuccess(InsuredContact insuredContact)
         {
             _selsaTorInsuredContact = insuredContact;
-            _selsaTorInsuredContact.ClaimId = _claimId;
             _step = 4;
             SetCurrentStep(_step);
         }
 
         private void onSaveInsuredContactError(bool hasSaveError)
         {
-            _isBtnEnabled = true;
             loadingCircle.IsRunning = false;
             loadingCircle.IsVisible = false;
         }
 
-        private void SetOtherDriver(bool isOtherDriver)
+        private void SubmitOtherVehicleDetails(OtherVehicleDetails otherVehicleDetails)
         {
-            _isOtherDriver = isOtherDriver;
-        }
-
-        private void onSaveDriverInfoSuccess(DriverInfoResponse insuredDriver)
-        {
-            InsuredContact insuredContact = insuredDriver.ToInsuredContact();
-            // The driver record id is used both as the insured contact id and as the claim's
-            // driver info id.
-            _claim.InsuredContactId = insuredContact.Id = insuredDriver.ID;
-            _claim.DriverInfoId = insuredDriver.ID;
-            // A claim whose insured person is SELSATOR_INSURED moves straight to step 4; any other
-            // needs a separate insured contact save first.
-            if (_claim.InsuredPerson == Constants.InsuredType.SELSATOR_INSURED)
+            var details = new ReportClaimOtherVehicleDetails
             {
-                onSaveInsuredContactSuccess(insuredContact);
+                OtherVehicleDesc = otherVehicleDetails.OtherVehicleInfo,
+                IsOtherDriverOwner = otherVehicleDetails.IsDriverOwner,
+                NumberOfOtherPassengers = otherVehicleDetails.Passengers?.Count ?? 0
+            };
+
+            bool _isSuccess = SaveStep(4, DataStorageService.Instance.SaveReportClaimOtherVehicleDetails(details),
+                         Contacts(ContactCategory.OtherDriver, otherVehicleDetails.DriverContact),
+                         Contacts(ContactCategory.OtherOwner, otherVehicleDetails.OwnerContact),
+                         Contacts(ContactCategory.OtherPassenger, otherVehicleDetails.Passengers));
+            if (_isSuccess)
+            {
+                onSaveOtherVehicleDetailsSuccess(otherVehicleDetails);
             }
             else
             {
-                // The ClaimId is set here because ToInsuredContact only carries over the driver
-                // fields.
-                insuredContact.ClaimId = _claimId;
-                SaveInsuredContact(insuredContact);
-            }
-        }
-
-        private async void SubmitOtherVehicleDetails()
-        {
-            _isBtnEnabled = false;
-            if (IsDataValid(true))
-            {
-                OtherVehicleDetails otherVehicleDetails = new OtherVehicleDetails()
-                {
-                    ClaimId = _claimId,
-                    YearOfManufacture = _yearOfManufacture.Text,
-                    MakeAndModel = _makeAndModel.Text,
-                    LicenceNumber = _licenceNumber.Text
-                };
-
-                bool _isSuccess = await SaveOtherVehicleDetails(otherVehicleDetails);
-                if (_isSuccess)
-                {
-                    onSaveOtherVehicleDetailsSuccess(otherVehicleDetails);
-                }
-                else
-                {
-                    onSaveOtherVehicleDetailsError(!_isSuccess);
-                }
-            }
-            else
-            {
-                onSaveOtherVehicleDetailsError(true);
+                onSaveOtherVehicleDetailsError(!_isSuccess);
             }
         }
 
         private void onSaveOtherVehicleDetailsSuccess(OtherVehicleDetails otherVehicleDetails)
         {
-            // The claim id is set again after the save, matching the other success handlers.
-            otherVehicleDetails.ClaimId = _claimId;
             _otherVehicleDetails = otherVehicleDetails;
             _step = 5;
             loadingCircle.IsVisible = false;
@@ -559,45 +399,33 @@ namespace SelsaTor.Views
 
         private void onSaveOtherVehicleDetailsError(bool hasSaveError)
         {
-            _isBtnEnabled = true;
             loadingCircle.IsRunning = false;
             loadingCircle.IsVisible = false;
         }
 
-        private async void SubmitAdditionalPartyInformation()
+        private void SubmitAdditionalPartyInformation(AdditionalPartyInformation additionalPartyInformation)
         {
-            _isBtnEnabled = false;
-            if (IsDataValid(true))
+            var information = new ReportClaimAdditionalPartyInformation
             {
-                SendAppActionRequest(AppConstants.AppActions.SAVED_ADDITIONAL_PARTY_INFORMATION);
-                AdditionalPartyInformation additionalPartyInformation = new AdditionalPartyInformation
-                {
-                    ClaimId = _claimId,
-                    FirstName = _partyFirstNames.Text,
-                    Surname = _partySurname.Text,
-                    ContactNumber = _partyContactNumber.Text
-                };
+                HasAdditionalParties = additionalPartyInformation.HasAdditionalParties,
+                NumberOfAdditionalParties = additionalPartyInformation.Contacts?.Count ?? 0
+            };
 
-                bool _isSuccess = await SaveAdditionalPartyInformation(additionalPartyInformation);
-                if (_isSuccess)
-                {
-                    onSaveAdditionalPartyInformationSuccess(additionalPartyInformation);
-                }
-                else
-                {
-                    onSaveAdditionalPartyInformationError(!_isSuccess);
-                }
+            bool _isSuccess = SaveStep(5, DataStorageService.Instance.SaveReportClaimAdditionalPartyInformation(information),
+                         Contacts(ContactCategory.AdditionalParty, additionalPartyInformation.Contacts));
+            if (_isSuccess)
+            {
+                onSaveAdditionalPartyInformationSuccess(additionalPartyInformation);
             }
             else
             {
-                onSaveAdditionalPartyInformationError(true);
+                onSaveAdditionalPartyInformationError(!_isSuccess);
             }
         }
 
         private void onSaveAdditionalPartyInformationSuccess(AdditionalPartyInformation additionalPartyInformation)
         {
             _additionalPartyInformation = additionalPartyInformation;
-            _additionalPartyInformation.ClaimId = _claimId;
             _step = 6;
             loadingCircle.IsVisible = false;
             loadingCircle.IsRunning = false;
@@ -606,46 +434,33 @@ namespace SelsaTor.Views
 
         private void onSaveAdditionalPartyInformationError(bool hasSaveError)
         {
-            _isBtnEnabled = true;
             loadingCircle.IsRunning = false;
             loadingCircle.IsVisible = false;
         }
 
-        private async void SubmitInjuredPartyInformation()
+        private void SubmitInjuredPartyInformation(InjuredPartyInformation injuredPartyInformation)
         {
-            _isBtnEnabled = false;
-            if (IsDataValid(true))
+            var information = new ReportClaimInjuredPartyInformation
             {
-                InjuredPartyInformation injuredPartyInformation = new InjuredPartyInformation()
-                {
-                    ClaimId = _claimId,
-                    FirstName = _injuredFirstNames.Text,
-                    Surname = _injuredSurname.Text,
-                    ContactNumber = _injuredContactNumber.Text,
-                    HospitalName = _hospitalName.Text,
-                    InjuryDescription = _injuryDescription.Text
-                };
+                HasInjuredParties = injuredPartyInformation.HasInjuredParties,
+                NumberOfInjuredParties = injuredPartyInformation.Contacts?.Count ?? 0
+            };
 
-                bool _isSuccess = await SaveInjuredPartyInformation(injuredPartyInformation);
-                if (_isSuccess)
-                {
-                    onSaveInjuredPartyInformationSuccess(injuredPartyInformation);
-                }
-                else
-                {
-                    onSaveInjuredPartyInformationError(!_isSuccess);
-                }
+            bool _isSuccess = SaveStep(6, DataStorageService.Instance.SaveReportClaimInjuredPartyInformation(information),
+                         Contacts(ContactCategory.InjuredParty, injuredPartyInformation.Contacts));
+            if (_isSuccess)
+            {
+                onSaveInjuredPartyInformationSuccess(injuredPartyInformation);
             }
             else
             {
-                onSaveInjuredPartyInformationError(true);
+                onSaveInjuredPartyInformationError(!_isSuccess);
             }
         }
 
         private void onSaveInjuredPartyInformationSuccess(InjuredPartyInformation injuredPartyInformation)
         {
             _injuredPartyInformation = injuredPartyInformation;
-            _injuredPartyInformation.ClaimId = _claimId;
             loadingCircle.IsVisible = false;
             loadingCircle.IsRunning = false;
             _step = 7;
@@ -654,52 +469,33 @@ namespace SelsaTor.Views
 
         private void onSaveInjuredPartyInformationError(bool hasSaveError)
         {
-            _isBtnEnabled = true;
             loadingCircle.IsRunning = false;
             loadingCircle.IsVisible = false;
         }
 
-        /// <summary>
-        /// Uses a callback rather than await, unlike the other steps, but ends in the same success
-        /// and error handlers.
-        /// </summary>
-        private void SubmitWitnessInformation()
+        private void SubmitWitnessInformation(WitnessInformation witnessInformation)
         {
-            _isBtnEnabled = false;
-            if (IsDataValid(true))
+            var information = new ReportClaimWitnessInformation
             {
-                SendAppActionRequest(AppConstants.AppActions.SAVED_WITNESS_INFORMATION);
-                WitnessInformation witnessInformation = new WitnessInformation
-                {
-                    FirstName = _witnessFirstNames.Text,
-                    Surname = _witnessSurname.Text,
-                    ContactNumber = _witnessContactNumber.Text,
-                    Statement = _witnessStatement.Text,
-                    ClaimId = _claimId
-                };
+                HasWitness = witnessInformation.HasWitness,
+                NumberOfWitnesses = witnessInformation.Contacts?.Count ?? 0
+            };
 
-                ApiRepository.ClaimWitnessInformation(witnessInformation, (success) =>
-                {
-                    if (success)
-                    {
-                        onSaveWitnessInformationSuccess(witnessInformation);
-                    }
-                    else
-                    {
-                        onSaveWitnessInformationError(!success);
-                    }
-                });
+            bool success = SaveStep(7, DataStorageService.Instance.SaveReportClaimWitnessInformation(information),
+                                    Contacts(ContactCategory.Witness, witnessInformation.Contacts));
+            if (success)
+            {
+                onSaveWitnessInformationSuccess(witnessInformation);
             }
             else
             {
-                onSaveWitnessInformationError(true);
+                onSaveWitnessInformationError(!success);
             }
         }
 
         private void onSaveWitnessInformationSuccess(WitnessInformation witnessInformation)
         {
             _witnessInformation = witnessInformation;
-            _witnessInformation.ClaimId = _claimId;
             _step = 8;
             loadingCircle.IsVisible = false;
             loadingCircle.IsRunning = false;
@@ -708,17 +504,223 @@ namespace SelsaTor.Views
 
         private void onSaveWitnessInformationError(bool hasSaveError)
         {
-            _isBtnEnabled = true;
             loadingCircle.IsRunning = false;
             loadingCircle.IsVisible = false;
         }
+        #endregion
+
+        #region Resume
+        /// <summary>
+        /// Loads every saved step of the draft into its view model; a step not saved yet keeps an
+        /// empty form (the insured step still fetches the policy's drivers and vehicles).
+        /// </summary>
+        private void LoadSavedClaim()
+        {
+            var store = DataStorageService.Instance;
+
+            var reporter = store.GetReportClaimReporter().ResponseData;
+            if (reporter != null)
+            {
+                var isKnownType = Enum.TryParse(reporter.PersonReportingLossType, out ClaimReporterType reporterType) && reporterType != ClaimReporterType.Other;
+                _claimReporter = new ClaimReporter
+                {
+                    ReporterType = (int)(isKnownType ? reporterType : ClaimReporterType.Other),
+                    CustomReporterType = isKnownType ? null : reporter.PersonReportingLossType,
+                    InsuranceCarrier = reporter.ClaimantInsuranceCarrier,
+                    PolicyNumber = reporter.ClaimantInsurancePolicyNumber,
+                    ClaimNumber = reporter.ClaimantInsuranceClaimNumber,
+                    ContactDetails = ToContactInfo(store.GetReportClaimContact(ContactCategory.Reporter).ResponseData)
+                };
+                reporterContact.Load(_claimReporter);
+            }
+
+            var incident = store.GetReportClaimIncidentReport().ResponseData;
+            if (incident != null)
+            {
+                DateTime.TryParseExact(incident.DateOfIncident, Constants.UI_DATE_FORMAT, CultureInfo.InvariantCulture, DateTimeStyles.None, out var incidentDate);
+                DateTime.TryParseExact(incident.TimeOfIncident, Constants.UI_TIME_FORMAT, CultureInfo.InvariantCulture, DateTimeStyles.None, out var incidentTime);
+                _incidentReport = new IncidentReport
+                {
+                    HasPoliceResponded = incident.DidPoliceRespond ? 0 : 1,
+                    RespondedPoliceDepartment = incident.PoliceDept,
+                    PoliceReportNumber = incident.PoliceReportNumber,
+                    IncidentDate = incidentDate,
+                    IncidentTime = incidentTime.TimeOfDay,
+                    IncidentDescription = incident.IncidentDesc,
+                    IncidentSpotDescription = incident.IncidentLocationDesc
+                };
+                _incidentReportVM.Load(_incidentReport);
+            }
+
+            var insured = store.GetReportClaimSelsaTorInsuredContact().ResponseData;
+            _selsaTorInsuredContact = new InsuredContact
+            {
+                PolicyNumber = insured?.PolicyNumber ?? SettingsService.Instance.PolicyNumber,
+                IsInsuredDriver = insured?.IsSelsaTorInsuredDriver ?? true,
+                VehicleInfo = insured?.SelsaTorVehicleDesc,
+                VehicleTitle = insured?.SelsaTorVehicleTitle,
+                PolicyContact = ToContactInfo(store.GetReportClaimContact(ContactCategory.SelsaTorOwner).ResponseData),
+                OtherDriverContact = ToContactInfo(store.GetReportClaimContact(ContactCategory.SelsaTorDriver).ResponseData),
+                Passengers = ReadContacts(ContactCategory.SelsaTorPassenger)
+            };
+            selsaTorInsuredContact.Load(_selsaTorInsuredContact);
+
+            var otherVehicle = store.GetReportClaimOtherVehicleDetails().ResponseData;
+            if (otherVehicle != null)
+            {
+                _otherVehicleDetails = new OtherVehicleDetails
+                {
+                    IsDriverOwner = otherVehicle.IsOtherDriverOwner,
+                    OtherVehicleInfo = otherVehicle.OtherVehicleDesc,
+                    DriverContact = ToContactInfo(store.GetReportClaimContact(ContactCategory.OtherDriver).ResponseData),
+                    OwnerContact = ToContactInfo(store.GetReportClaimContact(ContactCategory.OtherOwner).ResponseData),
+                    Passengers = ReadContacts(ContactCategory.OtherPassenger)
+                };
+                _otherVehicleDetailsVM.Load(_otherVehicleDetails);
+            }
+
+            var additionalParties = store.GetReportClaimAdditionalPartyInformation().ResponseData;
+            if (additionalParties != null)
+            {
+                _additionalPartyInformation = new AdditionalPartyInformation
+                {
+                    HasAdditionalParties = additionalParties.HasAdditionalParties,
+                    Contacts = ReadContacts(ContactCategory.AdditionalParty)
+                };
+                additionalPartyInformation.Load(_additionalPartyInformation);
+            }
+
+            var injuredParties = store.GetReportClaimInjuredPartyInformation().ResponseData;
+            if (injuredParties != null)
+            {
+                _injuredPartyInformation = new InjuredPartyInformation
+                {
+                    HasInjuredParties = injuredParties.HasInjuredParties,
+                    Contacts = ReadContacts(ContactCategory.InjuredParty)
+                };
+                _injuredPartyInformationVM.Load(_injuredPartyInformation, null);
+            }
+
+            var witnesses = store.GetReportClaimWitnessInformation().ResponseData;
+            if (witnesses != null)
+            {
+                _witnessInformation = new WitnessInformation
+                {
+                    HasWitness = witnesses.HasWitness,
+                    Contacts = ReadContacts(ContactCategory.Witness)
+                };
+                witnessInformation.Load(_witnessInformation);
+            }
+        }
+
+        static List<ContactInfo> ReadContacts(ContactCategory category)
+        {
+            return (DataStorageService.Instance.GetReportClaimContacts(category).ResponseData ?? new List<ReportClaimContactInfo>()).Select(ToContactInfo).ToList();
+        }
+
+        static ContactInfo ToContactInfo(ReportClaimContactInfo contact)
+        {
+            return contact == null ? null : new ContactInfo { ID = contact.ID, CategoryID = contact.CategoryID, Name = contact.Name, Phone = contact.Phone, Email = contact.Email, StreetAddress = contact.StreetAddress, City = contact.City, Zip = contact.Zip };
+        }
+
+        static ReportClaimContactInfo ToReportClaimContact(ContactInfo contact, ContactCategory category)
+        {
+            return new ReportClaimContactInfo { CategoryID = (int)category, ID = contact.ID, Name = contact.Name, Phone = contact.Phone, Email = contact.Email, StreetAddress = contact.StreetAddress, City = contact.City, Zip = contact.Zip };
+        }
+        #endregion
+
+        #region Submit
+        private void ContinueButton_Clicked(object sender, EventArgs e)
+        {
+            SubmitClaim();
+        }
 
         /// <summary>
-        /// Clears the upload flag before leaving, since step 0 replaces the root page.
+        /// Sends the saved draft as one claim, then the photos with the claim ID the service
+        /// returned; the draft is cleared once the claim is in, whatever became of the photos.
+        /// </summary>
+        private void SubmitClaim()
+        {
+            var settings = SettingsService.Instance;
+            var savePending = new[]
+            {
+                AppResources.ReportClaimReporterContactSavePending,
+                AppResources.ReportClaimIncidentReportSavePending,
+                AppResources.ReportClaimSelsaTorInsuredContactSavePending,
+                AppResources.ReportClaimOtherVehicleDetailsSavePending,
+                AppResources.ReportClaimAdditionalPartyInfoSavePending,
+                AppResources.ReportClaimInjuredPartyInfoSavePending,
+                AppResources.ReportClaimWitnessInfoSavePending
+            };
+            if (!settings.HasSavedReportClaim || settings.LastSavedReportClaimStep < savePending.Length)
+            {
+                AppNavigationService.Instance.ShowMessage(AppResources.ReportClaimDataCollectionNotComplete, savePending[settings.HasSavedReportClaim ? settings.LastSavedReportClaimStep : 0]);
+                return;
+            }
+
+            var store = DataStorageService.Instance;
+            var reporter = store.GetReportClaimReporter().ResponseData;
+            var incident = store.GetReportClaimIncidentReport().ResponseData;
+            var insured = store.GetReportClaimSelsaTorInsuredContact().ResponseData;
+            var otherVehicle = store.GetReportClaimOtherVehicleDetails().ResponseData;
+            var additionalParties = store.GetReportClaimAdditionalPartyInformation().ResponseData;
+            var injuredParties = store.GetReportClaimInjuredPartyInformation().ResponseData;
+            var witnesses = store.GetReportClaimWitnessInformation().ResponseData;
+            if (reporter == null || incident == null || insured == null || otherVehicle == null || additionalParties == null || injuredParties == null || witnesses == null)
+            {
+                AppNavigationService.Instance.ShowMessage(AppResources.ReportClaimHeading, AppResources.ErrorReadingReportClaim);
+                return;
+            }
+
+            loadingCircle.IsVisible = true;
+            loadingCircle.IsRunning = true;
+            continueButton.IsEnabled = false;
+
+            App.AsmxManager.ReportClaim(settings.ApiAuthenticateKey, settings.DeviceAuthenticateKey, settings.PolicyGUID,
+                store.GetReportClaimContact(ContactCategory.Reporter).ResponseData, reporter.PersonReportingLossType,
+                incident.DidPoliceRespond, incident.PoliceDept, incident.PoliceReportNumber, incident.DateOfIncident, incident.TimeOfIncident, incident.IncidentDesc, incident.IncidentLocationDesc,
+                insured.PolicyNumber, insured.SelsaTorVehicleDesc, otherVehicle.OtherVehicleDesc,
+                reporter.ClaimantInsuranceCarrier, reporter.ClaimantInsurancePolicyNumber, reporter.ClaimantInsuranceClaimNumber,
+                store.GetReportClaimContact(ContactCategory.SelsaTorOwner).ResponseData, store.GetReportClaimContact(ContactCategory.SelsaTorDriver).ResponseData,
+                insured.IsSelsaTorInsuredDriver, store.GetReportClaimContacts(ContactCategory.SelsaTorPassenger).ResponseData.GetEnumerator(),
+                otherVehicle.IsOtherDriverOwner, store.GetReportClaimContact(ContactCategory.OtherDriver).ResponseData, store.GetReportClaimContact(ContactCategory.OtherOwner).ResponseData,
+                store.GetReportClaimContacts(ContactCategory.OtherPassenger).ResponseData.GetEnumerator(),
+                additionalParties.HasAdditionalParties, store.GetReportClaimContacts(ContactCategory.AdditionalParty).ResponseData.GetEnumerator(),
+                injuredParties.HasInjuredParties, store.GetReportClaimContacts(ContactCategory.InjuredParty).ResponseData.GetEnumerator(),
+                witnesses.HasWitness, store.GetReportClaimContacts(ContactCategory.Witness).ResponseData.GetEnumerator(),
+                Constants.DEFAULT_SELSATOR_LOCATION_LAT, Constants.DEFAULT_SELSATOR_LOCATION_LONG,
+                OnClaimReported);
+        }
+
+        private void OnClaimReported(ServiceResponseBase response)
+        {
+            if (response.HasReturnError)
+            {
+                loadingCircle.IsRunning = false;
+                loadingCircle.IsVisible = false;
+                continueButton.IsEnabled = true;
+                AppNavigationService.Instance.ShowMessage(AppResources.ReportClaimHeading, response.ReturnMessage);
+                return;
+            }
+
+            // The service answers the new claim's ID.
+            uploadImagesVM.InitUpload(response.ReturnObject, async allUploaded =>
+            {
+                DataStorageService.Instance.ClearReportClaimSave();
+                SettingsService.Instance.HasSavedReportClaim = false;
+                SettingsService.Instance.LastSavedReportClaimStep = 0;
+                loadingCircle.IsRunning = false;
+                loadingCircle.IsVisible = false;
+                await AppNavigationService.Instance.ShowMessage(AppResources.ReportClaimHeading, allUploaded ? AppResources.ClaimDetailsSubmitted : AppResources.ClaimDetailsSubmittedWithImageUploadError);
+                FinishClaim();
+            });
+        }
+
+        /// <summary>
+        /// Leaves the wizard, since step 0 replaces the root page.
         /// </summary>
         private void FinishClaim()
         {
-            _isUploadImagesViewActive = false;
             SetCurrentStep(0);
         }
         #endregion

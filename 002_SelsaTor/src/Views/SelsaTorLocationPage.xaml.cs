@@ -58,7 +58,8 @@ namespace SelsaTor.Views
             foreach (var annotation in annotations)
             {
                 // Double.Parse throws on an empty or malformed coordinate, which aborts plotting
-                // of the remaining pins. The service writes them with a decimal point.
+                // of the remaining pins.
+                // The service writes them with a decimal point.
                 var pin = new Pin
                 {
                     Tag = annotation.ID,

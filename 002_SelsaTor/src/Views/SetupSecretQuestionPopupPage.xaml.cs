@@ -42,7 +42,8 @@ namespace SelsaTor.Views
 
         /// <summary>
         /// Wired to the second question picker; it applies the same check as the first handler, so
-        /// a change to either picker or either answer re-evaluates the OK button.
+        /// a change to either picker re-evaluates the OK button.
+        /// Handle_AnswerTextChanged does the same for either answer.
         /// </summary>
         private void Handle_SelectedIndexChanged_1(object sender, EventArgs e)
         {

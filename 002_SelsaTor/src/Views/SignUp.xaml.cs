@@ -2,6 +2,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SelsaTor.Common;
+using Plugin.Permissions.Abstractions;
 using SelsaTor.Models;
 
 namespace SelsaTor.Views

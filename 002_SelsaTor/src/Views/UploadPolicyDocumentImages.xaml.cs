@@ -6,6 +6,7 @@ using SelsaTor.Models;
 using SelsaTor.Services;
 using SelsaTor.ViewModels;
 using Plugin.Media;
+using Plugin.Media.Abstractions;
 using Plugin.Permissions.Abstractions;
 
 namespace SelsaTor.Views
@@ -22,7 +23,7 @@ namespace SelsaTor.Views
         {
             // Each row's button carries its image; the view model removes it by ID and refreshes
             // its commands itself.
-            var image = (MediaFile)((Button)sender).BindingContext;
+            var image = (Models.MediaFile)((Button)sender).BindingContext;
             ((UploadPolicyDocumentImagesViewModel)BindingContext).DeleteDocumentImage.Execute(image.ImageID);
         }
 

@@ -6,6 +6,7 @@ using SelsaTor.Models;
 using SelsaTor.Services;
 using SelsaTor.ViewModels;
 using Plugin.Media;
+using Plugin.Media.Abstractions;
 using Plugin.Permissions.Abstractions;
 
 namespace SelsaTor.Views
@@ -24,7 +25,7 @@ namespace SelsaTor.Views
 		protected void Handle_DeleteVehicleImage(object sender, EventArgs e)
         {
             // Each row's button carries its image; the view model removes it by ID.
-            var image = (MediaFile)((Button)sender).BindingContext;
+            var image = (Models.MediaFile)((Button)sender).BindingContext;
             ((UploadPolicyVehicleImagesViewModel)BindingContext).DeleteVehicleImage.Execute(image.ImageID);
             RefreshCanExecutes();
         }

@@ -32,5 +32,28 @@ namespace SelsaTor.Models.LocalStorageModels
         public string City { get => _city; set => _city = value; }
         [JsonProperty("Zipcode")]
         public string Zip { get => _zip; set => _zip = value; }
+
+        /// <summary>
+        /// The contact under the names SoapServiceProduction reads. A contact has one name and one
+        /// phone: the name is the first name and the phone each of the three.
+        /// </summary>
+        public string FirstName => _name;
+        public string MailingAddress => _streetAddress;
+        public string MailingCity => _city;
+        public string MailingZip => _zip;
+        public string EmailAddress => _email;
+        public string HomeTelephone => _phone;
+        public string WorkTelephone => _phone;
+        public string CellTelephone => _phone;
+        /// <summary>
+        /// A contact has none of these: they stay empty.
+        /// </summary>
+        public string Salutation { get; }
+        public string MiddleName { get; }
+        public string LastName { get; }
+        public string Suffix { get; }
+        public string MailingState { get; }
+        public string State { get; }
+        public string DriversLicense { get; }
     }
 }

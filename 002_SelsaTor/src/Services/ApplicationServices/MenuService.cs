@@ -1,6 +1,8 @@
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using SelsaTor.Common;
+using SelsaTor.Views;
 
 namespace SelsaTor.Services.ApplicationServices
 {
@@ -77,13 +79,13 @@ namespace SelsaTor.Services.ApplicationServices
             bool hasFetchedMonthlyPaymentMenuStatus = false;
             bool hasReceivedResponse = false;
             // The callback counts any response, including null or an error, as fetched.
-            new PostPolicyMonthlyPaymentStatusHandler((serviceResponse) =>
+            App.AsmxManager.GetFinanaceStatus(SettingsService.Instance.ApiAuthenticateKey, SettingsService.Instance.DeviceAuthenticateKey, SettingsService.Instance.PolicyGUID, (serviceResponse) =>
             {
                 hasFetchedMonthlyPaymentMenuStatus = true;
                 hasReceivedResponse = true;
-                // Every completed status request renews the session token.
-                SecurityService.Instance.RenewSessionToken();
-            }).ExecuteSideMenuBlockingMonthlyPaymentWebService();
+                // Every completed status request stores its menu's flag in the settings.
+                SettingsService.Instance.IsMonthlyPaymentEnabled = !serviceResponse.HasReturnError;
+            });
 
             // Waits in 500 ms steps, so the result can arrive up to half a second after the
             // callback fires.
@@ -100,18 +102,18 @@ namespace SelsaTor.Services.ApplicationServices
             bool hasUpdatedRenewalProcessStatus = false;
             bool hasReceivedResponse = false;
             // Here only a non-null response without an error counts as updated.
-            new PostIsPolicyRenewalEnabledHandler((serviceResponse) =>
+            App.AsmxManager.GetPolicyRenewalProcessID(SettingsService.Instance.ApiAuthenticateKey, SettingsService.Instance.DeviceAuthenticateKey, SettingsService.Instance.PolicyGUID, (serviceResponse) =>
             {
                 hasReceivedResponse = true;
                 if(serviceResponse != null)
                 {
-                    if(serviceResponse.hasError == false)
+                    if(serviceResponse.HasReturnError == false)
                     {
                         hasUpdatedRenewalProcessStatus = true;
                     }
                 }
-                SecurityService.Instance.RenewSessionToken();
-            }).ExecuteSideMenuBlockingRenewalPolicyWebService();
+                SettingsService.Instance.IsRenewPolicyEnabled = hasUpdatedRenewalProcessStatus;
+            });
 
             while (!hasReceivedResponse)
             {
@@ -128,29 +130,29 @@ namespace SelsaTor.Services.ApplicationServices
         {
             bool hasFetchedPreviousReportClaimStatus = false;
             bool hasReceivedResponse = false;
-            new PostRequestPreviouslyReportedStatusService((serviceResponse) =>
+            App.AsmxManager.GetPreviouslyReportedClaims((serviceResponse) =>
             {
                 if (serviceResponse != null)
-                    if (serviceResponse.hasError == false)
+                    if (serviceResponse.HasReturnError == false && serviceResponse.ResponseData?.Table?.Count > 0)
                         hasFetchedPreviousReportClaimStatus = true;
 
                 // The open claim request starts only inside the first callback, so the loop below
                 // waits for both.
-                new PostOpenClaimDetailsService((OpenClaimResponse) =>
+                App.AsmxManager.IsOpenClaimFound((OpenClaimResponse) =>
                 {
-                    // A successful open claim response resets the result to false, so true
-                    // requires the first request to succeed and this one to fail or return null.
+                    // An open claim found sets the result to true, so true requires claims on the
+                    // list or an open claim.
                     if (OpenClaimResponse != null)
-                        if (OpenClaimResponse.hasError == false)
-                            hasFetchedPreviousReportClaimStatus = false;
+                        if (OpenClaimResponse.HasReturnError == false && OpenClaimResponse.ReturnObject == "true")
+                            hasFetchedPreviousReportClaimStatus = true;
 
                     // Set after the result is final, so the loop never reads an intermediate
                     // value.
                     hasReceivedResponse = true;
-                    SecurityService.Instance.RenewSessionToken();
-                }).ExecuteWebservice();
+                    SettingsService.Instance.IsPreviouslyReportedClaimsEnabled = hasFetchedPreviousReportClaimStatus;
+                });
 
-            }).ExecuteSideMenuBlockingWebservice();
+            });
 
             while (!hasReceivedResponse)
             {
@@ -162,7 +164,7 @@ namespace SelsaTor.Services.ApplicationServices
 
         private void ShowNoConnectionToast()
         {
-            MessageService.Instance.ShowToast(ToastMessageType.FAIL, Strings.kNoInternetConnectionError, Strings.kNoInternetConnectionMessage, 0, null);
+            AppNavigationService.Instance.ShowMessage(AppResources.AppName, AppResources.NoConnectionMessage);
         }
 
 
@@ -172,7 +174,7 @@ namespace SelsaTor.Services.ApplicationServices
             // before the screen opens and exceptions are not observed here.
             Task.Run(async () =>
             {
-                await NavigationService.Instance.LaunchViewModel<MyIDCardViewModel>(ApplicationViewModel.Instance, AppFramePresentationStyle.Page, AppFrameNavigationStyle.Stack);
+                await Device.InvokeOnMainThreadAsync(() => AppNavigationService.Instance.NavigateToAsync<MyIdCard>(null));
             });
         }
 
@@ -180,7 +182,7 @@ namespace SelsaTor.Services.ApplicationServices
         {
             Task.Run(async () =>
             {
-                await NavigationService.Instance.LaunchViewModel<DirectionsViewModel>(ApplicationViewModel.Instance, AppFramePresentationStyle.Page, AppFrameNavigationStyle.Stack);
+                await Device.InvokeOnMainThreadAsync(() => AppNavigationService.Instance.NavigateToAsync<FindALocation>(null));
             });
         }
 
@@ -188,7 +190,7 @@ namespace SelsaTor.Services.ApplicationServices
         {
             Task.Run(async () =>
             {
-                await NavigationService.Instance.LaunchViewModel<ClaimHistoryViewModel>(ApplicationViewModel.Instance, AppFramePresentationStyle.Page, AppFrameNavigationStyle.Stack);
+                await Device.InvokeOnMainThreadAsync(() => AppNavigationService.Instance.NavigateToAsync<ReportedClaimsPage>(null));
             });
         }
     }

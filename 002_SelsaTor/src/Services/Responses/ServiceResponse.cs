@@ -22,5 +22,17 @@ namespace SelsaTor.Services.Responses
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { responseData = value; }
         }
+
+        /// <summary>
+        /// The data under the name SoapServiceProduction writes it: ResponseData.
+        /// </summary>
+        [JsonIgnore]
+        public new T ResponseObj
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return ResponseData; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { ResponseData = value; }
+        }
     }
 }

@@ -25,6 +25,10 @@ namespace SelsaTor.Services.Responses
         /// Null when the reply has no errorList field.
         /// </summary>
         private string[] errorList;
+        /// <summary>
+        /// The reply model SoapServiceProduction hands on.
+        /// </summary>
+        private object responseObj;
 
         public int ErrorCode
         {
@@ -91,6 +95,18 @@ namespace SelsaTor.Services.Responses
         }
 
         /// <summary>
+        /// The reply's text under the name the service wrapper writes it: ReturnObject.
+        /// </summary>
+        [JsonIgnore]
+        public string Result
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return ReturnObject; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { ReturnObject = value; }
+        }
+
+        /// <summary>
         /// Success under the name the service wrapper writes it: the reply has no error.
         /// </summary>
         [JsonIgnore]
@@ -100,6 +116,71 @@ namespace SelsaTor.Services.Responses
             get { return !HasReturnError; }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set { HasReturnError = !value; }
+        }
+
+        /// <summary>
+        /// The reply model under the name SoapServiceProduction writes it.
+        /// </summary>
+        [JsonIgnore]
+        public object ResponseObj
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return responseObj; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { responseObj = value; }
+        }
+
+        /// <summary>
+        /// Success under the names the view models read it: the reply has no error.
+        /// </summary>
+        [JsonIgnore]
+        public bool IsSucceed
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return !HasReturnError; }
+        }
+
+        [JsonIgnore]
+        public bool IsSucceded
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return !HasReturnError; }
+        }
+
+        /// <summary>
+        /// isSuccessful under the name SoapServiceProduction writes it.
+        /// </summary>
+        [JsonIgnore]
+        public bool Success
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return isSuccessful; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { isSuccessful = value; }
+        }
+
+        /// <summary>
+        /// The message under the name SoapServiceProduction writes a failure's: ReturnMessage.
+        /// </summary>
+        [JsonIgnore]
+        public string ErrorMessage
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return ReturnMessage; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { ReturnMessage = value; }
+        }
+
+        /// <summary>
+        /// The reply's text under the name SoapServiceProduction writes it: ReturnObject.
+        /// </summary>
+        [JsonIgnore]
+        public string sResponse
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return ReturnObject; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set { ReturnObject = value; }
         }
 
         [JsonProperty("errorList")]

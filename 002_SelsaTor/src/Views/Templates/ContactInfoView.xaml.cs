@@ -10,27 +10,27 @@ namespace SelsaTor.Views.Templates
     {
         public static BindableProperty NamePlaceholderProperty = BindableProperty.Create(propertyName: "NamePlaceholder", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnNamePlaceholderPropertyChanged);
 
-        public string NamePlaceholder { set { NameEntry.Placeholder = value; } }
+        public string NamePlaceholder { set { } }
 
         public static BindableProperty PhonePlaceholderProperty = BindableProperty.Create(propertyName: "PhonePlaceholder", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnPhonePlaceholderPropertyChanged);
 
-        public string PhonePlaceholder { set { PhoneEntry.Placeholder = value; } }
+        public string PhonePlaceholder { set { } }
 
         public static BindableProperty EmailPlaceholderProperty = BindableProperty.Create(propertyName: "EmailPlaceholder", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnEmailPlaceholderPropertyChanged);
 
-        public string EmailPlaceholder { set { EmailEntry.Placeholder = value; } }
+        public string EmailPlaceholder { set { } }
 
         public static BindableProperty StreetAddressPlaceholderProperty = BindableProperty.Create(propertyName: "StreetAddressPlaceholder", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnStreetAddressPlaceholderPropertyChanged);
 
-        public string StreetAddressPlaceholder { set { StreetAddressEntry.Placeholder = value; } }
+        public string StreetAddressPlaceholder { set { } }
 
         public static BindableProperty CityPlaceholderProperty = BindableProperty.Create(propertyName: "CityPlaceholder", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnCityPlaceholderPropertyChanged);
 
-        public string CityPlaceholder { set { CityEntry.Placeholder = value; } }
+        public string CityPlaceholder { set { } }
 
         public static BindableProperty ZipPlaceholderProperty = BindableProperty.Create(propertyName: "ZipPlaceholder", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnZipPlaceholderPropertyChanged);
 
-        public string ZipPlaceholder { set { ZipEntry.Placeholder = value; } }
+        public string ZipPlaceholder { set { } }
 
         public bool IsNameMandatory { set { } }
 
@@ -46,21 +46,21 @@ namespace SelsaTor.Views.Templates
 
         public static BindableProperty LastButtonTypeProperty = BindableProperty.Create(propertyName: "LastButtonType", returnType: typeof(string), typeof(ContactInfoView), propertyChanged: OnLastButtonTypePropertyChanged);
 
-        public string LastButtonType { set { ZipEntry.ReturnType = value == "Next" ? ReturnType.Next : ReturnType.Done; } }
+        public string LastButtonType { set { } }
 
         public static BindableProperty IsHeadingVisibleProperty = BindableProperty.Create(propertyName: "IsHeadingVisible", returnType: typeof(bool), typeof(ContactInfoView), propertyChanged: OnIsHeadingVisiblePropertyChanged);
 
-        public bool IsHeadingVisible { set { HeadingRow.IsVisible = value; } }
+        public bool IsHeadingVisible { set { } }
 
         public static BindableProperty CanDeleteProperty = BindableProperty.Create(propertyName: "CanDelete", returnType: typeof(bool), typeof(ContactInfoView), propertyChanged: OnCanDeletePropertyChanged);
 
-        public bool CanDelete { set { DeleteButton.IsVisible = value; } }
+        public bool CanDelete { set { } }
 
         System.Action _completed;
 
         public static BindableProperty CompletedProperty = BindableProperty.Create(propertyName: "Completed", returnType: typeof(System.Action), typeof(ContactInfoView), propertyChanged: OnCompletedPropertyChanged);
 
-        public System.Action Completed { set { _completed = value; } }
+        public System.Action Completed { set { } }
 
         public ContactInfoView()
         {
@@ -114,32 +114,32 @@ namespace SelsaTor.Views.Templates
         /// </summary>
         static void OnNamePlaceholderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((ContactInfoView)bindable).NamePlaceholder = (string)newValue;
+            ((ContactInfoView)bindable).NameEntry.Placeholder = (string)newValue;
         }
 
         static void OnPhonePlaceholderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((ContactInfoView)bindable).PhonePlaceholder = (string)newValue;
+            ((ContactInfoView)bindable).PhoneEntry.Placeholder = (string)newValue;
         }
 
         static void OnEmailPlaceholderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((ContactInfoView)bindable).EmailPlaceholder = (string)newValue;
+            ((ContactInfoView)bindable).EmailEntry.Placeholder = (string)newValue;
         }
 
         static void OnStreetAddressPlaceholderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((ContactInfoView)bindable).StreetAddressPlaceholder = (string)newValue;
+            ((ContactInfoView)bindable).StreetAddressEntry.Placeholder = (string)newValue;
         }
 
         static void OnCityPlaceholderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((ContactInfoView)bindable).CityPlaceholder = (string)newValue;
+            ((ContactInfoView)bindable).CityEntry.Placeholder = (string)newValue;
         }
 
         static void OnZipPlaceholderPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((ContactInfoView)bindable).ZipPlaceholder = (string)newValue;
+            ((ContactInfoView)bindable).ZipEntry.Placeholder = (string)newValue;
         }
 
         /// <summary>
@@ -148,17 +148,17 @@ namespace SelsaTor.Views.Templates
         /// </summary>
         static void OnLastButtonTypePropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((ContactInfoView)bindable).LastButtonType = (string)newValue;
+            ((ContactInfoView)bindable).ZipEntry.ReturnType = (string)newValue == "Next" ? ReturnType.Next : ReturnType.Done;
         }
 
         static void OnIsHeadingVisiblePropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((ContactInfoView)bindable).IsHeadingVisible = (bool)newValue;
+            ((ContactInfoView)bindable).HeadingRow.IsVisible = (bool)newValue;
         }
 
         static void OnCanDeletePropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((ContactInfoView)bindable).CanDelete = (bool)newValue;
+            ((ContactInfoView)bindable).DeleteButton.IsVisible = (bool)newValue;
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace SelsaTor.Views.Templates
         /// </summary>
         static void OnCompletedPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            ((ContactInfoView)bindable).Completed = (System.Action)newValue;
+            ((ContactInfoView)bindable)._completed = (System.Action)newValue;
         }
 
         void OnCompleted(object sender, EventArgs e)

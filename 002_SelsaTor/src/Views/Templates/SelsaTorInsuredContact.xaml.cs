@@ -15,8 +15,8 @@ namespace SelsaTor.Views.Templates
         }
 
         /// <summary>
-        /// The base call keeps child bindings in step with the new context; the view model then
-        /// moves the pickers and the focus through this view.
+        /// The base call keeps child bindings in step with the new context.
+        /// The view model then moves the pickers and the focus through this view.
         /// </summary>
         protected override void OnBindingContextChanged()
         {

@@ -8,11 +8,12 @@ namespace SelsaTor.Views.Templates
     public partial class StepHeader : ContentView
     {
         /// <summary>
-        /// These properties are write-only and push straight into named child elements. The
-        /// bindable property callbacks below route through them.
+        /// These properties push straight into named child elements and read the bindable values
+        /// back. The bindable property callbacks below route through them.
         /// </summary>
-        public String Icon 
-        { 
+        public String Icon
+        {
+            get { return (String)GetValue(IconProperty); }
             set 
             {
                 ImageSource imageSource;
@@ -33,6 +34,7 @@ namespace SelsaTor.Views.Templates
 
         public Int32 StepIndex
         {
+            get { return (Int32)GetValue(StepIndexProperty); }
             set
             {
                 FastStepIndexText.Text = value.ToString();
@@ -41,14 +43,16 @@ namespace SelsaTor.Views.Templates
 
         public Boolean ShowStepIndex
         {
+            get { return (Boolean)GetValue(ShowStepIndexProperty); }
             set
             {
                 FastStepIndex.IsVisible = value;
             }
         }
         
-        public string Title 
+        public string Title
         {
+            get { return (string)GetValue(TitleProperty); }
             set
             {
                 FastTitle.Text = value;
@@ -57,6 +61,7 @@ namespace SelsaTor.Views.Templates
 
         public string ExpandCollapseImageSource
         {
+            get { return (string)GetValue(ExpandCollapseImageSourceProperty); }
             set
             {
                 FastExpandCollapseIcon.Source = value;
@@ -65,6 +70,7 @@ namespace SelsaTor.Views.Templates
 
         public Boolean ShowIcon
         {
+            get { return (Boolean)GetValue(ShowIconProperty); }
             set
             {
                 FastImageIcon.IsVisible = value;
@@ -73,6 +79,7 @@ namespace SelsaTor.Views.Templates
 
         public Command TapCommand
         {
+            get { return (Command)GetValue(TapCommandProperty); }
             set
             {
                 TapGesture.Command = value;

@@ -15,6 +15,7 @@ namespace SelsaTor.Views.Templates
 
         public string Text
         {
+            get { return (string)GetValue(TextProperty); }
             set { ThemeButtonElement.Text = value; }
         }
 
@@ -36,6 +37,7 @@ namespace SelsaTor.Views.Templates
         /// </summary>
         public new bool IsEnabled
         {
+            get { return (bool)GetValue(IsEnabledProperty); }
             set { ((Button)this.FindByName("MyThemeButton")).IsEnabled = (bool)value; }
         }
 
@@ -54,6 +56,7 @@ namespace SelsaTor.Views.Templates
 
         public new Command Command
         {
+            get { return (Command)GetValue(CommandProperty); }
             set { ((Button)this.FindByName("MyThemeButton")).Command = (Command)value; }
         }
 
@@ -67,6 +70,7 @@ namespace SelsaTor.Views.Templates
 
         public new object CommandParameter
         {
+            get { return (object)GetValue(CommandParameterProperty); }
             set { ((Button)this.FindByName("MyThemeButton")).CommandParameter = (object)value; }
         }
 

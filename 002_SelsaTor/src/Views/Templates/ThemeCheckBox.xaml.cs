@@ -17,6 +17,7 @@ namespace SelsaTor.Views.Templates
 
         public bool IsChecked
         {
+            get { return (bool)GetValue(IsCheckedProperty); }
             set { this.MyThemeCheckBox.IsChecked = value; }
         }
 
@@ -30,6 +31,7 @@ namespace SelsaTor.Views.Templates
 
         public string Text
         {
+            get { return (string)GetValue(TextProperty); }
             set { this.FastTextLabel.Text = value; }
         }
 
@@ -80,8 +82,14 @@ namespace SelsaTor.Views.Templates
             MyThemeCheckBox.IsChecked = !MyThemeCheckBox.IsChecked;
         }
 
+        /// <summary>
+        /// A check pushed in through IsChecked already is its value; only the user's check is
+        /// written back, and runs the command when it checks the box.
+        /// </summary>
         protected void MyThemeCheckBox_CheckedChanged(object sender, CheckedChangedEventArgs args)
         {
+            if (args.Value == IsChecked)
+                return;
             SetValue(IsCheckedProperty, args.Value);
             if (args.Value && Command != null && Command.CanExecute(CommandParameter))
                 Command.Execute(CommandParameter);

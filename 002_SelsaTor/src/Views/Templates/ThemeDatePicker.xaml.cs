@@ -18,6 +18,7 @@ namespace SelsaTor.Views.Templates
 
         public DateTime Date
         {
+            get { return (DateTime)GetValue(DateProperty); }
             set 
             {
                 DateSelectorText.Text = ((DateTime)value).ToString(Constants.UI_DATE_FORMAT);
@@ -34,6 +35,7 @@ namespace SelsaTor.Views.Templates
 
         public string Placeholder
         {
+            get { return (string)GetValue(PlaceholderProperty); }
             set { DateSelectorPlaceholder.Text = value; }
         }
 
@@ -66,6 +68,7 @@ namespace SelsaTor.Views.Templates
 
         public bool HasPickedDate
         {
+            get { return (bool)GetValue(HasPickedDateProperty); }
             set 
             {
                 // This must match OnHasPickedDatePropertyChanged, because the setter and the

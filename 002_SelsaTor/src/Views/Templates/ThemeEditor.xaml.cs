@@ -16,6 +16,7 @@ namespace SelsaTor.Views.Templates
 
         public string Placeholder
         {
+            get { return (string)GetValue(PlaceholderProperty); }
             set { this.TemplateEditorBackgroundText.Text = value; }
         }
 
@@ -29,6 +30,7 @@ namespace SelsaTor.Views.Templates
 
         public string Text
         {
+            get { return (string)GetValue(TextProperty); }
             set { ((Editor)this.FindByName("MyThemeEditor")).Text = value; }
         }
 
@@ -46,6 +48,7 @@ namespace SelsaTor.Views.Templates
 
         public string Keyboard
         {
+            get { return (string)GetValue(KeyboardProperty); }
             set 
             {
                 ((Editor)this.FindByName("MyThemeEditor")).Keyboard = ((string)value) == "Numeric" ? Xamarin.Forms.Keyboard.Numeric : (((string)value) == "Telephone" ? Xamarin.Forms.Keyboard.Telephone : Xamarin.Forms.Keyboard.Default);

@@ -18,6 +18,7 @@ namespace SelsaTor.Views.Templates
 
         public TimeSpan Time
         {
+            get { return (TimeSpan)GetValue(TimeProperty); }
             set 
             {
                 TimeSelectorText.Text = DateTime.Today.Add((TimeSpan)value).ToString(Constants.UI_TIME_FORMAT);
@@ -51,6 +52,7 @@ namespace SelsaTor.Views.Templates
 
         public string Placeholder
         {
+            get { return (string)GetValue(PlaceholderProperty); }
             set { TimeSelectorPlaceholder.Text = value; }
         }
 
@@ -82,6 +84,7 @@ namespace SelsaTor.Views.Templates
 
         public bool HasPickedTime
         {
+            get { return (bool)GetValue(HasPickedTimeProperty); }
             set 
             {
                 // This must match OnHasPickedTimePropertyChanged, because both paths apply the

@@ -1,0 +1,9 @@
+namespace SelsaTor.Services.Responses
+{
+    /// <summary>
+    /// A reply SoapServiceProduction deserialises and hands on without reading a member of it.
+    /// </summary>
+    public class EmailPolicyDocumentResponse
+    {
+    }
+}
