@@ -2,6 +2,7 @@ using SelsaTor.Services.Interfaces;
 using Foundation;
 using System;
 using System.IO;
+using System.Net.Http;
 
 namespace SelsaTor.iOS.Services
 {

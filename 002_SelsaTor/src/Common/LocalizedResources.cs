@@ -7,6 +7,7 @@ using System.Text;
 using System.Runtime.CompilerServices;
 using SelsaTor.Services.ApplicationServices;
 using Xamarin.Forms;
+using SelsaTor.Services.Interfaces;
 
 namespace SelsaTor.Common
 {

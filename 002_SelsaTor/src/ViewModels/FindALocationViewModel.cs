@@ -11,6 +11,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
+using SelsaTor.Views;
 
 namespace SelsaTor.ViewModels
 {

@@ -12,6 +12,8 @@ using SelsaTor.Services.Responses.Models;
 using SelsaTor.Views;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using SelsaTor.Models;
+using SelsaTor.Services.Responses;
 
 namespace SelsaTor.ViewModels
 {

@@ -2,6 +2,7 @@ using SelsaTor.ViewModels;
 using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
+using SelsaTor.Models;
 
 namespace SelsaTor.Views
 {

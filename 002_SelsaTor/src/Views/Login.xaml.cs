@@ -2,6 +2,8 @@ using SelsaTor.Common;
 using SelsaTor.ViewModels;
 using System;
 using Xamarin.Forms;
+using SelsaTor.Models;
+using System.Threading.Tasks;
 
 namespace SelsaTor.Views
 {

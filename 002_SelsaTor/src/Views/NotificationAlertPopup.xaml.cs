@@ -6,6 +6,7 @@ using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using SelsaTor.ViewModels;
+using SelsaTor.Services;
 
 namespace SelsaTor.Views
 {
