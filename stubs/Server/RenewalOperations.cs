@@ -232,7 +232,7 @@ namespace SelsaTor.Server
         /// </summary>
         public void CompleteRenewalPayment(Policy policy, string paymentType, string paymentAmount)
         {
-            if (!string.Equals((paymentType ?? "").Trim(), "Renewal", StringComparison.OrdinalIgnoreCase) && (paymentType ?? "").Trim() != "2")
+            if (!string.Equals((paymentType ?? "").Trim(), "Renewal", StringComparison.OrdinalIgnoreCase))
                 return;
 
             var renewal = StartedRenewalOf(policy);

@@ -151,6 +151,8 @@ namespace SelsaTor.Server
                 var response = context.Response;
                 response.StatusCode = status;
                 response.ContentType = "text/xml; charset=utf-8";
+                // Each request gets a connection of its own, so no client holds one to a stopped server.
+                response.KeepAlive = false;
                 response.ContentLength64 = body.Length;
                 response.OutputStream.Write(body, 0, body.Length);
                 response.OutputStream.Close();

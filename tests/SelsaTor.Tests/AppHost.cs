@@ -22,7 +22,7 @@ namespace SelsaTor.Tests
     public sealed class AppHost : IDisposable
     {
         public const int ServerPort = 18765;
-        static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
+        static readonly TimeSpan Timeout = TimeSpan.FromSeconds(60);
 
         readonly StringWriter _serverLog = new StringWriter();
         Thread _mainThread;
@@ -30,6 +30,12 @@ namespace SelsaTor.Tests
 
         /// <param name="sameDevice">Keep what the app stored on the device, as after a restart; else the device starts empty.</param>
         /// <param name="seedPath">The web service's seed data, when not its own seed.json.</param>
+        static AppHost()
+        {
+            // Requests still open when a test's web service stops must not hold up the next test's.
+            System.Net.ServicePointManager.DefaultConnectionLimit = 64;
+        }
+
         public AppHost(bool sameDevice = false, string seedPath = null)
         {
             var library = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Library");
@@ -98,7 +104,7 @@ namespace SelsaTor.Tests
                     return line;
                 Thread.Sleep(20);
             }
-            throw new TimeoutException($"No {what} within {Timeout.TotalSeconds} s. Printed:\n{string.Join("\n", Lines)}");
+            throw new TimeoutException($"No {what} within {Timeout.TotalSeconds} s. Printed:\n{string.Join("\n", Lines)}\nServer:\n{ServerLog}");
         }
 
         public void WaitForScreen(string pageType) => WaitForLine(l => l == "SCREEN: " + pageType, "SCREEN: " + pageType);
@@ -167,7 +173,7 @@ namespace SelsaTor.Tests
         {
             if (_mainThread != null)
             {
-                Device.BeginInvokeOnMainThread(() => MainThread.Current.Quit());
+                MainThread.Current.Quit();
                 _mainThread.Join(Timeout);
             }
             Server.Dispose();

@@ -1,4 +1,5 @@
 using System.Linq;
+using SelsaTor.Common;
 using SelsaTor.Services.ApplicationServices;
 using SelsaTor.ViewModels;
 using Xunit;
@@ -95,6 +96,29 @@ namespace SelsaTor.Tests
                 var login = app.ViewModel<LoginViewModel>();
                 Assert.Null(app.OnMainThread(() => login.Email));
                 Assert.Null(app.OnMainThread(() => login.Zip));
+            }
+        }
+
+        [Fact]
+        public void TheLanguageLinkSwitchesTheLoginPageToSpanish()
+        {
+            using (var app = new AppHost().Start())
+            {
+                var login = app.ViewModel<LoginViewModel>();
+                var signIn = app.OnMainThread(() => (Xamarin.Forms.Button)app.TopPage.FindByName("signInButton"));
+                Assert.Equal(Constants.APPLANGUAGE_SPANISH_NAME, app.OnMainThread(() => login.LanguageSwitchOptionText));
+                try
+                {
+                    app.OnMainThread(() => login.ChangeLanguageCommand.Execute(null));
+
+                    Assert.Equal("Iniciar sesión", app.OnMainThread(() => signIn.Text));
+                    Assert.Equal(Constants.APPLANGUAGE_ENGLISH_NAME, app.OnMainThread(() => login.LanguageSwitchOptionText));
+                    Assert.Equal(Constants.APPLANGUAGE_SPANISH_CULTURE, SettingsService.Instance.AppLanguage);
+                }
+                finally
+                {
+                    app.OnMainThread(() => LocalizedResources.Instance.SetCulture(Constants.APPLANGUAGE_ENGLISH_CULTURE));
+                }
             }
         }
     }

@@ -175,21 +175,31 @@ namespace SelsaTor.Tests
         [InlineData(Renewal.PaymentPending)]
         public void ARenewalThatCannotGoOnShowsItsMessageAndTheNearestOfficeToCallOrFind(int processID)
         {
-            using (var app = new AppHost().Start())
+            // The device stands in Gentilly.
+            var position = Environment.GetEnvironmentVariable("SELSATOR_DEVICE_LOCATION");
+            Environment.SetEnvironmentVariable("SELSATOR_DEVICE_LOCATION", "30.0100,-90.0600");
+            try
             {
-                lock (app.Server.State.SyncRoot)
-                    app.Server.Renewals.Single().ProcessID = processID;
-                var renewal = OpenRenewal(app);
+                using (var app = new AppHost().Start())
+                {
+                    lock (app.Server.State.SyncRoot)
+                        app.Server.Renewals.Single().ProcessID = processID;
+                    var renewal = OpenRenewal(app);
 
-                Assert.Equal(processID == Renewal.NotAllowed ? AppResources.RenewPolicyNotAllowedMessage : AppResources.RenewPolicyPaymentPendingMessage, renewal.MessageBoxText);
-                Assert.Equal(string.Empty, renewal.MessageBoxButtonText);
-                Assert.Equal(("Gentilly Office", "504-555-0111"), (renewal.NearestOffice, renewal.NearestOfficePhoneNumber));
+                    Assert.Equal(processID == Renewal.NotAllowed ? AppResources.RenewPolicyNotAllowedMessage : AppResources.RenewPolicyPaymentPendingMessage, renewal.MessageBoxText);
+                    Assert.Equal(string.Empty, renewal.MessageBoxButtonText);
+                    Assert.Equal(("Gentilly Office", "504-555-0111"), (renewal.NearestOffice, renewal.NearestOfficePhoneNumber));
 
-                app.Mark();
-                app.OnMainThread(() => renewal.CallNearestOffice.Execute(null));
-                app.WaitForLine(l => l == "OPEN: tel:504-555-0111", "call to the office");
+                    app.Mark();
+                    app.OnMainThread(() => renewal.CallNearestOffice.Execute(null));
+                    app.WaitForLine(l => l == "OPEN: tel:504-555-0111", "call to the office");
 
-                app.Tap(renewal.SearchOfficeLocations, "SelsaTorLocationPage");
+                    app.Tap(renewal.SearchOfficeLocations, "SelsaTorLocationPage");
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SELSATOR_DEVICE_LOCATION", position);
             }
         }
     }

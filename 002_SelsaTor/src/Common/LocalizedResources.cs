@@ -131,7 +131,7 @@ namespace SelsaTor.Common
         {
             // The stored culture changes, and texts bound through the indexer are looked up again.
             _currentCultureInfo = GetCurrentCulture();
-            evd?.Invoke(this, new PropertyChangedEventArgs("Item[]"));
+            evd?.Invoke(this, new PropertyChangedEventArgs("Item"));
         }
     }
 }

@@ -1164,8 +1164,8 @@ namespace SelsaTor.ViewModels
                     break;
             }
 
-            // The view is asked to scroll the step into view only when a callback is set and
-            // scrolling is not being prevented.
+            // The view is asked to show the step only when a callback is set and the step is not
+            // the one just finished.
             if (_expandStepCallback != null && isProceedingFromPreviousStep == false)
             {
                 _expandStepCallback(stepIndex);

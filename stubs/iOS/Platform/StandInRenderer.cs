@@ -52,6 +52,7 @@ namespace Xamarin.Forms.Platform.iOS
                 _application.PropertyChanged -= Application_PropertyChanged;
             _application = application;
             _top = null;
+            _updatePosted = false;
             Tracked.Clear();
             application.PropertyChanged += Application_PropertyChanged;
             application.ModalPushed += (s, e) => Changed();

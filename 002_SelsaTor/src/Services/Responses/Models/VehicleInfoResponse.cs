@@ -20,25 +20,25 @@ namespace SelsaTor.Services.Responses.Models
         private string _vin;
 
         /// <summary>
-        /// Gets or sets the Make
+        /// Sets the Make
         /// </summary>
         [JsonProperty("make")]
         public string Make { get { return _make; } set { _make = value; } }
 
         /// <summary>
-        /// Gets or sets the Model
+        /// Sets the Model
         /// </summary>
         [JsonProperty("model")]
         public string Model { get { return _model; } set { _model = value; } }
 
         /// <summary>
-        /// Gets or sets the Year
+        /// Sets the Year
         /// </summary>
         [JsonProperty("year")]
         public string Year { get { return _year; } set { _year = value; } }
 
         /// <summary>
-        /// Gets or sets the VIN
+        /// Sets the VIN
         /// </summary>
         [JsonProperty("vin")]
         public string VIN { get { return _vin; } set { _vin = value; } }
