@@ -24,21 +24,11 @@ namespace SelsaTor.Tests
         {
             app.Tap(app.ViewModel<LoginViewModel>().FindUsCommand, "FindALocation");
             var viewModel = app.ViewModel<FindALocationViewModel>();
-            WaitUntil(app, () => !viewModel.IsBusy && viewModel.NearestSalesOffice != null && viewModel.SelsaTorRegionWiseLocations != null,
+            app.WaitUntil(() => !viewModel.IsBusy && viewModel.NearestSalesOffice != null && viewModel.SelsaTorRegionWiseLocations != null,
                 "the nearest office and the office list");
             return viewModel;
         }
 
-        static void WaitUntil(AppHost app, Func<bool> condition, string what)
-        {
-            var deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
-            while (!app.OnMainThread(condition))
-            {
-                if (DateTime.UtcNow > deadline)
-                    throw new TimeoutException("No " + what + ". Printed:\n" + string.Join("\n", app.Lines));
-                Thread.Sleep(20);
-            }
-        }
 
         static AppHost StartOnDevicePosition()
         {
@@ -166,7 +156,7 @@ namespace SelsaTor.Tests
                 app.OnMainThread(() => { _ = SelsaTor.Services.ApplicationServices.AppNavigationService.Instance.NavigateToAsync<SelsaTor.Views.SelsaTorLocationPage>(null); });
                 app.WaitForScreen("SelsaTorLocationPage");
                 var map = app.OnMainThread(() => app.TopPage.FindByName<Xamarin.Forms.GoogleMaps.Map>("map"));
-                WaitUntil(app, () => map.Pins.Count == app.Server.Offices.Count && map.InitialCameraUpdate != null, "a pin for every office");
+                app.WaitUntil(() => map.Pins.Count == app.Server.Offices.Count && map.InitialCameraUpdate != null, "a pin for every office");
 
                 var pins = app.OnMainThread(() => map.Pins.ToList());
                 foreach (var office in app.Server.Offices)

@@ -19,28 +19,10 @@ namespace SelsaTor.Tests
     /// </summary>
     public class ManagePolicyTests
     {
-        static void WaitUntil(AppHost app, Func<bool> condition, string what)
-        {
-            var deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
-            while (!app.OnMainThread(condition))
-            {
-                if (DateTime.UtcNow > deadline)
-                    throw new TimeoutException("No " + what + ". Printed:\n" + string.Join("\n", app.Lines));
-                Thread.Sleep(20);
-            }
-        }
-
         /// <summary>Logs holder@example.com in and opens Manage policy as Home does.</summary>
         static ManagePolicyMenuViewModel OpenManagePolicy(AppHost app)
         {
-            var login = app.ViewModel<LoginViewModel>();
-            app.OnMainThread(() =>
-            {
-                login.Email = "holder@example.com";
-                login.Zip = "70112";
-                login.Password = "Drive#2024";
-            });
-            app.Tap(login.LoginCommand, "Home");
+            app.SignIn();
 
             app.Mark();
             app.OnMainThread(() => AppNavigationService.Instance.NavigateToAsync<ManagePolicyMenu>(null));
@@ -55,7 +37,7 @@ namespace SelsaTor.Tests
             for (var picked = 1; picked <= count; picked++)
             {
                 app.OnMainThread(() => upload.SelectVehicleImage.Execute(null));
-                WaitUntil(app, () => upload.SelectedVehicleImages.Count == picked && !upload.IsSubmitting, "picked image " + picked);
+                app.WaitUntil(() => upload.SelectedVehicleImages.Count == picked && !upload.IsSubmitting, "picked image " + picked);
             }
             return upload;
         }
@@ -97,7 +79,7 @@ namespace SelsaTor.Tests
                 for (var picked = 1; picked <= 3; picked++)
                 {
                     app.OnMainThread(() => upload.SelectDocumentImage.Execute(null));
-                    WaitUntil(app, () => upload.SelectedDocumentImages.Count == picked, "picked image " + picked);
+                    app.WaitUntil(() => upload.SelectedDocumentImages.Count == picked, "picked image " + picked);
                 }
                 Assert.False(app.OnMainThread(() => upload.SelectDocumentImage.CanExecute(null)));
 
@@ -130,7 +112,7 @@ namespace SelsaTor.Tests
                 app.OnMainThread(() => upload.UploadVehicleImage.Execute(null));
 
                 Assert.Equal("ALERT: " + AppResources.UploadVehiclePhotoHeading + " | " + AppResources.VehicleImagesSubmissionFailed, app.WaitForAlert());
-                WaitUntil(app, () => !upload.IsSubmitting, "end of the upload");
+                app.WaitUntil(() => !upload.IsSubmitting, "end of the upload");
                 Assert.Equal(2, app.OnMainThread(() => upload.SelectedVehicleImages.Count));
                 Assert.IsType<UploadPolicyVehicleImages>(app.OnMainThread(() => app.TopPage));
                 Assert.Empty(StoredPhotos(app, PolicyPhoto.VehicleCondition));

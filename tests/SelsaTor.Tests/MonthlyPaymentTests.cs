@@ -17,30 +17,12 @@ namespace SelsaTor.Tests
     /// </summary>
     public class MonthlyPaymentTests
     {
-        static void WaitUntil(AppHost app, Func<bool> condition, string what)
-        {
-            var deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
-            while (!app.OnMainThread(condition))
-            {
-                if (DateTime.UtcNow > deadline)
-                    throw new TimeoutException("No " + what + ". Printed:\n" + string.Join("\n", app.Lines));
-                Thread.Sleep(20);
-            }
-        }
-
         static PolicyPayments Account(AppHost app) => app.Server.PolicyPayments.Single(p => p.PolicyNumber == "AUT-1000001");
 
         /// <summary>Logs holder@example.com in, opens Monthly payment and waits until it shows the server's figures.</summary>
         static MakeMonthlyPaymentViewModel OpenMonthlyPayment(AppHost app)
         {
-            var login = app.ViewModel<LoginViewModel>();
-            app.OnMainThread(() =>
-            {
-                login.Email = "holder@example.com";
-                login.Zip = "70112";
-                login.Password = "Drive#2024";
-            });
-            app.Tap(login.LoginCommand, "Home");
+            app.SignIn();
 
             app.Mark();
             app.OnMainThread(() => { AppNavigationService.Instance.NavigateToAsync<MakeMonthlyPayment>(null); });
@@ -48,7 +30,7 @@ namespace SelsaTor.Tests
 
             var viewModel = app.ViewModel<MakeMonthlyPaymentViewModel>();
             var account = Account(app);
-            WaitUntil(app, () => viewModel.PaymentAmount == account.AmountDue.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)
+            app.WaitUntil(() => viewModel.PaymentAmount == account.AmountDue.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)
                 && viewModel.MaximumPaymentAmountDisplay == account.PayoffAmount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)
                 && viewModel.HasFetchedDueDate
                 && viewModel.SavedPayments.Count == account.SavedPayments.Count, "payment figures");
@@ -93,7 +75,7 @@ namespace SelsaTor.Tests
                 Assert.Contains(received.Confirmation, confirmation);
                 Assert.Equal(100.00m, received.Amount);
                 Assert.Equal(42.50m, Account(app).AmountDue);
-                WaitUntil(app, () => viewModel.PaymentAmount == "42.50" && viewModel.MaximumPaymentAmountDisplay == "327.50"
+                app.WaitUntil(() => viewModel.PaymentAmount == "42.50" && viewModel.MaximumPaymentAmountDisplay == "327.50"
                     && viewModel.SavedPayments.Any(p => p.MaskedAccountNumber == "XXXXXXXXXXXX1111"), "the new amount due and the saved card");
                 Assert.Equal("42.50", app.OnMainThread(() => viewModel.DisplayAmount));
             }
@@ -142,7 +124,7 @@ namespace SelsaTor.Tests
                 Assert.Contains(received.Confirmation, confirmation);
                 Assert.Equal(card.MaskedAccountNumber, received.Number);
                 Assert.Equal(142.50m, received.Amount);
-                WaitUntil(app, () => viewModel.PaymentAmount == "0.00", "the amount due paid");
+                app.WaitUntil(() => viewModel.PaymentAmount == "0.00", "the amount due paid");
             }
         }
 
@@ -212,7 +194,7 @@ namespace SelsaTor.Tests
 
                 app.OnMainThread(() => account.DeleteCommand.Execute(account.PaymentID));
 
-                WaitUntil(app, () => viewModel.SavedPayments.Count == 1, "the shorter list");
+                app.WaitUntil(() => viewModel.SavedPayments.Count == 1, "the shorter list");
                 Assert.DoesNotContain(Account(app).SavedPayments, s => s.ID.ToString() == account.PaymentID);
             }
         }

@@ -17,34 +17,16 @@ namespace SelsaTor.Tests
     /// </summary>
     public class MyIdCardTests
     {
-        static void WaitUntil(AppHost app, Func<bool> condition, string what)
-        {
-            var deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
-            while (!app.OnMainThread(condition))
-            {
-                if (DateTime.UtcNow > deadline)
-                    throw new TimeoutException("No " + what + ". Printed:\n" + string.Join("\n", app.Lines));
-                Thread.Sleep(20);
-            }
-        }
-
         /// <summary>Logs holder@example.com in, opens My ID card and waits until it has loaded.</summary>
         static MyIdCardViewModel OpenMyIdCard(AppHost app)
         {
-            var login = app.ViewModel<LoginViewModel>();
-            app.OnMainThread(() =>
-            {
-                login.Email = "holder@example.com";
-                login.Zip = "70112";
-                login.Password = "Drive#2024";
-            });
-            app.Tap(login.LoginCommand, "Home");
+            app.SignIn();
 
             app.Mark();
             app.OnMainThread(() => { AppNavigationService.Instance.NavigateToAsync<MyIdCard>(null); });
             app.WaitForScreen("MyIdCard");
             var viewModel = app.ViewModel<MyIdCardViewModel>();
-            WaitUntil(app, () => !viewModel.IsBusy && viewModel.DocumentsCollection != null, "document list");
+            app.WaitUntil(() => !viewModel.IsBusy && viewModel.DocumentsCollection != null, "document list");
             return viewModel;
         }
 

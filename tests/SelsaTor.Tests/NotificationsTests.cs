@@ -20,33 +20,15 @@ namespace SelsaTor.Tests
     /// </summary>
     public class NotificationsTests
     {
-        static void WaitUntil(AppHost app, Func<bool> condition, string what)
-        {
-            var deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
-            while (!app.OnMainThread(condition))
-            {
-                if (DateTime.UtcNow > deadline)
-                    throw new TimeoutException("No " + what + ". Printed:\n" + string.Join("\n", app.Lines));
-                Thread.Sleep(20);
-            }
-        }
-
         /// <summary>Logs holder@example.com in and waits until the Notifications tab has listed the server's notifications.</summary>
         static NotificationViewModel LogInAndLoadNotifications(AppHost app)
         {
-            var login = app.ViewModel<LoginViewModel>();
-            app.OnMainThread(() =>
-            {
-                login.Email = "holder@example.com";
-                login.Zip = "70112";
-                login.Password = "Drive#2024";
-            });
-            app.Tap(login.LoginCommand, "Home");
+            app.SignIn();
 
             var viewModel = app.OnMainThread(() => (NotificationViewModel)((MainPage)Application.Current.MainPage).Children
                 .OfType<NavigationPage>().Select(p => p.RootPage).OfType<NotificationPage>().Single().BindingContext);
             var expected = app.Server.Notifications.Count(n => n.Account == "holder@example.com" && !n.Deleted);
-            WaitUntil(app, () => !viewModel.IsBusy && viewModel.Notifications?.Count == expected, "notification list");
+            app.WaitUntil(() => !viewModel.IsBusy && viewModel.Notifications?.Count == expected, "notification list");
             return viewModel;
         }
 
@@ -82,7 +64,7 @@ namespace SelsaTor.Tests
 
                 Assert.True(unread.Opened);
                 Assert.True(unread.Received);
-                WaitUntil(app, () => viewModel.Notifications.Single(n => n.ID == unread.ID.ToString()).DisplayFont == "None", "the notification shown read");
+                app.WaitUntil(() => viewModel.Notifications.Single(n => n.ID == unread.ID.ToString()).DisplayFont == "None", "the notification shown read");
                 Assert.Equal(unread.Subject, app.OnMainThread(() => app.TopPage.FindByName<Label>("txt_notify").Text));
                 Assert.Equal(unread.Body, app.OnMainThread(() => app.TopPage.FindByName<Label>("txt_message").Text));
             }

@@ -19,27 +19,9 @@ namespace SelsaTor.Tests
     /// </summary>
     public class ReportClaimTests
     {
-        static void WaitUntil(AppHost app, Func<bool> condition, string what)
-        {
-            var deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
-            while (!app.OnMainThread(condition))
-            {
-                if (DateTime.UtcNow > deadline)
-                    throw new TimeoutException("No " + what + ". Printed:\n" + string.Join("\n", app.Lines));
-                Thread.Sleep(20);
-            }
-        }
-
         static void LogIn(AppHost app)
         {
-            var login = app.ViewModel<LoginViewModel>();
-            app.OnMainThread(() =>
-            {
-                login.Email = "holder@example.com";
-                login.Zip = "70112";
-                login.Password = "Drive#2024";
-            });
-            app.Tap(login.LoginCommand, "Home");
+            app.SignIn();
         }
 
         /// <summary>Opens the wizard from Home and waits until it shows a step.</summary>
@@ -56,7 +38,7 @@ namespace SelsaTor.Tests
         static readonly string[] Sections = { "svReporterContact", "svReport", "svSelsaTorInsuredContact", "svOtherVehicleDetails", "svAdditionalPartyInformation", "svInjuredPartyInformation", "svWitnessInformation", "svUploadImages" };
 
         static void WaitForStep(AppHost app, ReportClaim page, int step) =>
-            WaitUntil(app, () => page.FindByName<StackLayout>(Sections[step - 1]).IsVisible, "step " + step);
+            app.WaitUntil(() => page.FindByName<StackLayout>(Sections[step - 1]).IsVisible, "step " + step);
 
         static T Step<T>(AppHost app, ReportClaim page, int step) =>
             app.OnMainThread(() => (T)page.FindByName<StackLayout>(Sections[step - 1]).BindingContext);
@@ -106,7 +88,7 @@ namespace SelsaTor.Tests
                 FillReporterAndIncident(app, page);
 
                 var insured = Step<InsuredContactViewModel>(app, page, 3);
-                WaitUntil(app, () => !insured.IsBusy && insured.VehicleTitle != null, "policy drivers and vehicles");
+                app.WaitUntil(() => !insured.IsBusy && insured.VehicleTitle != null, "policy drivers and vehicles");
                 Assert.Equal("Marie Thibodeaux", app.OnMainThread(() => insured.PolicyContactInfoViewModel.Name));
                 app.OnMainThread(() =>
                 {
@@ -147,7 +129,7 @@ namespace SelsaTor.Tests
 
                 var photos = Step<UploadImagesViewModel>(app, page, 8);
                 app.OnMainThread(() => photos.SelectImages.Execute(null));
-                WaitUntil(app, () => photos.SelectedImages.Count == 1, "picked photo");
+                app.WaitUntil(() => photos.SelectedImages.Count == 1, "picked photo");
                 var photoPath = app.OnMainThread(() => photos.SelectedImages[0].Path);
 
                 app.Mark();

@@ -18,34 +18,16 @@ namespace SelsaTor.Tests
     /// </summary>
     public class ReportedClaimsTests
     {
-        static void WaitUntil(AppHost app, Func<bool> condition, string what)
-        {
-            var deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
-            while (!app.OnMainThread(condition))
-            {
-                if (DateTime.UtcNow > deadline)
-                    throw new TimeoutException("No " + what + ". Printed:\n" + string.Join("\n", app.Lines));
-                Thread.Sleep(20);
-            }
-        }
-
         /// <summary>Logs holder@example.com in, opens the claims list and waits until it has loaded.</summary>
         static ReportedClaimsViewModel LogInAndOpenClaims(AppHost app)
         {
-            var login = app.ViewModel<LoginViewModel>();
-            app.OnMainThread(() =>
-            {
-                login.Email = "holder@example.com";
-                login.Zip = "70112";
-                login.Password = "Drive#2024";
-            });
-            app.Tap(login.LoginCommand, "Home");
+            app.SignIn();
 
             app.Mark();
             app.OnMainThread(() => { AppNavigationService.Instance.NavigateToAsync<ReportedClaimsPage>(null); });
             app.WaitForScreen("ReportedClaimsPage");
             var claims = app.ViewModel<ReportedClaimsViewModel>();
-            WaitUntil(app, () => !claims.IsBusy && claims.ReportedClaimCollection != null, "claim list");
+            app.WaitUntil(() => !claims.IsBusy && claims.ReportedClaimCollection != null, "claim list");
             return claims;
         }
 
@@ -95,7 +77,7 @@ namespace SelsaTor.Tests
                     StandInRenderer.Answer(source);
                     app.OnMainThread(() => details.SelectImages.Execute(null));
                     picked++;
-                    WaitUntil(app, () => details.SelectedImages.Count == picked && details.HasSelectedImage && !details.IsBusy, "photo from " + source);
+                    app.WaitUntil(() => details.SelectedImages.Count == picked && details.HasSelectedImage && !details.IsBusy, "photo from " + source);
                 }
 
                 app.OnMainThread(() => { details.Notes = "The body shop estimate is attached."; });
@@ -152,12 +134,12 @@ namespace SelsaTor.Tests
                 {
                     PickedFiles = Enumerable.Range(0, 11).Select(i => new MediaFile { Path = gallery }).ToList(),
                 }));
-                WaitUntil(app, () => details.SelectedImages.Count == 10, "ten photos");
+                app.WaitUntil(() => details.SelectedImages.Count == 10, "ten photos");
                 Assert.EndsWith("| Only the first 10 images will be uploaded", app.WaitForAlert());
 
                 var second = app.OnMainThread(() => details.SelectedImages[1].ImageID);
                 app.OnMainThread(() => details.DeleteImage.Execute(second));
-                WaitUntil(app, () => details.SelectedImages.Count == 9 && !details.IsBusy, "the photo deleted");
+                app.WaitUntil(() => details.SelectedImages.Count == 9 && !details.IsBusy, "the photo deleted");
                 Assert.DoesNotContain(second, app.OnMainThread(() => details.SelectedImages.Select(i => i.ImageID).ToList()));
             }
         }
@@ -174,7 +156,7 @@ namespace SelsaTor.Tests
                 app.OnMainThread(() => { AppNavigationService.Instance.NavigateToAsync<ReportedClaimsPage>(null); });
                 app.WaitForScreen("ReportedClaimsPage");
                 var again = app.ViewModel<ReportedClaimsViewModel>();
-                WaitUntil(app, () => !again.IsBusy && again.ReportedClaimCollection != null, "claim list");
+                app.WaitUntil(() => !again.IsBusy && again.ReportedClaimCollection != null, "claim list");
 
                 Assert.Equal(new[] { "CLM-2026-0501", "CLM-2025-0502" }, app.OnMainThread(() => again.ReportedClaimCollection.Select(c => c.ClaimNumber).ToList()));
             }

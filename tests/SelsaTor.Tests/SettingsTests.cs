@@ -45,16 +45,6 @@ namespace SelsaTor.Tests
             return OpenSettings(app);
         }
 
-        static void WaitUntil(AppHost app, Func<bool> condition, string what)
-        {
-            var deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
-            while (!app.OnMainThread(condition))
-            {
-                if (DateTime.UtcNow > deadline)
-                    throw new TimeoutException("No " + what + ". Printed:\n" + string.Join("\n", app.Lines));
-                Thread.Sleep(20);
-            }
-        }
 
         static IEnumerable<Element> Tree(Element element) =>
             new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Tree));
@@ -171,7 +161,7 @@ namespace SelsaTor.Tests
                 app.Mark();
                 app.OnMainThread(() => settings.TouchIdChange.Execute(null));
                 app.WaitForLine(l => l.EndsWith("| Touch ID"), "Touch ID prompt");
-                WaitUntil(app, () => settings.IsTouchIdEnabled && !settings.IsBusy, "Touch ID switch on");
+                app.WaitUntil(() => settings.IsTouchIdEnabled && !settings.IsBusy, "Touch ID switch on");
                 Assert.True(SettingsService.Instance.TouchIdEnabled);
             }
 
@@ -184,7 +174,7 @@ namespace SelsaTor.Tests
                 app.Mark();
                 app.OnMainThread(() => settings.TouchIdChange.Execute(null));
                 Assert.Equal("ALERT:  | Are you sure you want to disable Touch ID?", app.WaitForAlert());
-                WaitUntil(app, () => !settings.IsTouchIdEnabled && !settings.IsBusy, "Touch ID switch off");
+                app.WaitUntil(() => !settings.IsTouchIdEnabled && !settings.IsBusy, "Touch ID switch off");
                 Assert.False(SettingsService.Instance.TouchIdEnabled);
             }
         }

@@ -16,16 +16,6 @@ namespace SelsaTor.Tests
     {
         const string UnknownPolicyMessage = "The policy number and ZIP code do not match a SelsaTor policy.";
 
-        static void WaitUntil(AppHost app, Func<bool> condition, string what)
-        {
-            var deadline = DateTime.UtcNow + TimeSpan.FromSeconds(30);
-            while (!app.OnMainThread(condition))
-            {
-                if (DateTime.UtcNow > deadline)
-                    throw new TimeoutException("No " + what + ". Printed:\n" + string.Join("\n", app.Lines));
-                Thread.Sleep(20);
-            }
-        }
 
         /// <summary>Opens Sign up from the login page and fills the form.</summary>
         static SignUpViewModel OpenSignUp(AppHost app, string policyNumber, string email)
@@ -108,7 +98,7 @@ namespace SelsaTor.Tests
                 // Nothing is sent while a field is wrong: the mismatch and the missing questions
                 // are flagged on the page.
                 app.OnMainThread(() => signUp.SignUpCommand.Execute(null));
-                WaitUntil(app, () => signUp.EmailHasError && signUp.ConfirmEmailHasError && signUp.Question1HasError && !signUp.IsBusy, "flags");
+                app.WaitUntil(() => signUp.EmailHasError && signUp.ConfirmEmailHasError && signUp.Question1HasError && !signUp.IsBusy, "flags");
                 Assert.False(app.OnMainThread(() => signUp.PolicyNumberHasError));
 
                 app.OnMainThread(() => signUp.ConfirmEmail = "newdriver@example.com");
