@@ -88,6 +88,14 @@ namespace SelsaTor.Tests
             return this;
         }
 
+        /// <summary>Quits the app and starts it again on the same device and web service.</summary>
+        public AppHost Restart(string firstScreen)
+        {
+            MainThread.Current.Quit();
+            _mainThread.Join(Timeout);
+            return Start(firstScreen);
+        }
+
         /// <summary>Lines printed since the last mark.</summary>
         public IEnumerable<string> Lines => StandInRenderer.Lines.Skip(_from);
 

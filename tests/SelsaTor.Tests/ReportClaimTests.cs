@@ -129,7 +129,12 @@ namespace SelsaTor.Tests
 
                 var photos = Step<UploadImagesViewModel>(app, page, 8);
                 app.OnMainThread(() => photos.SelectImages.Execute(null));
-                app.WaitUntil(() => photos.SelectedImages.Count == 1, "picked photo");
+                app.WaitUntil(() => photos.SelectedImages.Count == 1 && !photos.IsBusy, "picked photo kept on the device");
+
+                // The photo not yet uploaded is kept on the device: after a restart the step shows it again.
+                page = OpenWizard(app.Restart("Home"), 8);
+                photos = Step<UploadImagesViewModel>(app, page, 8);
+                app.WaitUntil(() => photos.SelectedImages.Count == 1 && !photos.IsBusy, "kept photo");
                 var photoPath = app.OnMainThread(() => photos.SelectedImages[0].Path);
 
                 app.Mark();
@@ -153,6 +158,10 @@ namespace SelsaTor.Tests
                 Assert.Equal(File.ReadAllBytes(photoPath), claim.Photos.Single().Bytes);
                 Assert.False(SettingsService.Instance.HasSavedReportClaim);
                 Assert.Null(DataStorageService.Instance.GetReportClaimReporter().ResponseData);
+
+                // Uploaded, the kept copy goes when the step's page opens again.
+                OpenWizard(app, 1);
+                app.WaitUntil(() => !File.Exists(photoPath), "kept copy cleaned up");
             }
         }
 

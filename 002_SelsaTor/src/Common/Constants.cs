@@ -10,6 +10,8 @@ namespace SelsaTor.Common
         /// </summary>
         public const string BaseUrl = BaseIpAddress + "webapps/selfservicemobile/mobile-webservice.asmx";
         public const short IMAGE_UPLOAD_BATCH_COUNT = 3;
+        //Report CLAIM - Page 8: a kept photo's file goes one day after its upload
+        public const long MILLISECONDS_DAY = 24 * 60 * 60 * 1000;
         //Report CLAIM - how the incident's date and time are shown, kept and sent
         public const string UI_DATE_FORMAT = "MM/dd/yyyy";
         public const string UI_TIME_FORMAT = "hh:mm tt";

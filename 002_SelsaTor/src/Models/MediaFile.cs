@@ -1,11 +1,16 @@
 using System;
+using System.IO;
+using System.Threading.Tasks;
 using SelsaTor.Common;
+using SQLite;
 
 namespace SelsaTor.Models
 {
     /// <summary>
-    /// Describes one picked or uploaded photo attachment.
+    /// Describes one picked or uploaded photo attachment; a claim's photos are kept on the device
+    /// as rows of media_files.
     /// </summary>
+    [Table("media_files")]
     public class MediaFile : BaseModel
     {
         /// <summary>
@@ -23,6 +28,10 @@ namespace SelsaTor.Models
         /// MediaFileType comes from SelsaTor.Common.
         /// </summary>
         private MediaFileType _type;
+        private int _id;
+        private MediaStatus _mediaStatus;
+        private bool _deleted;
+        private long _expire;
 
         public bool CanDelete
         {
@@ -75,6 +84,49 @@ namespace SelsaTor.Models
             }
         }
 
+        [PrimaryKey, AutoIncrement, Column("ID")]
+        public int ID
+        {
+            get => _id;
+            set
+            {
+                _id = value;
+            }
+        }
+
+        [Column("mediaStatus")]
+        public MediaStatus MediaStatus
+        {
+            get => _mediaStatus;
+            set
+            {
+                _mediaStatus = value;
+            }
+        }
+
+        [Column("deleted")]
+        public bool Deleted
+        {
+            get => _deleted;
+            set
+            {
+                _deleted = value;
+            }
+        }
+
+        /// <summary>
+        /// Unix time in milliseconds; the kept file goes once it is a day in the past.
+        /// </summary>
+        [Column("expire")]
+        public long Expire
+        {
+            get => _expire;
+            set
+            {
+                _expire = value;
+            }
+        }
+
         /// <summary>
         /// The image's contents, read when it was picked; sent as they are when it is uploaded.
         /// </summary>
@@ -85,6 +137,29 @@ namespace SelsaTor.Models
 
         public MediaFile()
         {
+        }
+
+        /// <summary>
+        /// The device's own copy of the photo: in the app's folder, named by its media_files ID.
+        /// </summary>
+        public string GetFullPath()
+        {
+            return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "media_files", _id + System.IO.Path.GetExtension(_path));
+        }
+
+        /// <summary>
+        /// Copies the photo to fullPath, which it is read from from then on.
+        /// </summary>
+        public Task SaveAsync(string fullPath)
+        {
+            if (_path != fullPath)
+            {
+                Directory.CreateDirectory(System.IO.Path.GetDirectoryName(fullPath));
+                File.Copy(_path, fullPath, true);
+                _path = _previewPath = fullPath;
+            }
+
+            return Task.CompletedTask;
         }
 
         public MediaFile(int imageID, string path, byte[] imageData)

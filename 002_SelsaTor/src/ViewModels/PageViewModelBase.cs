@@ -71,7 +71,7 @@ namespace SelsaTor.ViewModels
         /// <summary>
         /// The view models' other names for the members above: SetNameOf and SetValue are
         /// SetProperty, RaisePropertyChanged and NotifyPropertyChanged are OnPropertyChanged,
-        /// IndicatorVisible is IsBusy and PageTitle is Title.
+        /// IndicatorVisible is IsBusy (SetBusy sets it) and PageTitle is Title.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected bool SetNameOf<T>(ref T backingStore, T value, [CallerMemberName] string propertyName = null) => SetProperty(ref backingStore, value, propertyName);
@@ -90,6 +90,9 @@ namespace SelsaTor.ViewModels
             get => IsBusy;
             set => IsBusy = value;
         }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected void SetBusy(bool isBusy) => IsBusy = isBusy;
 
         public string PageTitle
         {

@@ -6,17 +6,23 @@ using System.Linq;
 using System.Threading.Tasks;
 using SelsaTor.Common;
 using SelsaTor.Models;
+using SelsaTor.Services;
 using SelsaTor.Services.ApplicationServices;
+using SelsaTor.Services.LocalStorage.Helpers;
 using SelsaTor.Services.Responses;
+using Plugin.Connectivity;
+using Plugin.Media;
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 
 namespace SelsaTor.ViewModels
 {
     /// <summary>
     /// The photos picked for a claim (up to IMAGE_UPLOAD_BATCH_COUNT) and their upload, one slot
-    /// per photo, once the claim has its ID.
+    /// per photo, once the claim has its ID. Picked photos are kept on the device (media_files)
+    /// until they are uploaded, so the step shows them again when it is opened again.
     /// </summary>
     public class UploadImagesViewModel : PageViewModelBase
     {
@@ -95,7 +101,25 @@ namespace SelsaTor.ViewModels
                 {
                     AddImages(pickedImages);
 
-                    _onSelectedImagesUpdated?.Invoke();
+                    SetBusy(true);
+
+                    // The images are added to the collection first, so they show at once. Saving
+                    // them and updating their status then runs on a worker thread.
+                    Task.Run(async () =>
+                      {
+                          Task<bool> t = Task.Run(() => addImages_download_task(pickedImages));
+
+                          await t;
+
+                          // The busy state is UI state, so it is reset on the main thread. The
+                          // callback below still runs on the worker thread.
+                          Device.BeginInvokeOnMainThread(() =>
+                          {
+                              SetBusy(false);
+                          });
+
+                          _onSelectedImagesUpdated?.Invoke();
+                      });
                 }
                 else
                 {
@@ -115,11 +139,19 @@ namespace SelsaTor.ViewModels
         }
 
         /// <summary>
-        /// Each picked image gets the next ImageID, which the delete command names it by.
+        /// Each picked image gets the next ImageID, which the delete command names it by. The list
+        /// changes on the main thread; a photo already in it (the same media_files row) is not
+        /// added twice.
         /// </summary>
         void AddImages(IList<MediaFile> pickedImages)
         {
-            foreach (var image in pickedImages)
+            if (Device.IsInvokeRequired)
+            {
+                Device.BeginInvokeOnMainThread(() => AddImages(pickedImages));
+                return;
+            }
+
+            foreach (var image in pickedImages.Where(p => p.ID == 0 || !_selectedImages.Any(s => s.ID == p.ID)))
             {
                 image.ImageID = ++_lastImageID;
                 image.CanDelete = true;
@@ -136,9 +168,56 @@ namespace SelsaTor.ViewModels
             if (answer.Equals(true))
             {
                 // The command parameter is the image's ImageID, not its position in SelectedImages.
-                _selectedImages.Remove(_selectedImages.FirstOrDefault(image => image.ImageID == imageID));
+                var image = _selectedImages.FirstOrDefault(m => m.ImageID == imageID);
+                _selectedImages.Remove(image);
                 ImageViewHeight = _selectedImages.Count > 0 ? 120 : 0;
+
+                // A removed photo does not come back when the step is opened again.
+                SelsaTorDataStore.Connection.Execute("update media_files set deleted = 1 where ID = ?", image?.ID ?? 0);
             }
+        }
+
+        /// <summary>
+        /// Run when the photo step's page appears: shows the photos kept from earlier picks and
+        /// cleans up the kept files of uploaded photos.
+        /// </summary>
+        public async void InitUpload()
+        {
+            SetBusy(true);
+
+            await Task.Run(async () =>
+            {
+                Task<bool> taskAddImages = null;
+
+                // Pending images are reloaded only when online and both permission checks pass.
+                // Otherwise taskAddImages stays null and is skipped.
+                if (CrossConnectivity.Current.IsConnected.Equals(true))
+                {
+                    // only add images on online mode
+
+                    if (await RequestCameraPermission())
+                    {
+                        if (await RequestStoragePermission())
+                        {
+                            taskAddImages = Task.Run(() => addImages());
+                        }
+                    }
+                }
+
+                // Expiry cleanup starts right away and runs alongside addImages. The awaits that
+                // follow only wait for both to finish, in this order.
+                Task<bool> taskRemoveExpiredImages = Task.Run(() => removeExpiredImages());
+
+                if (taskAddImages != null)
+                {
+                    await taskAddImages;
+                }
+
+                await taskRemoveExpiredImages;
+            });
+
+            // This runs after the whole background block has finished.
+            SetBusy(false);
         }
 
         /// <summary>
@@ -267,7 +346,125 @@ namespace SelsaTor.ViewModels
             if (image != null)
                 image.IsUploading = false;
 
+            // The callback fires only after the database row (the image's ID there) has been
+            // updated.
+            Task<bool> taskUpdate = Task.Run(() => updateUploadDone(image?.ID ?? 0));
+
+            await taskUpdate;
+
             _onSelectedImagesUpdated?.Invoke();
+        }
+
+        async Task<bool> addImages()
+        {
+            // These are rows that are pending (status 0) and not deleted, left from earlier pick
+            // sessions.
+            var sql = @"select * from media_files where mediaStatus = 0 and deleted = 0";
+
+            var result = SelsaTorDataStore.Connection.Query<MediaFile>(sql);
+
+            if (result.Count > 0)
+            {
+                AddImages(result);
+
+                await addImages_download_task(result);
+            }
+
+            return await Task.FromResult(true);
+        }
+
+        async Task<bool> removeExpiredImages()
+        {
+            var sql = "select * from media_files where deleted = 0 and expire < ? and mediaStatus = ?";
+
+            try
+            {
+                // The cutoff is one day before now. Only rows marked Exported, not yet deleted and
+                // with an expire value below this cutoff are removed.
+                var result = SelsaTorDataStore.Connection.Query<MediaFile>(sql, DateTimeOffset.Now.ToUnixTimeMilliseconds() - Constants.MILLISECONDS_DAY, (int)MediaStatus.Exported);
+
+                if (result.Count.Equals(0).Equals(false))
+                {
+                    foreach (var m in result)
+                    {
+                        // The file is deleted before its row is flagged deleted. If the file
+                        // deletion throws, that row keeps deleted = 0 and the loop stops. The
+                        // catch below ends the pass, and the remaining rows are picked up on a
+                        // later run.
+                        File.Delete(m.GetFullPath());
+
+                        var sqlDelete = "update media_files set deleted = 1 where ID = ?";
+
+                        SelsaTorDataStore.Connection.Execute(sqlDelete, m.ID);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+
+            return await Task.FromResult(true);
+        }
+
+        /// <summary>
+        /// Each file moves from Processing to Uploading once saved to its full path. On any
+        /// exception it is marked Failed and the failure is logged. The loop then goes on with the
+        /// next file, so one bad file does not stop the rest.
+        /// </summary>
+        async Task<bool> addImages_download_task(IList<MediaFile> result)
+        {
+            foreach (var m in result)
+            {
+                try
+                {
+                    // The status is set before the save, so a file interrupted mid-save is left as
+                    // Processing rather than pending.
+                    await setFileStatus(m, MediaStatus.Processing);
+
+                    var fullPath = m.GetFullPath();
+
+                    await m.SaveAsync(fullPath);
+
+                    await setFileStatus(m, MediaStatus.Uploading);
+                }
+                catch (Exception ex)
+                {
+                    await setFileStatus(m, MediaStatus.Failed);
+
+                    Console.WriteLine("{0}.addImages_download_task: {1} {2}", DisplayName, m.Path, ex);
+                }
+            }
+
+            return await Task.FromResult(true);
+        }
+
+        async Task<bool> updateUploadDone(int imageID)
+        {
+            var sql = "update media_files set expire = ?,mediaStatus = ? where ID = ?";
+
+            // The stored expire is one day before the upload finished. Measured against
+            // removeExpiredImages' cutoff, which is now minus one day, the row qualifies on any
+            // later run. For example, an upload marked done at time T becomes eligible once the
+            // clock passes T.
+            SelsaTorDataStore.Connection.Execute(sql, DateTimeOffset.Now.ToUnixTimeMilliseconds() - Constants.MILLISECONDS_DAY, (int)MediaStatus.Exported, imageID);
+
+            return await Task.FromResult(true);
+        }
+
+        /// <summary>
+        /// Keeps the photo's media_files row at the given status; the first status adds the row.
+        /// </summary>
+        Task setFileStatus(MediaFile m, MediaStatus status)
+        {
+            m.MediaStatus = status;
+
+            if (m.ID == 0)
+                SelsaTorDataStore.Connection.Insert(m);
+            else
+                SelsaTorDataStore.Connection.Update(m);
+
+            return Task.CompletedTask;
         }
     }
 }

@@ -34,11 +34,13 @@ namespace SelsaTor.Views.Templates
 		}
 
 		/// <summary>
-		/// Starts taking the photos the user picks; the page stops it when it goes.
+		/// Starts taking the photos the user picks, and shows the ones kept from earlier picks; the
+		/// page stops taking them when it goes.
 		/// </summary>
 		public void InitImageUpload()
 		{
 			(BindingContext as UploadImagesViewModel)?.SubscribeMediaPickedEvent();
+			(BindingContext as UploadImagesViewModel)?.InitUpload();
 		}
 
 		public void UpdateImageUploadDone(int imageID)

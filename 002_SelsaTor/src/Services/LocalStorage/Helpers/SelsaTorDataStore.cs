@@ -28,6 +28,11 @@ namespace SelsaTor.Services.LocalStorage.Helpers
         private static readonly object Locker = new object();
 
         /// <summary>
+        /// The same connection, for the statements the claim photo step runs on media_files.
+        /// </summary>
+        public static SQLiteConnection Connection => Database;
+
+        /// <summary>
         /// Opens the connection that the platform registers with DependencyService and creates every
         /// table this store uses; CreateTable leaves an existing table and its rows in place.
         /// </summary>
@@ -50,6 +55,7 @@ namespace SelsaTor.Services.LocalStorage.Helpers
                 Database.CreateTable<Notification>();
                 Database.CreateTable<NotificationModel>();
                 Database.CreateTable<SavedPayment>();
+                Database.CreateTable<MediaFile>();
                 CreateReportClaimTables();
             }
         }
