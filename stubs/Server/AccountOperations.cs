@@ -163,7 +163,7 @@ namespace SelsaTor.Server
         {
             var account = State.FindAccountByEmail(r.String("Email"));
             if (account == null)
-                return OperationResult.Fail("No account is registered for this email.");
+                return OperationResult.Fail("No account is registered for this email.", false);
             var code = State.NewActivationCode();
             // A new send replaces the codes sent before it.
             State.RemoveCodes(account.Email);
@@ -184,12 +184,12 @@ namespace SelsaTor.Server
             var email = r.String("Email");
             var newPassword = r.String("NewPassword") ?? "";
             if (!State.CodeMatches(email, r.String("Code")))
-                return OperationResult.Fail(WrongCodeMessage);
+                return OperationResult.Fail(WrongCodeMessage, false);
             var account = State.FindAccountByEmail(email);
             if (account == null)
-                return OperationResult.Fail("No account is registered for this email.");
+                return OperationResult.Fail("No account is registered for this email.", false);
             if (newPassword.Length == 0)
-                return OperationResult.Fail("Enter a new password.");
+                return OperationResult.Fail("Enter a new password.", false);
             account.Password = newPassword;
             State.RemoveCodes(email);
             return OperationResult.Ok(true, "The password was changed.");

@@ -11,12 +11,15 @@ namespace SelsaTor.Tests
     public class ForgotPasswordTests
     {
         [Fact]
-        public void AResetWithTheMailedCodeLetsTheUserSignInWithTheNewPasswordAndAWrongCodeIsRefused()
+        public void AResetWithTheMailedCodeLetsTheUserSignInWithTheNewPasswordAndAWrongCodeOrAnUnknownEmailIsRefused()
         {
             using (var app = new AppHost().Start())
             {
                 app.Tap(app.ViewModel<LoginViewModel>().ForgotPasswordCommand, "ForgotPassword");
                 var reset = app.ViewModel<ForgotPasswordViewModel>();
+                app.Mark();
+                app.OnMainThread(() => { reset.Email = "nobody@example.org"; reset.Continue.Execute(null); });
+                Assert.Equal("ALERT: SelsaTor Insurance | No account is registered for this email.", app.WaitForAlert());
                 app.OnMainThread(() => { reset.Email = "holder@example.com"; reset.Continue.Execute(null); });
                 app.WaitUntil(() => reset.HasVerifiedEmail, "code sent");
                 var code = Regex.Match(app.ServerLog, @"EMAIL to holder@example.com: your SelsaTor activation code is (\d+)").Groups[1].Value;
