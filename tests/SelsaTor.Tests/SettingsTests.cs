@@ -151,6 +151,43 @@ namespace SelsaTor.Tests
             }
         }
 
+        /// <summary>Opens My ID card from the settings tab and reads its title and first Print button, then goes back.</summary>
+        static string[] IdCardTexts(AppHost app)
+        {
+            app.Mark();
+            app.OnMainThread(() => { AppNavigationService.Instance.NavigateToAsync<Views.MyIdCard>(null); });
+            app.WaitForScreen("MyIdCard");
+            var idCard = app.ViewModel<MyIdCardViewModel>();
+            app.WaitUntil(() => !idCard.IsBusy && idCard.DocumentsCollection != null, "document list");
+            var texts = app.OnMainThread(() => new[] { app.TopPage.Title, idCard.DocumentsCollection[0].PrintButtonText });
+            app.Mark();
+            app.OnMainThread(() => AppNavigationService.Instance.GoBackAsync());
+            app.WaitForScreen("SettingsPage");
+            return texts;
+        }
+
+        [Fact]
+        public void AfterChoosingEspañolTheIdCardPageIsSpanishAndAfterEnglishEnglish()
+        {
+            using (var app = new AppHost().Start())
+            {
+                try
+                {
+                    LogInAndOpenSettings(app);
+
+                    ChooseLanguage(app, "Español");
+                    Assert.Equal(new[] { "Mi tarjeta de seguro", "Imprimir" }, IdCardTexts(app));
+
+                    ChooseLanguage(app, "English");
+                    Assert.Equal(new[] { "My ID Card", "Print" }, IdCardTexts(app));
+                }
+                finally
+                {
+                    app.OnMainThread(() => LocalizedResources.Instance.SetCulture(Constants.APPLANGUAGE_ENGLISH_CULTURE));
+                }
+            }
+        }
+
         [Fact]
         public void TouchIdIsEnabledOnceTheDeviceConfirmsAndTheChoiceIsKept()
         {

@@ -2640,5 +2640,29 @@ namespace SelsaTor.Common {
                 return ResourceManager.GetString("PolicyVehiclePlaceholder", resourceCulture);
             }
         }
+        
+        public static string DismissText {
+            get {
+                return ResourceManager.GetString("DismissText", resourceCulture);
+            }
+        }
+        
+        public static string DeleteText {
+            get {
+                return ResourceManager.GetString("DeleteText", resourceCulture);
+            }
+        }
+        
+        public static string AreYouSureYouWantToDisableFaceIdPopupMessage {
+            get {
+                return ResourceManager.GetString("AreYouSureYouWantToDisableFaceIdPopupMessage", resourceCulture);
+            }
+        }
+        
+        public static string AreYouSureYouWantToDisableTouchIdPopupMessage {
+            get {
+                return ResourceManager.GetString("AreYouSureYouWantToDisableTouchIdPopupMessage", resourceCulture);
+            }
+        }
     }
 }

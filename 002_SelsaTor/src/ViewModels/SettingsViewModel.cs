@@ -233,7 +233,7 @@ namespace SelsaTor.ViewModels
                         FaceIdSwitchImagePath = "green_switch_on";
 
                         var answer = await App.Current.MainPage.DisplayAlert("",
-                                                       "Are you sure you want to disable Face ID?",
+                                                       AppResources.AreYouSureYouWantToDisableFaceIdPopupMessage,
                                                        AppResources.YesOption, AppResources.NoOption);
                         if (answer)
                         {
@@ -317,7 +317,7 @@ namespace SelsaTor.ViewModels
                         TouchIdSwitchImagePath = "green_switch_on";
 
                         var answer = await App.Current.MainPage.DisplayAlert("",
-                                                       "Are you sure you want to disable Touch ID?",
+                                                       AppResources.AreYouSureYouWantToDisableTouchIdPopupMessage,
                                                        AppResources.YesOption, AppResources.NoOption);
                         if (answer)
                         {
