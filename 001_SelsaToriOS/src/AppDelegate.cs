@@ -228,7 +228,10 @@ namespace SelsaTor.iOS
                 {
                     Console.WriteLine($"LOG: APP_IOS_SCREEN {pageViewModelsetBase.DisplayName}");
                     if (pageViewModelsetBase.HasPolicy)
-                        mainView.CurrentPage = new Views.Home();
+                    {
+                        mainView.CurrentPage.Navigation.PopToRootAsync(false);
+                        mainView.CurrentPage = mainView.Children[0];
+                    }
                 }
             }
 

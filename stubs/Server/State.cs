@@ -186,7 +186,7 @@ namespace SelsaTor.Server
         public object SyncRoot { get; } = new object();
 
         public ApiUser ApiUser { get; }
-        public int MinimumVersion { get; }
+        public int MinimumVersion { get; set; }
         public List<SecurityQuestion> SecurityQuestions { get; }
         public List<Policy> Policies { get; }
         public List<Account> Accounts { get; }

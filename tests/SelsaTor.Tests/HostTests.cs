@@ -54,6 +54,19 @@ namespace SelsaTor.Tests
         }
 
         [Fact]
+        public void AMinimumVersionRaisedInTheBackgroundShowsTheUpdatePageOnReturn()
+        {
+            using (var app = new AppHost().Start().SignIn())
+            {
+                UIApplication.SharedApplication.EnterBackground();
+                lock (app.Server.State.SyncRoot)
+                    app.Server.State.MinimumVersion = 24;
+                UIApplication.SharedApplication.EnterForeground();
+                app.WaitForScreen("UpdateView");
+            }
+        }
+
+        [Fact]
         public void ADeviceTokenIsKeptAsLowercaseHex()
         {
             using (var app = new AppHost().Start())

@@ -103,9 +103,13 @@ namespace SelsaTor.ViewModels
         public virtual string DisplayName => GetType().Name;
 
         /// <summary>
-        /// Whether the page shows the policy, so activation checks the terms and privacy state.
+        /// Whether the page shows the signed-in holder's policy, so returning to the app lands on
+        /// Home and activation checks the terms and privacy state, then updates. These are Home
+        /// (the policy's menu, where the return lands), the ID card and documents, a document,
+        /// the monthly payment, the renewal and the policy's self-service page.
         /// </summary>
-        public virtual bool HasPolicy => false;
+        public virtual bool HasPolicy => this is HomeViewModel || this is MyIdCardViewModel || this is OpenDocumentViewModel
+            || this is MakeMonthlyPaymentViewModel || this is RenewPolicyViewModel || this is ManagePolicyWebViewViewModel;
 
         public IAppNavigationService NavigationService => AppNavigationService.Instance;
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using SelsaTor.Common;
 using SelsaTor.Models;
 using SelsaTor.Models.LocalStorageModels;
+using SelsaTor.Services.ApplicationServices;
 using SelsaTor.Services.Interfaces;
 using SelsaTor.Services.LocalStorage.Helpers;
 using SelsaTor.Services.Responses;
@@ -256,12 +257,14 @@ namespace SelsaTor.Services.LocalStorage
         }
 
         /// <summary>
-        /// The user's terms and privacy record. SelsaTor keeps no such record on the device, so
-        /// the answer says none is stored, and activation checks nothing.
+        /// The signed-in holder's record on the device. SelsaTor keeps no terms or privacy
+        /// versions, so the record carries none; with nobody signed in there is no record.
         /// </summary>
         public LocalUserDataResponse GetUserData()
         {
-            return new LocalUserDataResponse { HasReturnError = true, ReturnMessage = "No user record is kept on this device." };
+            if (SettingsService.Instance.Authenticated)
+                return new LocalUserDataResponse();
+            return new LocalUserDataResponse { HasReturnError = true, ReturnMessage = "Nobody is signed in on this device." };
         }
     }
 }
