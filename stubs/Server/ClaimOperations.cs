@@ -83,7 +83,8 @@ namespace SelsaTor.Server
 
         /// <summary>
         /// Stores a new claim on the caller's policy with everything sent, and answers its ID (a
-        /// string). The reporter and the incident's date and description are required.
+        /// string). The reporter, the incident's date and description, and the policy's own number
+        /// are required.
         /// </summary>
         private OperationResult CreateReportedClaim(SoapRequest r)
         {
@@ -93,6 +94,8 @@ namespace SelsaTor.Server
                 return OperationResult.Fail("The name of the person reporting the loss is required.");
             if (string.IsNullOrWhiteSpace(r.String("sDateOfIncident")) || string.IsNullOrWhiteSpace(r.String("sIncidentLocationDesc")))
                 return OperationResult.Fail("The date and place of the incident are required.");
+            if (!string.Equals((r.String("sPolicyNumber") ?? "").Trim(), policy.PolicyNumber, StringComparison.OrdinalIgnoreCase))
+                return OperationResult.Fail("The policy number does not match the policy.");
 
             var claim = new ReportedClaim
             {

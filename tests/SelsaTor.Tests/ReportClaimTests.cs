@@ -90,6 +90,7 @@ namespace SelsaTor.Tests
                 var insured = Step<InsuredContactViewModel>(app, page, 3);
                 app.WaitUntil(() => !insured.IsBusy && insured.VehicleTitle != null, "policy drivers and vehicles");
                 Assert.Equal("Marie Thibodeaux", app.OnMainThread(() => insured.PolicyContactInfoViewModel.Name));
+                Assert.Equal("AUT-1000001", app.OnMainThread(() => insured.PolicyNumber));
                 app.OnMainThread(() =>
                 {
                     insured.SelsaTorSelectedVehicleIndex = 1;

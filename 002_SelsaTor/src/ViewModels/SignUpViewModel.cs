@@ -508,6 +508,8 @@ namespace SelsaTor.ViewModels
                     if (!PolicyNumberServiceResponse.HasReturnError)
                     {
                         hasFetchedPolicyNumber = true;
+                        // The policy number the holder typed is the account's: the device keeps it.
+                        SettingsService.Instance.PolicyNumber = _policyNumber;
                     }
                     else
                     {

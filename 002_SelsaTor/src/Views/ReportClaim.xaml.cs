@@ -56,6 +56,17 @@ namespace SelsaTor.Views
             _additionalPartyInformationVM.Submitted = SubmitAdditionalPartyInformation;
             _injuredPartyInformationVM.Submitted = SubmitInjuredPartyInformation;
             _witnessInformationVM.Submitted = SubmitWitnessInformation;
+
+            // The policy's drivers carry its number: it is kept, and fills the insured step's
+            // policy number when that is empty.
+            _insuredContactVM.InsuredFetched = driver =>
+            {
+                if (string.IsNullOrEmpty(driver?.PolicyNumber))
+                    return;
+                SettingsService.Instance.PolicyNumber = driver.PolicyNumber;
+                if (string.IsNullOrEmpty(_insuredContactVM.PolicyNumber))
+                    _insuredContactVM.PolicyNumber = driver.PolicyNumber;
+            };
         }
 
         public ReportClaim(object parameter)
