@@ -37,10 +37,16 @@ namespace SelsaTor.Tests
             return signUp;
         }
 
-        /// <summary>Picks the first two questions in the popup as a user does, answers them and confirms.</summary>
+        /// <summary>Taps OK too early, then picks the first two questions in the popup as a user does, answers them and confirms.</summary>
         static void PickQuestions(AppHost app, SignUpViewModel signUp)
         {
             app.Tap(signUp.SecurityQuestionCommand, "SetupSecretQuestionPopupPage");
+
+            // Tapped before two different questions are answered, OK does nothing: the popup stays.
+            var page = app.TopPage;
+            app.OnMainThread(() => page.FindByName<Button>("okayButton").SendClicked());
+            Assert.Same(page, app.OnMainThread(() => app.TopPage));
+            Assert.DoesNotContain(app.Lines, l => l.StartsWith("UNHANDLED: "));
 
             var okay = app.OnMainThread(() =>
             {
@@ -53,7 +59,9 @@ namespace SelsaTor.Tests
             });
             Assert.True(app.OnMainThread(() => okay.IsEnabled));
 
-            app.Tap(okay.Command, "SignUp");
+            app.Mark();
+            app.OnMainThread(() => okay.SendClicked());
+            app.WaitForScreen("SignUp");
         }
 
         [Fact]

@@ -62,5 +62,14 @@ namespace SelsaTor.Views
             okayButton.IsEnabled = !string.IsNullOrWhiteSpace(Answer1.Text) &&
                                    !string.IsNullOrWhiteSpace(Answer2.Text) && Question1.SelectedItem != Question2.SelectedItem;
         }
+
+        /// <summary>
+        /// Wired to OK, which only the handlers above enable (a bound command would enable it from
+        /// the start), so CloseWindow runs only once both answers are filled and the questions differ.
+        /// </summary>
+        private void Handle_OkayClicked(object sender, EventArgs e)
+        {
+            ((ViewModels.SetSecretQuestionViewModel)BindingContext).CloseWindow.Execute(null);
+        }
     }
 }
