@@ -76,6 +76,14 @@ namespace SelsaTor.Tests
             {
                 app.Tap(OpenManagePolicy(app).UploadPolicyDocumentImagesCommand, "UploadPolicyDocumentImages");
                 var upload = app.ViewModel<UploadPolicyDocumentImagesViewModel>();
+
+                // With no photo, a tap on Upload does nothing: nothing is asked, sent or claimed.
+                var uploadButton = app.OnMainThread(() => app.TopPage.FindByName<Button>("UploadButton"));
+                app.Mark();
+                app.OnMainThread(() => uploadButton.SendClicked());
+                Assert.DoesNotContain(app.Lines, l => l.StartsWith("ALERT: "));
+                Assert.False(app.OnMainThread(() => uploadButton.IsEnabled || upload.IsSubmitting));
+
                 for (var picked = 1; picked <= 3; picked++)
                 {
                     app.OnMainThread(() => upload.SelectDocumentImage.Execute(null));
@@ -90,7 +98,9 @@ namespace SelsaTor.Tests
                 Assert.True(app.OnMainThread(() => upload.SelectDocumentImage.CanExecute(null)));
 
                 app.OnMainThread(() => upload.DocumentImageDescription = "Driver licence");
-                app.Tap(upload.UploadDocumentImage, "Home");
+                app.Mark();
+                app.OnMainThread(() => uploadButton.SendClicked());
+                app.WaitForScreen("Home");
 
                 Assert.Contains("ALERT: " + AppResources.UploadDocumentPhotoHeading + " | " + AppResources.DocumentImagesSubmitted, app.Lines);
                 var stored = StoredPhotos(app, PolicyPhoto.Document);
