@@ -73,6 +73,7 @@ namespace SelsaTor.Tests
 
                 var received = Account(app).Received.Single();
                 Assert.Contains(received.Confirmation, confirmation);
+                Assert.EndsWith(" | Would you like to make another payment?", confirmation);
                 Assert.Equal(100.00m, received.Amount);
                 Assert.Equal(42.50m, Account(app).AmountDue);
                 app.WaitUntil(() => viewModel.PaymentAmount == "42.50" && viewModel.MaximumPaymentAmountDisplay == "327.50"

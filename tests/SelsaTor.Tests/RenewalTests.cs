@@ -5,6 +5,8 @@ using SelsaTor.Server;
 using SelsaTor.Services.ApplicationServices;
 using SelsaTor.ViewModels;
 using SelsaTor.Views;
+using SelsaTor.Views.Templates;
+using Xamarin.Forms;
 using Xunit;
 
 namespace SelsaTor.Tests
@@ -48,6 +50,21 @@ namespace SelsaTor.Tests
                 item.HasChecked = true;
         });
 
+        /// <summary>
+        /// Types the number into the page's card form as a user does (into the field and out of
+        /// it, the focus changes a renderer reports) and returns the red message shown under it, or null.
+        /// </summary>
+        static string TypeCardNumber(AppHost app, string number) => app.OnMainThread(() =>
+        {
+            var form = app.TopPage.FindByName<CreditCardForm>("CreditCardForm");
+            var entry = form.FindByName<Entry>("CardNumberEntry");
+            ((IVisualElementController)entry).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, true);
+            entry.Text = number;
+            ((IVisualElementController)entry).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, false);
+            var label = form.FindByName<Label>("CardNumberValidationLabel");
+            return label.IsVisible ? label.Text : null;
+        });
+
         [Fact]
         public void ARenewalGoesFromStartToPaidWithAnotherPlanAndACard()
         {
@@ -83,11 +100,11 @@ namespace SelsaTor.Tests
                     renewal.SelectPaymentOption.Execute(PaymentOptionMode.CREDIT_CARD);
                     renewal.SelectCreditCardType.Execute(PaymentMethodMode.VISA);
                     renewal.CardOwnerName = "Marie Thibodeaux";
-                    renewal.CardNumber = "4111111111111111";
                     renewal.CardExpiry = "12/30";
                     renewal.CardCvv = "123";
                     renewal.CardBillingZip = "70112";
                 });
+                Assert.Null(TypeCardNumber(app, "4111111111111111"));
                 app.Mark();
                 app.OnMainThread(() => renewal.StartOrEndRenewal.Execute(null));
 
@@ -155,11 +172,11 @@ namespace SelsaTor.Tests
                     renewal.SelectPaymentOption.Execute(PaymentOptionMode.CREDIT_CARD);
                     renewal.SelectCreditCardType.Execute(PaymentMethodMode.VISA);
                     renewal.CardOwnerName = "Marie Thibodeaux";
-                    renewal.CardNumber = "4111111111111112";
                     renewal.CardExpiry = "12/30";
                     renewal.CardCvv = "123";
                     renewal.CardBillingZip = "70112";
                 });
+                Assert.Equal(AppResources.InvalidVisaNumber, TypeCardNumber(app, "4111111111111112"));
 
                 app.Mark();
                 app.OnMainThread(() => renewal.StartOrEndRenewal.Execute(null));

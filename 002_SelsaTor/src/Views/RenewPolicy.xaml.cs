@@ -13,10 +13,13 @@ namespace SelsaTor.Views
         {
             InitializeComponent();
 
-            // The view model shows the open step and preselects the default plan through these.
+            // The view model shows the open step, preselects the default plan and tells the card
+            // form the chosen issuer and whether it is in use through these.
             var viewModel = (RenewPolicyViewModel)BindingContext;
             viewModel.ExpandStepCallback = UpdateStepUi;
             viewModel.OnDefaultPaymentPlanSelected = SelectPaymentPlanView.SetPaymentPlanIndex;
+            viewModel.OnCreditCardTypeSelected = issuer => CreditCardForm.CardIssuer = issuer;
+            viewModel.OnPaymentOptionChanged = isAccount => CreditCardForm.UpdateValidation(!isAccount);
         }
 
         private void UpdateStepUi(int step)
