@@ -42,9 +42,17 @@ namespace SelsaTor.Tests
         {
             app.Tap(signUp.SecurityQuestionCommand, "SetupSecretQuestionPopupPage");
 
-            // Tapped before two different questions are answered, OK does nothing: the popup stays.
+            // Tapped before two different questions are answered, OK does nothing: the popup stays,
+            // with no question chosen and with both answers but one question.
             var page = app.TopPage;
             app.OnMainThread(() => page.FindByName<Button>("okayButton").SendClicked());
+            app.OnMainThread(() =>
+            {
+                page.FindByName<Picker>("Question1").SelectedIndex = 0;
+                page.FindByName<Entry>("Answer1").Text = "Rex";
+                page.FindByName<Entry>("Answer2").Text = "New Orleans";
+                page.FindByName<Button>("okayButton").SendClicked();
+            });
             Assert.Same(page, app.OnMainThread(() => app.TopPage));
             Assert.DoesNotContain(app.Lines, l => l.StartsWith("UNHANDLED: "));
 
@@ -83,6 +91,7 @@ namespace SelsaTor.Tests
                 Assert.True(SettingsService.Instance.Authenticated);
                 Assert.True(App.State.IsAuthenticated);
                 Assert.Equal(app.Server.State.Policies[0].PolicyGUID, SettingsService.Instance.PolicyGUID);
+                Assert.Equal("AUT-1000001", SettingsService.Instance.PolicyNumber);
 
                 var account = app.Server.State.FindAccountByEmail("newdriver@example.com");
                 Assert.NotNull(account);

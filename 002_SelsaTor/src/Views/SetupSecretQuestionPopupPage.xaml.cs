@@ -33,9 +33,10 @@ namespace SelsaTor.Views
             Answer1.Unfocus();
             Answer2.Unfocus();
 
-            // Same rule as the question page: both answers non-blank and the two selected
-            // questions must be different items, compared by reference.
+            // Same rule as the question page: both answers non-blank and two questions selected
+            // that are different items, compared by reference.
             okayButton.IsEnabled = !string.IsNullOrWhiteSpace(Answer1.Text) &&
+                                   Question1.SelectedItem != null && Question2.SelectedItem != null &&
                                    !string.IsNullOrWhiteSpace(Answer2.Text) && Question1.SelectedItem !=
                                    Question2.SelectedItem;
         }
@@ -51,6 +52,7 @@ namespace SelsaTor.Views
             Answer2.Unfocus();
 
             okayButton.IsEnabled = !string.IsNullOrWhiteSpace(Answer1.Text) &&
+                                   Question1.SelectedItem != null && Question2.SelectedItem != null &&
                                    !string.IsNullOrWhiteSpace(Answer2.Text) && Question1.SelectedItem != Question2.SelectedItem;
         }
 
@@ -60,12 +62,14 @@ namespace SelsaTor.Views
         private void Handle_AnswerTextChanged(object sender, TextChangedEventArgs e)
         {
             okayButton.IsEnabled = !string.IsNullOrWhiteSpace(Answer1.Text) &&
+                                   Question1.SelectedItem != null && Question2.SelectedItem != null &&
                                    !string.IsNullOrWhiteSpace(Answer2.Text) && Question1.SelectedItem != Question2.SelectedItem;
         }
 
         /// <summary>
         /// Wired to OK, which only the handlers above enable (a bound command would enable it from
-        /// the start), so CloseWindow runs only once both answers are filled and the questions differ.
+        /// the start), so CloseWindow runs only once both answers are filled and two different
+        /// questions are chosen.
         /// </summary>
         private void Handle_OkayClicked(object sender, EventArgs e)
         {
