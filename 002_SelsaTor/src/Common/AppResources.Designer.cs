@@ -2664,5 +2664,29 @@ namespace SelsaTor.Common {
                 return ResourceManager.GetString("AreYouSureYouWantToDisableTouchIdPopupMessage", resourceCulture);
             }
         }
+        
+        public static string CreditsLabel {
+            get {
+                return ResourceManager.GetString("CreditsLabel", resourceCulture);
+            }
+        }
+        
+        public static string LateFeesLabel {
+            get {
+                return ResourceManager.GetString("LateFeesLabel", resourceCulture);
+            }
+        }
+        
+        public static string CancellationFeesLabel {
+            get {
+                return ResourceManager.GetString("CancellationFeesLabel", resourceCulture);
+            }
+        }
+        
+        public static string CloseText {
+            get {
+                return ResourceManager.GetString("CloseText", resourceCulture);
+            }
+        }
     }
 }
