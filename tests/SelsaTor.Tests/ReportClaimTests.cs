@@ -132,11 +132,34 @@ namespace SelsaTor.Tests
                 app.OnMainThread(() => photos.SelectImages.Execute(null));
                 app.WaitUntil(() => photos.SelectedImages.Count == 1 && !photos.IsBusy, "picked photo kept on the device");
 
+                // A photo removed while its copy is still being made stays removed.
+                var gallery = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "selsator-large-photo")).FullName;
+                File.WriteAllBytes(Path.Combine(gallery, "large.png"), new byte[60 << 20]);
+                Environment.SetEnvironmentVariable("SELSATOR_GALLERY", gallery);
+                Models.MediaFile large = null;
+                try
+                {
+                    app.OnMainThread(() =>
+                    {
+                        photos.SelectImages.Execute(null);
+                        large = photos.SelectedImages.Single(p => p.Path.EndsWith("large.png"));
+                        photos.DeleteImage.Execute(large.ImageID);
+                    });
+                    app.WaitUntil(() => photos.SelectedImages.Count == 1 && !photos.IsBusy, "large photo removed");
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("SELSATOR_GALLERY", null);
+                    Directory.Delete(gallery, true);
+                    if (large != null)
+                        File.Delete(large.Path);
+                }
+
                 // The photo not yet uploaded is kept on the device: after a restart the step shows it again.
                 page = OpenWizard(app.Restart("Home"), 8);
                 photos = Step<UploadImagesViewModel>(app, page, 8);
-                app.WaitUntil(() => photos.SelectedImages.Count == 1 && !photos.IsBusy, "kept photo");
-                var photoPath = app.OnMainThread(() => photos.SelectedImages[0].Path);
+                app.WaitUntil(() => photos.SelectedImages.Count > 0 && !photos.IsBusy, "kept photo");
+                var photoPath = Assert.Single(app.OnMainThread(() => photos.SelectedImages.ToList())).Path;
 
                 app.Mark();
                 app.OnMainThread(() => page.FindByName<Button>("continueButton").SendClicked());

@@ -172,8 +172,14 @@ namespace SelsaTor.ViewModels
                 _selectedImages.Remove(image);
                 ImageViewHeight = _selectedImages.Count > 0 ? 120 : 0;
 
-                // A removed photo does not come back when the step is opened again.
-                SelsaTorDataStore.Connection.Execute("update media_files set deleted = 1 where ID = ?", image?.ID ?? 0);
+                // A removed photo does not come back when the step is opened again. Its own record is
+                // marked too: while its copy is being made, setFileStatus writes the row from it.
+                if (image != null)
+                    lock (image)
+                    {
+                        image.Deleted = true;
+                        SelsaTorDataStore.Connection.Execute("update media_files set deleted = 1 where ID = ?", image.ID);
+                    }
             }
         }
 
@@ -457,12 +463,15 @@ namespace SelsaTor.ViewModels
         /// </summary>
         Task setFileStatus(MediaFile m, MediaStatus status)
         {
-            m.MediaStatus = status;
+            lock (m)
+            {
+                m.MediaStatus = status;
 
-            if (m.ID == 0)
-                SelsaTorDataStore.Connection.Insert(m);
-            else
-                SelsaTorDataStore.Connection.Update(m);
+                if (m.ID == 0)
+                    SelsaTorDataStore.Connection.Insert(m);
+                else
+                    SelsaTorDataStore.Connection.Update(m);
+            }
 
             return Task.CompletedTask;
         }
