@@ -36,7 +36,7 @@ namespace SelsaTor.iOS
 
         #region Fields
 
-        private bool _isCheckingUpdate = true;
+        private bool _isCheckingUpdate = false;
 
         #endregion
 
@@ -98,8 +98,8 @@ namespace SelsaTor.iOS
         [MethodImpl(MethodImplOptions.NoInlining)]
         void CheckForUpdates()
         {
-            // Skips the check while the guard is set. It starts true, so before the first policy
-            // check or the finally block clears it, no check runs.
+            // Skips the check while the guard is set. It starts false, so the first activation
+            // can run a check.
             if (!_isCheckingUpdate)
             {
                 _isCheckingUpdate = true;
@@ -278,6 +278,7 @@ namespace SelsaTor.iOS
             // Hands the payload to Firebase Messaging before the app processes it.
             Messaging.SharedInstance.AppDidReceiveMessage(userInfo);
             CheckForNotification(userInfo);
+            completionHandler(UIBackgroundFetchResult.NewData);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

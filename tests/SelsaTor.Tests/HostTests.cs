@@ -53,11 +53,18 @@ namespace SelsaTor.Tests
             }
         }
 
-        [Fact]
-        public void AMinimumVersionRaisedInTheBackgroundShowsTheUpdatePageOnReturn()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AMinimumVersionRaisedInTheBackgroundShowsTheUpdatePageOnReturn(bool signedIn)
         {
-            using (var app = new AppHost().Start().SignIn())
+            SettingsService.Instance.MinAppVersion = 0;
+            using (var app = new AppHost().Start())
             {
+                // The launch's own check has answered before the minimum is raised.
+                app.WaitUntil(() => SettingsService.Instance.MinAppVersion == 1, "the launch's version check");
+                if (signedIn)
+                    app.SignIn();
                 UIApplication.SharedApplication.EnterBackground();
                 lock (app.Server.State.SyncRoot)
                     app.Server.State.MinimumVersion = 24;

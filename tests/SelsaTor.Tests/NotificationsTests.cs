@@ -80,6 +80,7 @@ namespace SelsaTor.Tests
                 SettingsService.Instance.IsAppForeground = true;
 
                 app.Mark();
+                UIBackgroundFetchResult? fetchResult = null;
                 app.OnMainThread(() => UIApplication.SharedApplication.Delegate.DidReceiveRemoteNotification(UIApplication.SharedApplication,
                     new NSDictionary(new Dictionary<string, string>
                     {
@@ -87,8 +88,9 @@ namespace SelsaTor.Tests
                         { "notificationId", pushed.ID.ToString() },
                         { "message", pushed.Subject },
                     }),
-                    result => { }));
+                    result => fetchResult = result));
                 app.WaitForScreen(nameof(NotificationAlertPopup));
+                Assert.Equal(UIBackgroundFetchResult.NewData, fetchResult);
 
                 var shown = app.OnMainThread(() => (Notification)typeof(NotificationAlertPopup)
                     .GetField("notification", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app.TopPage));
