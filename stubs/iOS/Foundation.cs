@@ -135,7 +135,7 @@ namespace Foundation
         {
             try
             {
-                File.Copy(source, destination, true);
+                File.Copy(source, destination, false);
                 error = null;
                 return true;
             }
@@ -144,6 +144,14 @@ namespace Foundation
                 error = new NSError(ex.Message);
                 return false;
             }
+        }
+
+        public bool Remove(string path, out NSError error)
+        {
+            error = File.Exists(path) ? null : new NSError("No such file: " + path);
+            if (error == null)
+                File.Delete(path);
+            return error == null;
         }
     }
 }

@@ -2254,6 +2254,7 @@ namespace SelsaTor.iOS.DataHelpers
                 docsDir = (Foundation.NSString)dirPaths[0];
                 // CopyItem reports failure through an error that is not checked, for example when
                 // no New file exists yet on the first run. The new amount is written regardless.
+                filemgr.Remove(docsDir + "/OldRenewalPaymentPlanAmount.txt", out var removeError);
                 filemgr.CopyItem(docsDir + "/NewRenewalPaymentPlanAmount.txt", docsDir + "/OldRenewalPaymentPlanAmount.txt", out var error);
                 NSFileManager filemgr1;
                 NSData contents;
