@@ -437,12 +437,11 @@ namespace SelsaTor.iOS.DataHelpers
 
             _selsaTorService.JSON_UploadPhotoThreeForDocumentCompleted += SelsaTorService_JSON_UploadPhotoThreeForDocumentCompleted;
 
-            // All three claim-photo handlers are attached to the one
-            // JSON_UploadPhotoForClaimCompleted event. Every completion of that event runs all
-            // three, in the order they are attached.
-            _selsaTorService.JSON_UploadPhotoForClaimCompleted += Handle_UploadPhotoOneForClaimCompleted;
-            _selsaTorService.JSON_UploadPhotoForClaimCompleted += Handle_UploadPhotoTwoForClaimCompleted;
-            _selsaTorService.JSON_UploadPhotoForClaimCompleted += Handle_UploadPhotoThreeForClaimCompleted;
+            // Each claim-photo handler is attached to the completion event of its own upload,
+            // so a completion runs only the matching handler.
+            _selsaTorService.JSON_UploadPhotoOneForClaimCompleted += Handle_UploadPhotoOneForClaimCompleted;
+            _selsaTorService.JSON_UploadPhotoTwoForClaimCompleted += Handle_UploadPhotoTwoForClaimCompleted;
+            _selsaTorService.JSON_UploadPhotoThreeForClaimCompleted += Handle_UploadPhotoThreeForClaimCompleted;
 
             _selsaTorService.JSON_UploadNotesForClaimCompleted += SelsaTorService_UpdateNotesForClaimCompleted;
 
@@ -523,6 +522,18 @@ namespace SelsaTor.iOS.DataHelpers
             _selsaTorService.JSON_GetTrackingIDForClaimCompleted += SelsaTorService_GetTrackingIDForClaimCompleted;
         }
 
+		/// <summary>
+		/// Reading the result of a failed call (a time-out, no network) throws, so a failed call
+		/// hands its error to the callback as an unsuccessful response, and the handler stops.
+		/// </summary>
+		static bool IsFailedCall<T>(System.ComponentModel.AsyncCompletedEventArgs e, Action<T> callback) where T : ServiceResponseBase, new()
+		{
+			if (e.Error == null)
+				return false;
+			callback.Invoke(new T { Success = false, ErrorMessage = e.Error.Message });
+			return true;
+		}
+
 		public void ApiAuthetication(string UserName, string Password, Action<ServiceResponseBase> ApiAuthComplete)
 		{
 			this.ApiAuthComplete = ApiAuthComplete;
@@ -539,6 +550,8 @@ namespace SelsaTor.iOS.DataHelpers
 		{
 			// This handler reads e.Result directly, without CleanNulls, so a null or malformed
 			// result throws before the callback runs.
+			if (IsFailedCall(e, _apiAuthenticationCompleted))
+				return;
 			var response = JsonConvert.DeserializeObject<ApiAuthenticationResponse>(e.Result);
 
             // The APIKey is only stored in the shared Properties when the code is not "ERR001".
@@ -567,6 +580,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_JSON_GetMinimumVersionAllowedCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetMinimumVersionAllowedCompletedEventArgs e) 
 		{
+            if (IsFailedCall(e, _selsaTorGetMinVersionAllowedComplete))
+                return;
             var response = JsonConvert.DeserializeObject<AppVersionResponse>(e.Result);
 
 			// Call the stored method so view models can know we had a response
@@ -588,6 +603,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_Login1Completed(object sender, SelsaTorInsuranceProduction.JSON_GetLoginCredentialKey1CompletedEventArgs e)
         {
+            if (IsFailedCall(e, _loginCompleted))
+                return;
             // CleanNulls gets "{}" as its fallback before deserializing, as every other handler
             // here does.
             var response = JSONHelper.CleanNulls(e.Result, "{}");
@@ -625,6 +642,8 @@ namespace SelsaTor.iOS.DataHelpers
         }
         void SelsaTorService_SignUp1Completed(object sender, SelsaTorInsuranceProduction.JSON_CreateNewAccount1CompletedEventArgs e)
         {
+            if (IsFailedCall(e, _signUpCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<ActivationResponse>(response);
@@ -648,6 +667,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_JSON_DeleteMobileActivationCodesForEmail1Completed(object sender, SelsaTorInsuranceProduction.JSON_DeleteMobileActivationCodesForEmail1CompletedEventArgs e)
         {
+            if (IsFailedCall(e, _clearPreviousActivationCodesCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<ActivationResponse>(response);
@@ -671,6 +692,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_SendEmailActivationCode1Completed(object sender, SelsaTorInsuranceProduction.JSON_SendEmailActivationCode1CompletedEventArgs e)
         {
+            if (IsFailedCall(e, _verifyForgotPasswordEmailCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<ActivationResponse>(response);
@@ -694,6 +717,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_VerifyCodeForEmail1Completed(object sender, SelsaTorInsuranceProduction.JSON_VerifyCodeForEmail1CompletedEventArgs e)
         {
+            if (IsFailedCall(e, _verifyForgotPasswordCodeCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<ActivationResponse>(response);
@@ -717,6 +742,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_VerifyCodeAndResetPassword1Completed(object sender, SelsaTorInsuranceProduction.JSON_VerifyCodeAndResetPassword1CompletedEventArgs e)
         {
+            if (IsFailedCall(e, _changeForgotPasswordCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<ActivationResponse>(response);
@@ -740,6 +767,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_DeviceAuthenticationCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetDeviceAuthenticationKeyCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _deviceAuthCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -765,6 +794,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_PolicyGUIDCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetPolicyGUIDCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _policyGuidCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<PolicyGUIDResponse>(response);
@@ -788,6 +819,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_SecurityQuestions1Completed(object sender, SelsaTorInsuranceProduction.JSON_GetAllSecretQuestionsForNewAccount1CompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getSecurityQuestionsCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<SecurityQuestionsResponse>(response);
@@ -836,6 +869,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_JSON_GetNotificationsCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetNotificationsCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getNotificationsComplete))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<NotificationsResponse>(response);
@@ -862,6 +897,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_JSON_UpdateNotificationStatusCompleted(object sender, SelsaTorInsuranceProduction.JSON_UpdateNotificationStatusCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _selsaTorUpdateNotificationStatusCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             // The status update result is read as ClaimTrackingMessageResponse.
@@ -886,20 +923,22 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_PolicyIDCardCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetPolicyIDCardCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getPolicyIdCardCompleted))
+                return;
             // RecordLocator holds entries separated by '|'. Each entry is "name;url". Only the
             // first entry is used.
             DocumentsRequestResponse idCardResponse = JsonConvert.DeserializeObject<DocumentsRequestResponse>(e.Result);
             //ID Card image url is bottom of stack or position [0]
             List<string> fileDownLoadUrlStrings = idCardResponse.RecordLocator.Split('|').ToList();
-            // String.Split always returns at least one element, so this test is always true. A
+            // String.Split always returns at least one element, so the count test is always true. A
             // result with no '|' still yields its whole text as entry [0].
-            if (fileDownLoadUrlStrings != null && fileDownLoadUrlStrings.Count > 0)
+            if (fileDownLoadUrlStrings != null && fileDownLoadUrlStrings.Count > 0 && fileDownLoadUrlStrings[0].Split(';').Length == 2)
             {
                 string[] idCardParts = fileDownLoadUrlStrings[0].Split(';').ToArray();
                
-                // The callback is only invoked when the first entry splits into exactly two parts.
-                // Any other shape, such as a name with no ';' or a ';' inside the URL, invokes
-                // nothing, and the caller never hears back.
+                // The document is only filled in when the first entry splits into exactly two parts.
+                // Any other shape, such as a name with no ';' or a ';' inside the URL, gets the
+                // empty response below.
                 if (idCardParts.Count() == 2)
                 {
                     // new Uri throws on a relative or malformed URL. This happens inside the
@@ -942,16 +981,18 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_PolicyDocumentsCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetPolicyDocumentsCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getPolicyDocumentsCompleted))
+                return;
             // This parses the same "name;url|name;url" RecordLocator format as the ID card
             // handler, and only the first entry is used.
             DocumentsRequestResponse policyDocumentsResponse = JsonConvert.DeserializeObject<DocumentsRequestResponse>(e.Result);
             //ID Card image url is bottom of stack or position [0]
             List<string> fileDownLoadUrlStrings = policyDocumentsResponse.RecordLocator.Split('|').ToList();
-            if (fileDownLoadUrlStrings != null && fileDownLoadUrlStrings.Count > 0)
+            if (fileDownLoadUrlStrings != null && fileDownLoadUrlStrings.Count > 0 && fileDownLoadUrlStrings[0].Split(';').Length == 2)
             {
                 string[] policyDocParts = fileDownLoadUrlStrings[0].Split(';').ToArray();
                 
-                // No callback is made unless the first entry has exactly two ';'-separated parts.
+                // A first entry without exactly two ';'-separated parts gets the empty response below.
                 if (policyDocParts.Count() == 2)
                 {
                     Uri docUrl = new Uri(policyDocParts[1]);
@@ -993,12 +1034,14 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_PolicyDocumentTestCompleted(object sender, SelsaTorInsuranceProduction.JSON_TESTING_GetSamplePolicyDocumentCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getSamplePolicyDocumentCompleted))
+                return;
             // This parses the same RecordLocator format as the live documents handler. Only the
             // empty branch copies sResponse and sets Success.
             DocumentsRequestResponseTest policyDocResponse = JsonConvert.DeserializeObject<DocumentsRequestResponseTest>(e.Result);
             //ID Card image url is bottom of stack or position [0]
             List<string> fileDownLoadUrlStrings = policyDocResponse.RecordLocator.Split('|').ToList();
-            if (fileDownLoadUrlStrings != null && fileDownLoadUrlStrings.Count > 0)
+            if (fileDownLoadUrlStrings != null && fileDownLoadUrlStrings.Count > 0 && fileDownLoadUrlStrings[0].Split(';').Length == 2)
             {
                 string[] policyDocParts = fileDownLoadUrlStrings[0].Split(';').ToArray();
                 if (policyDocParts.Count() == 2)
@@ -1044,12 +1087,14 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_PolicyDocumentsTestCompleted(object sender, SelsaTorInsuranceProduction.JSON_TESTING_GetSamplePolicyDocumentsCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getSamplePolicyDocumentsCompleted))
+                return;
             // This handles the same RecordLocator format and the same two-part rule as the single
             // test document handler.
             DocumentsRequestResponseTest policyDocsResponse = JsonConvert.DeserializeObject<DocumentsRequestResponseTest>(e.Result);
             //ID Card image url is bottom of stack or position [0]
             List<string> fileDownLoadUrlStrings = policyDocsResponse.RecordLocator.Split('|').ToList();
-            if (fileDownLoadUrlStrings != null && fileDownLoadUrlStrings.Count > 0)
+            if (fileDownLoadUrlStrings != null && fileDownLoadUrlStrings.Count > 0 && fileDownLoadUrlStrings[0].Split(';').Length == 2)
             {
                 string[] policyDocParts = fileDownLoadUrlStrings[0].Split(';').ToArray();
                 if (policyDocParts.Count() == 2)
@@ -1093,6 +1138,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         void SelsaTorService_DeleteUserAccountCompleted(object sender, SelsaTorInsuranceProduction.JSON_TESTING_DeleteCustomerAccountCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _deleteCustomerAccountCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<ActivationResponse>(response);
@@ -1117,6 +1164,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         void SelsaTorService_PreviouslyReportedClaimsCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetReportedClaims2CompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getReportedClaims2Completed))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -1143,6 +1192,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         void SelsaTorService_PreviouslyReportedClaimDetailsCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetReportedClaimCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getReportedClaimCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -1460,12 +1511,12 @@ namespace SelsaTor.iOS.DataHelpers
             // can be real while the other is the fallback.
             locationLongitude = !string.IsNullOrEmpty(locationLongitude) ? locationLongitude : "-77.858376";
 
-            // WhoReported is parsed with int.Parse. An empty, null or non-numeric
-            // personReportingLossType throws here, after all the contact objects above have been
-            // built, and before any request is sent.
+            // WhoReported is 0 when the reporter type is empty or "other"; otherwise it is parsed
+            // with int.Parse. A non-numeric personReportingLossType throws here, after all the
+            // contact objects above have been built, and before any request is sent.
             var serviceRequest = new SelsaTorInsuranceProduction.ReportClaimRequest()
             {
-                WhoReported = int.Parse(personReportingLossType),
+                WhoReported = isOtherNot ? 0 : int.Parse(personReportingLossType),
                 GADriver = selectedSelsaTorDriver,
                 IsVehicleLated = isOtherNot ? 0 : 1,
                 Tow = isOtherNot ? null : otherVehicleOwner,
@@ -1510,6 +1561,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         protected void Handle_CreateReportedClaimCompleted(object sender, SelsaTorInsuranceProduction.JSON_CreateReportedClaimCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnReportClaimSubmitted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -1534,6 +1587,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         protected void Handle_GetSelsaTorDriversForClaimCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetSelsaTorDriversForClaimCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetSelsaTorInsuredDriversCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -1560,6 +1615,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         protected void Handle_GetSelsaTorVehiclesCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetSelsaTorVehiclesCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetSelsaTorVehiclesCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             // Serialize object
@@ -1599,6 +1656,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         void SelsaTorService_JSON_UploadPhotoOneForVehicleConditionCompleted(object sender, SelsaTorInsuranceProduction.JSON_UploadPhotoForVehicleConditionCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnUploadPolicyVehicleImageOneCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<UploadPhotoForReportClaimResponse>(response);
@@ -1621,6 +1680,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         void SelsaTorService_JSON_UploadPhotoTwoForVehicleConditionCompleted(object sender, SelsaTorInsuranceProduction.JSON_UploadPhotoForVehicleConditionCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnUploadPolicyVehicleImageTwoCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<UploadPhotoForReportClaimResponse>(response);
@@ -1644,6 +1705,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         void SelsaTorService_JSON_UploadPhotoThreeForVehicleConditionCompleted(object sender, SelsaTorInsuranceProduction.JSON_UploadPhotoForVehicleConditionCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnUploadPolicyVehicleImageThreeCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<UploadPhotoForReportClaimResponse>(response);
@@ -1667,6 +1730,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         void SelsaTorService_JSON_UploadPhotoOneForDocumentCompleted(object sender, SelsaTorInsuranceProduction.JSON_UploadPhotoForDocumentCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnUploadPolicyDocumentImageOneCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<UploadPhotoForReportClaimResponse>(response);
@@ -1690,6 +1755,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         void SelsaTorService_JSON_UploadPhotoTwoForDocumentCompleted(object sender, SelsaTorInsuranceProduction.JSON_UploadPhotoForDocumentCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnUploadPolicyDocumentImageTwoCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             // Serialize object
@@ -1714,6 +1781,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         void SelsaTorService_JSON_UploadPhotoThreeForDocumentCompleted(object sender, SelsaTorInsuranceProduction.JSON_UploadPhotoForDocumentCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnUploadPolicyDocumentImageThreeCompleted))
+                return;
 
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -1739,6 +1808,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         protected void Handle_UploadPhotoOneForClaimCompleted(object sender, SelsaTorInsuranceProduction.JSON_UploadPhotoForClaimCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnUploadReportClaimPhotoOneCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -1764,6 +1835,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         protected void Handle_UploadPhotoTwoForClaimCompleted(object sender, SelsaTorInsuranceProduction.JSON_UploadPhotoForClaimCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnUploadReportClaimPhotoTwoCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -1789,6 +1862,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from service call
         protected void Handle_UploadPhotoThreeForClaimCompleted(object sender, SelsaTorInsuranceProduction.JSON_UploadPhotoForClaimCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnUploadReportClaimPhotoThreeCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -1813,6 +1888,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_UpdateNotesForClaimCompleted(object sender, SelsaTorInsuranceProduction.JSON_UploadNotesForClaimCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _uploadReportClaimNotesCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
             
             var responseModel = JsonConvert.DeserializeObject<ReportClaimDetailsResponse>(response);
@@ -1836,6 +1913,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_IsOpenCliamCompleted(object sender, SelsaTorInsuranceProduction.JSON_IsOpenClaimFoundCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _isOpenClaimFoundCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<IsOpenClaimResponse>(response);
@@ -1857,6 +1936,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_GetOpenClaimsCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetOpenClaimsCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getOpenClaimsCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<OpenClaimResponse>(response);
@@ -1880,6 +1961,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_GetClosestLocation1Completed(object sender, SelsaTorInsuranceProduction.JSON_GetClosestSelsaTorLocation1CompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getClosestLocationCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<ClosestLocationResponse>(response);
@@ -1901,6 +1984,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_GetSelsaTorLocationWithSpanish2Completed(object sender, SelsaTorInsuranceProduction.JSON_GetSelsaTorLocationWithSpanish2CompletedEventArgs e)
         {
+            if (IsFailedCall(e, _selsaTorLocationCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<LocationResponse>(response);
@@ -1923,6 +2008,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_GetSelsaTorLocations2Completed(object sender, SelsaTorInsuranceProduction.JSON_GetSelsaTorLocations2CompletedEventArgs e)
         {
+            if (IsFailedCall(e, _selsaTorLocationsCompleted))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<LocationsResponse>(response);
@@ -1944,6 +2031,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from renew policy process
         void SelsaTorService_JSON_GetMonthlyPaymentAmountCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetMonthlyPaymentAmountCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetMonthlyPaymentAmountCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -1968,6 +2057,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from renew policy process
         void SelsaTorService_JSON_GetRenewalProcessIDCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetRenewalProcessIDCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetPolicyRenewalProcessIDCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -1992,6 +2083,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from renew policy process
         void SelsaTorService_JSON_StartRenewalCompleted(object sender, SelsaTorInsuranceProduction.JSON_StartRenewalCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnStartPolicyRenewalCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2016,6 +2109,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from renew policy process
         void SelsaTorService_JSON_GetRenewalPaymentPlansCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetRenewalPaymentPlansCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetPolicyRenewalPaymentPlansCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2040,6 +2135,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from renew policy process
         void SelsaTorService_JSON_GetDefaultRenewalPaymentPlanCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetDefaultRenewalPaymentPlanCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetDefaultPolicyRenewalPaymentPlanCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2064,6 +2161,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response 
         void SelsaTorService_JSON_GetAlwaysPayOnSameDateValueCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetAlwaysPayOnSameDateValueCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetPolicyPaymentOnSpecificDateOptionCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2088,6 +2187,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response 
         void SelsaTorService_JSON_SetAlwaysPayOnSameDateValueCompleted(object sender, SelsaTorInsuranceProduction.JSON_SetAlwaysPayOnSameDateValueCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnSetPolicyPaymentOnSpecificDateOptionCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2125,6 +2226,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response 
         void SelsaTorService_JSON_EmailPolicyDocumentByTypeCompleted(object sender, SelsaTorInsuranceProduction.JSON_EmailPolicyDocumentByTypeCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnEmailPolicyDocumentCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2150,6 +2253,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response 
         void SelsaTorService_JSON_GetPolicyRenewalPaymentPlanDetailsCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetRenewalPaymentPlanValuesCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetPolicyRenewalPaymentPlanDetailsCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2175,6 +2280,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response 
         void SelsaTorService_JSON_ConfirmRenewalPlanCompleted(object sender, SelsaTorInsuranceProduction.JSON_SetAndConfirmRenewalPlanCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnConfirmPolicyRenewalPlanCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2200,6 +2307,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from renew policy process
         void SelsaTorService_JSON_GetRenewalChecklistTextItemsCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetRenewalChecklistTextItemsCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetPolicyRenewalChecklistItemsCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2224,6 +2333,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_JSON_GetPolicyRenewalPhoneNumbersCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetRenewalPhoneNumbersChecklistCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetPolicyRenewalPhoneNumbersCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2248,6 +2359,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from checklist
         void SelsaTorService_JSON_GetRenewalVehiclesChecklistCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetRenewalVehiclesChecklistCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetVehiclesInPolicyCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2273,6 +2386,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from checklist
         void SelsaTorService_JSON_GetRenewalDriversChecklistCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetRenewalDriversChecklistCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetIncludedDriversInPolicyCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2298,6 +2413,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from checklist
         void SelsaTorService_JSON_GetRenewalExcludedDriversChecklistCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetRenewalExcludedDriversChecklistCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetExcludedDriversInPolicyCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2323,6 +2440,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from checklist 
         void SelsaTorService_JSON_GetRenewalExcludedDriversFromSpecificVehiclesChecklistCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetRenewalExcludedDriversFromSpecificVehiclesChecklistCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetExcludedDriversInPolicyForVehicleCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2347,6 +2466,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_JSON_GetRenewalPaymentAmountCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetRenewalPaymentAmountCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetPolicyRenewalPaymentAmountCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2377,6 +2498,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_JSON_ValidateAndProcessPaymentNewCompleted(object sender, SelsaTorInsuranceProduction.JSON_ValidateAndProcessPayment2CompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnValidateAndProcessPaymentNewCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2402,6 +2525,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response 
         void SelsaTorService_JSON_GetSavedPaymentOptionsCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetSavedPaymentOptionsCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetSavedPaymentsCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2427,6 +2552,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response 
         void SelsaTorService_JSON_DeletePriorSavedPaymentCompleted(object sender, SelsaTorInsuranceProduction.JSON_DeletePriorSavedPaymentCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnDeleteSavedPaymentCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2453,6 +2580,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_JSON_ValidateAndProcessSavedPaymentCompleted(object sender, SelsaTorInsuranceProduction.JSON_ValidateAndProcessSavedPaymentCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnValidateAndProcessSavedPaymentCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2477,6 +2606,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_GetSelfServiceURLCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetSelfServiceURLCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _policyURLComplete))
+                return;
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
             var responseModel = JsonConvert.DeserializeObject<SelfServiceURLResponse>(response);
@@ -2499,6 +2630,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response 
         void SelsaTorService_JSON_GetQuoteNumberCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetQuoteNumberCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetQuoteNumberCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2524,6 +2657,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response 
         void SelsaTorService_JSON_GetPolicyNumberCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetPolicyNumberCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetPolicyNumberCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2550,6 +2685,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_JSON_TESTING_GetRenewalProcessIDCompleted(object sender, SelsaTorInsuranceProduction.JSON_TESTING_GetRenewalProcessIDCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnSetPolicyRenewalIDforTESTINGCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2574,6 +2711,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_JSON_GetMaxMonthlyPaymentAmount(object sender, SelsaTorInsuranceProduction.JSON_GetMaxMonthlyPaymentAmountCompletedEventArgs e)
         {
+            if (IsFailedCall(e, MaximumMonthlyCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2598,6 +2737,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_JSON_GetFinanaceStatusCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetFinanaceStatusCompletedEventArgs e)
         {
+            if (IsFailedCall(e, FinanceStatusCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2624,6 +2765,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from renew policy process TESTING service!!! NOTE : JSON_TESTING_ prefix to methods!!!
         void SelsaTorService_JSON_GetRenewalPaymentPlansTestCompleted(object sender, SelsaTorInsuranceProduction.JSON_TESTING_GetRenewalPaymentPlansCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetPolicyRenewalPaymentPlansTestCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2649,6 +2792,8 @@ namespace SelsaTor.iOS.DataHelpers
         // Response from renew policy process
         void SelsaTorService_JSON_GetPolicyRenewalPaymentPlanDetailsTest(object sender, SelsaTorInsuranceProduction.JSON_TESTING_GetRenewalPaymentPlanValuesCompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnGetPolicyRenewalPaymentPlanDetailsTestCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2673,6 +2818,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_JSON_DeleteLoginCredentialKey1Completed(object sender, SelsaTorInsuranceProduction.JSON_DeleteLoginCredentialKey1CompletedEventArgs e)
         {
+            if (IsFailedCall(e, OnDeleteLoginCredentialKeyCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2697,6 +2844,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_GetClaimTrackingInformationMessageCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetClaimTrackingInformationMessageCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getClaimTrackingInformationMessageCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2721,6 +2870,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_GetNewClaimTrackingInformationMessageCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetNewClaimTrackingInformationMessageCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getNewClaimTrackingInformationMessageCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
@@ -2745,6 +2896,8 @@ namespace SelsaTor.iOS.DataHelpers
 
         void SelsaTorService_GetTrackingIDForClaimCompleted(object sender, SelsaTorInsuranceProduction.JSON_GetTrackingIDForClaimCompletedEventArgs e)
         {
+            if (IsFailedCall(e, _getTrackingIDForClaimCompleted))
+                return;
             // Clean nulls of bad responses
             var response = JSONHelper.CleanNulls(e.Result, "{}");
 
