@@ -9,6 +9,10 @@ namespace SelsaTor.Models
 
         public string deviceToken
         {
+            get
+            {
+                return _deviceToken;
+            }
             set
             {
                 _deviceToken = value;
