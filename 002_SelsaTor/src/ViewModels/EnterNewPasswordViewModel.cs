@@ -28,7 +28,7 @@ namespace SelsaTor.ViewModels
         public new Command ContinueCommand
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get;
+            get => _continueCommand ?? (_continueCommand = new Command(PopupPage));
         }
         public string Hint
         {
@@ -121,7 +121,7 @@ namespace SelsaTor.ViewModels
                     if (!string.IsNullOrEmpty(response.PopupMessage2))
                         popup.WithText2(response.PopupMessage2);
 
-                    popup.Build();
+                    var popupPage = popup.Build() as Popups.Lib.BasePopupPage;
 
                     // Unmatched form errors leave the event label empty, giving "[]" in the
                     // analytics text.
@@ -147,7 +147,7 @@ namespace SelsaTor.ViewModels
                     // Shown as a modal page rather than through PopupNavigation, unlike the other
                     // popups here.
                     await App.Current.MainPage.Navigation
-                      .PushModalAsync(popup as Popups.Lib.BasePopupPage);
+                      .PushModalAsync(popupPage);
                 }
                 else return true;
             }
