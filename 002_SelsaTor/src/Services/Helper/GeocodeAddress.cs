@@ -12,8 +12,8 @@ namespace SelsaTor.Services.Helper
         /// Starts as an empty string, so it is never null when "formatted_address" is missing from
         /// the JSON.
         /// </summary>
-        string frmtd_addrss = "";
-        string plc_Id;
+        string szFormattedAddress = "";
+        string szPlaceID;
 
         #region - Properties -
         #region - JSON Meta Properties -
@@ -22,13 +22,13 @@ namespace SelsaTor.Services.Helper
         /// 'formatted_address'
         /// </summary>
         [JsonProperty("formatted_address")]
-        public string FormattedAddress { set { frmtd_addrss = value; } }
+        public string FormattedAddress { set { szFormattedAddress = value; } }
         /// <summary>
         /// Sets the value for the attribute
         /// 'place_id'
         /// </summary>
         [JsonProperty("place_id")]
-        public string PlaceID { set { plc_Id = value; } }
+        public string PlaceID { set { szPlaceID = value; } }
         #endregion
 
         #region - Public Properties -
@@ -43,7 +43,7 @@ namespace SelsaTor.Services.Helper
         /// <summary>
         /// Stays null when the JSON has no "results" key.
         /// </summary>
-        List<GeocodeAddress> adr_nms_trbt;
+        List<GeocodeAddress> results;
 
         #region - Properties -
         #region - JSON Meta Properties -
@@ -54,7 +54,7 @@ namespace SelsaTor.Services.Helper
         public string Status { set { szStatus = value; } }
 
         [JsonProperty("results")]
-        public List<GeocodeAddress> Results { set { adr_nms_trbt = value; } }
+        public List<GeocodeAddress> Results { set { results = value; } }
 #endregion
 
 #region - Public Properties -
