@@ -110,6 +110,19 @@ namespace SelsaTor.Tests
         }
 
         [Fact]
+        public void AFirstRegionWithASingleOfficeShowsThatOffice()
+        {
+            using (var app = StartOnDevicePosition())
+            {
+                var first = app.Server.Offices[0];
+                app.Server.Offices.RemoveAll(o => o.Region == first.Region && o != first);
+                var viewModel = OpenFindALocation(app);
+                app.WaitUntil(() => viewModel.SelectedSalesOffice != null, "the first region's office");
+                Assert.Equal(first.Desc, viewModel.SelectedSalesOffice);
+            }
+        }
+
+        [Fact]
         public void ShowOnMapAndGetDirectionsOpenTheMapsAddressOfTheChosenOfficeInTheInvariantCulture()
         {
             using (var app = StartOnDevicePosition())

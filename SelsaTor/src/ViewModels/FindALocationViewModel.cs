@@ -34,7 +34,7 @@ namespace SelsaTor.ViewModels
         private bool _showSelectedLocationDetails;
 
         private int _viewMode = 1;
-        private int _selectedLocationIndex = 1;
+        private int _selectedLocationIndex = 0;
         private int _selectedRegionIndex;
 
         private string _nearestSalesOffice;
@@ -202,8 +202,8 @@ namespace SelsaTor.ViewModels
 
         private void LoadSelectedLocation()
         {
-            // The index selects from the region-wise list, not the full office list. Its starting
-            // value is 1, so the list needs at least two entries on first load.
+            // The index selects from the region-wise list, not the full office list. It starts at
+            // the region's first office.
             var selectedLocation = _selsaTorRegionWiseLocations[_selectedLocationIndex];
 
             SelectedSalesOffice = selectedLocation.Desc;
