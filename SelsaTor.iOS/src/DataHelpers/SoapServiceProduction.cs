@@ -419,7 +419,7 @@ namespace SelsaTor.iOS.DataHelpers
             _selsaTorService.JSON_GetReportedClaims2Completed += SelsaTorService_PreviouslyReportedClaimsCompleted;
 
             _selsaTorService.JSON_GetReportedClaimCompleted += SelsaTorService_PreviouslyReportedClaimDetailsCompleted;
-            _selsaTorService.JSON_CreateReportedClaimCompleted += Handle_CreateReportedClaimCompleted;
+            _selsaTorService.ReportClaim2Completed += Handle_CreateReportedClaimCompleted;
 
             _selsaTorService.JSON_GetSelsaTorDriversForClaimCompleted += Handle_GetSelsaTorDriversForClaimCompleted;
 
@@ -1559,7 +1559,7 @@ namespace SelsaTor.iOS.DataHelpers
         }
 
         // Response from service call
-        protected void Handle_CreateReportedClaimCompleted(object sender, SelsaTorInsuranceProduction.JSON_CreateReportedClaimCompletedEventArgs e)
+        protected void Handle_CreateReportedClaimCompleted(object sender, SelsaTorInsuranceProduction.ReportClaim2CompletedEventArgs e)
         {
             if (IsFailedCall(e, OnReportClaimSubmitted))
                 return;
