@@ -19,7 +19,7 @@ namespace SelsaTor.Services.Helper.GooglePlaces
                 // A new client is created and disposed on each call.
                 using (var httpClient = new HttpClient())
                 {
-                    var response = await httpClient.GetAsync(string.Empty);
+                    var response = await httpClient.GetAsync($"https://maps.googleapis.com/maps/api/place/details/json?place_id={Uri.EscapeDataString(placeID)}&key={Uri.EscapeDataString(apiKey)}");
                     var content = await response.Content.ReadAsStringAsync();
                     // `as` gives null when the body is not a JSON object, and that null is still
                     // passed to Place.
