@@ -117,7 +117,6 @@ namespace SelsaTor.Tests
                 var first = app.Server.Offices[0];
                 app.Server.Offices.RemoveAll(o => o.Region == first.Region && o != first);
                 var viewModel = OpenFindALocation(app);
-                app.WaitUntil(() => viewModel.SelectedSalesOffice != null, "the first region's office");
                 Assert.Equal(first.Desc, viewModel.SelectedSalesOffice);
             }
         }
